@@ -1,0 +1,242 @@
+using System;
+using System.Reflection;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+using UnityEngine;
+
+namespace IL
+{
+	namespace Smoke
+	{
+		/// <summary>
+		/// Each event here stands for one method of the game's smoke types; adding a handler
+		/// rewrites that method's IL through HookEndpointManager, and removing the same handler
+		/// undoes it.
+		/// </summary>
+		public static class BombSmoke
+		{
+			/// <summary>
+			/// BindingFlags include NonPublic and Instance so the lookup still succeeds if the
+			/// target method is private; static methods are not searched.
+			/// </summary>
+			public static event ILContext.Manipulator ObjectAffectWind
+			{
+				add
+				{
+					// The parameter type array must match the target's signature exactly, or
+					// GetMethod finds nothing or a different overload. The same array is repeated
+					// in remove so both accessors resolve the identical MethodBase.
+					HookEndpointManager.Modify<On.Smoke.BombSmoke.hook_ObjectAffectWind>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("ObjectAffectWind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(PhysicalObject)}, null), (Delegate)value);
+				}
+				remove
+				{
+					// Unmodify must receive the same delegate instance that was added; a new
+					// lambda with the same body does not match, and the rewrite stays in place.
+					HookEndpointManager.Unmodify<On.Smoke.BombSmoke.hook_ObjectAffectWind>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("ObjectAffectWind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(PhysicalObject)}, null), (Delegate)value);
+				}
+			}
+			/// <summary>
+			/// The constructor is found with GetConstructor rather than GetMethod, so the event
+			/// name ctor is only a label and no method of that name is looked up.
+			/// </summary>
+			public static event ILContext.Manipulator ctor
+			{
+				add
+				{
+					// The four types must stay in the constructor's declared order: Room, Vector2,
+					// BodyChunk, Color. Reordering them resolves a different constructor or none.
+					HookEndpointManager.Modify<On.Smoke.BombSmoke.hook_ctor>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room), typeof(Vector2), typeof(BodyChunk), typeof(Color)}, null), (Delegate)value);
+				}
+				remove
+				{
+					HookEndpointManager.Unmodify<On.Smoke.BombSmoke.hook_ctor>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room), typeof(Vector2), typeof(BodyChunk), typeof(Color)}, null), (Delegate)value);
+				}
+			}
+			public static event ILContext.Manipulator Update
+			{
+				add
+				{
+					// Update on BombSmoke and Update on ThickSmokeSegment are separate targets;
+					// each event is bound to its own declaring type.
+					HookEndpointManager.Modify<On.Smoke.BombSmoke.hook_Update>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)}, null), (Delegate)value);
+				}
+				remove
+				{
+					HookEndpointManager.Unmodify<On.Smoke.BombSmoke.hook_Update>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)}, null), (Delegate)value);
+				}
+			}
+			public static event ILContext.Manipulator AddParticle
+			{
+				add
+				{
+					HookEndpointManager.Modify<On.Smoke.BombSmoke.hook_AddParticle>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("AddParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Vector2), typeof(Vector2), typeof(float)}, null), (Delegate)value);
+				}
+				remove
+				{
+					HookEndpointManager.Unmodify<On.Smoke.BombSmoke.hook_AddParticle>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("AddParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Vector2), typeof(Vector2), typeof(float)}, null), (Delegate)value);
+				}
+			}
+			public static event ILContext.Manipulator CreateParticle
+			{
+				add
+				{
+					// An empty type array selects the overload of CreateParticle that takes no
+					// arguments, not any overload that happens to exist.
+					HookEndpointManager.Modify<On.Smoke.BombSmoke.hook_CreateParticle>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("CreateParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), (Delegate)value);
+				}
+				remove
+				{
+					HookEndpointManager.Unmodify<On.Smoke.BombSmoke.hook_CreateParticle>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke).GetMethod("CreateParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), (Delegate)value);
+				}
+			}
+			/// <summary>
+			/// The segment type is nested inside BombSmoke, so these events mirror that nesting and
+			/// target global::Smoke.BombSmoke.ThickSmokeSegment.
+			/// </summary>
+			public static class ThickSmokeSegment
+			{
+				public static event ILContext.Manipulator ctor
+				{
+					add
+					{
+						// An empty type array here selects the parameterless constructor of the
+						// segment.
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ctor>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ctor>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator Reset
+				{
+					add
+					{
+						// Reset takes the segment's owning SmokeSystem first, then two vectors and
+						// a float; the array mirrors that order.
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_Reset>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_Reset>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator Update
+				{
+					add
+					{
+						// This hooks the segment's own Update(bool), found on ThickSmokeSegment,
+						// not the BombSmoke Update above.
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_Update>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_Update>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator ConDist
+				{
+					add
+					{
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ConDist>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ConDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ConDist>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ConDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator WindAndDrag
+				{
+					add
+					{
+						// The second parameter of WindAndDrag is passed by reference, so the
+						// lookup uses MakeByRefType; a plain Vector2 here would not match that
+						// signature.
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_WindAndDrag>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("WindAndDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room), typeof(Vector2).MakeByRefType(), typeof(Vector2)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_WindAndDrag>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("WindAndDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room), typeof(Vector2).MakeByRefType(), typeof(Vector2)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator MaxDist
+				{
+					add
+					{
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MaxDist>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MaxDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MaxDist>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MaxDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator MyRad
+				{
+					add
+					{
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MyRad>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MyRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MyRad>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MyRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+				}
+				/// <summary>
+				/// MyOpactiy is spelled as the target method is named, since GetMethod matches the
+				/// name string exactly; correcting the spelling here alone would break the lookup.
+				/// </summary>
+				public static event ILContext.Manipulator MyOpactiy
+				{
+					add
+					{
+						// The string passed to GetMethod has to keep the same spelling as the
+						// event and the target method.
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MyOpactiy>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MyOpactiy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MyOpactiy>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MyOpactiy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator MyColor
+				{
+					add
+					{
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MyColor>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MyColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_MyColor>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("MyColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator ApplyPalette
+				{
+					add
+					{
+						// The palette overload is selected by all three parameter types;
+						// RoomCamera.SpriteLeaser is a nested type and must be written with its
+						// outer class.
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)}, null), (Delegate)value);
+					}
+				}
+				public static event ILContext.Manipulator InitiateSprites
+				{
+					add
+					{
+						// InitiateSprites is matched by its two parameters, SpriteLeaser then
+						// RoomCamera.
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)}, null), (Delegate)value);
+					}
+					remove
+					{
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)}, null), (Delegate)value);
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,221 @@
+using System;
+using System.Reflection;
+using System.Reflection.Emit;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using UnityEngine;
+using MonoMod;
+
+namespace IL.MoreSlugcats
+{
+	/// <summary>
+	/// IL-level hook points for CLOracleBehavior. Each event hands an ILContext.Manipulator to
+	/// HookEndpointManager, which rewrites the target method's body. This differs from the On
+	/// variants, which wrap a call.
+	/// </summary>
+	public static class CLOracleBehavior
+	{
+		/// <summary>
+		/// The constructor is found by its exact parameter list, a single Oracle. If that signature
+		/// changes, GetConstructor returns null and subscribing no longer targets the constructor.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		{
+			// The On hook_ctor delegate type is only used as a generic key to pair Modify with the
+			// later Unmodify. The manipulator itself is the value passed in.
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(global::Oracle)
+			}, null), (Delegate)value);
+			// Remove must resolve the same MethodBase and pass the same delegate instance as add.
+			// Otherwise the earlier modification is not found and stays applied.
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(global::Oracle)
+			}, null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Update is matched by name plus its single bool parameter. Any other overload of Update
+		/// is not the one patched.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator Update
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(bool)
+			}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(bool)
+			}, null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// new Type[0] selects only the parameterless Pain. An overload that takes arguments would
+		/// not match.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator Pain
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Only the overload taking a SoundID is targeted.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator AirVoice
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(SoundID)
+			}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(SoundID)
+			}, null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Takes and matches a single Vector2. The manipulator sees the body that clamps a point to
+		/// the room.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator ClampVectorInRoom
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(Vector2)
+			}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(Vector2)
+			}, null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Matched by a single Vector2 parameter, like ClampVectorInRoom. Its name is looked up
+		/// separately, so the two hooks never share a target.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator ClampMediaPos
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(Vector2)
+			}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(Vector2)
+			}, null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// The lowercase name is the real method name passed to GetMethod. Renaming this event
+		/// leaves the lookup string unchanged, but the lookup string must match the method exactly.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator isCurrentlyCommunicating
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Parameterless lookup.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator RandomRoomPoint
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Same bool-parameter shape as Update, but a distinct method name. Each needs its own
+		/// subscription.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator UpdateNormal
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(bool)
+			}, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			{
+				typeof(bool)
+			}, null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// The spelling "InitateConversation" must match the target method exactly. Correcting it
+		/// only here would make GetMethod return null.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator InitateConversation
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Parameterless lookup.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator InterruptRain
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Parameterless lookup.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator TalkToDeadPlayer
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// The spelling "UnconciousUpdate" is the lookup string and must stay identical to the
+		/// method name.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator UnconciousUpdate
+		{
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+		}
+
+		/// <summary>
+		/// Hooks for the nested conversation type. The nesting mirrors the game's type path, so the
+		/// On delegate names resolve under CLOracleBehavior.CLConversation.
+		/// </summary>
+		public static class CLConversation
+		{
+			/// <summary>
+			/// The constructor parameters are SSOracleRotBehavior, Conversation.ID and DialogBox,
+			/// in that order. The order is part of the match.
+			/// </summary>
+			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			{
+				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				{
+				typeof(global::MoreSlugcats.SSOracleRotBehavior),
+				typeof(global::Conversation.ID),
+				typeof(global::HUD.DialogBox)
+				}, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				{
+				typeof(global::MoreSlugcats.SSOracleRotBehavior),
+				typeof(global::Conversation.ID),
+				typeof(global::HUD.DialogBox)
+				}, null), (Delegate)value);
+			}
+
+			/// <summary>
+			/// AddEvents is looked up with no parameters.
+			/// </summary>
+			public static event MonoMod.Cil.ILContext.Manipulator AddEvents
+			{
+				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			}
+		}
+	}
+}

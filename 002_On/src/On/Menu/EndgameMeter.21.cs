@@ -1,0 +1,23 @@
+namespace On.Menu {
+    public static partial class EndgameMeter {
+
+        public static partial class NotchMeter {
+
+            #pragma warning disable CS0067
+            /// <summary>
+            /// Signature of the original NotchMeter.NotchFilled; i is an int index and the result a
+            /// bool.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_NotchFilled(global::Menu.EndgameMeter.NotchMeter self, int i);
+            /// <summary>
+            /// A handler's bool replaces the game's answer for index i; call orig to keep it.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_NotchFilled(orig_NotchFilled orig, global::Menu.EndgameMeter.NotchMeter self, int i);
+            #pragma warning restore CS0067
+
+        }
+
+    }
+}

@@ -1,0 +1,26 @@
+namespace On.Menu {
+    public static partial class EndgameMeter {
+
+        public static partial class Meter {
+
+            /// <summary>
+            /// Subscribing installs a runtime detour on Meter.RemoveSprites, looked up on Meter
+            /// itself.
+            /// </summary>
+            public static event hook_RemoveSprites RemoveSprites {
+                // The empty type array selects the overload with no parameters.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveSprites>(
+                    typeof(global::Menu.EndgameMeter.Meter)
+                    .GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
+                    , value);
+                // Pass the same delegate instance that was added, or the detour is not removed.
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveSprites>(
+                    typeof(global::Menu.EndgameMeter.Meter)
+                    .GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
+                    , value);
+            }
+
+        }
+
+    }
+}

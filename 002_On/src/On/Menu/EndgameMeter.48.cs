@@ -1,0 +1,26 @@
+namespace On.Menu {
+    public static partial class EndgameMeter {
+
+        public static partial class NotchMeter {
+
+            /// <summary>
+            /// Subscribing detours the NotchMeter constructor, so the handler runs each time one is
+            /// built.
+            /// </summary>
+            public static event hook_ctor ctor {
+                // GetConstructor matches the single EndgameMeter parameter.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    typeof(global::Menu.EndgameMeter.NotchMeter)
+                    .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.EndgameMeter)}, null)
+                    , value);
+                // Pass the same delegate instance that was added, or the detour is not removed.
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    typeof(global::Menu.EndgameMeter.NotchMeter)
+                    .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.EndgameMeter)}, null)
+                    , value);
+            }
+
+        }
+
+    }
+}

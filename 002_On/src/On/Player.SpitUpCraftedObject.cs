@@ -1,0 +1,14 @@
+using System.ComponentModel;
+using MonoMod.RuntimeDetour;
+using UnityEngine;
+using static On.Player;
+
+namespace On {
+    public static partial class Player {
+        /// <summary>
+        /// Original SpitUpCraftedObject, taking only the player instance.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SpitUpCraftedObject(global::Player self);
+    }
+}
