@@ -204,6 +204,20 @@ public static class SirenHooks
         orig(player);
     }
 
+    public static bool CanBeSwallowed(On.Player.orig_CanBeSwallowed orig, Player player, PhysicalObject testObj)
+    {
+        // Siren swallows leeches and spiders, the two that SwallowObject consumes.
+        if (player.SlugCatClass.value == "Siren" && (testObj is Leech || testObj is Spider)) return true;
+        return orig(player, testObj);
+    }
+
+    public static Player.ObjectGrabability Grabability(On.Player.orig_Grabability orig, Player player, PhysicalObject obj)
+    {
+        // Siren picks leeches and spiders up with one hand, so they can be swallowed.
+        if (player.SlugCatClass.value == "Siren" && (obj is Leech || obj is Spider)) return Player.ObjectGrabability.OneHand;
+        return orig(player, obj);
+    }
+
     public static void SwallowObject(On.Player.orig_SwallowObject orig, Player player, int grasp)
     {
         // The grasp has to be read before orig runs, because swallowing empties it.

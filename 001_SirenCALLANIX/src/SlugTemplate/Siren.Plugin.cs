@@ -1,16 +1,13 @@
 using BepInEx;
 using SlugBase;
 using SlugBase.DataTypes;
-using SlugBase.Features;
 using UnityEngine;
 using System;
 using System.Runtime.CompilerServices;
 using Random = UnityEngine.Random;
 using RWCustom;
-using BepInEx.Logging;
 using System.Security;
 using System.Security.Permissions;
-using UnityEngine.Assertions;
 using Debug = UnityEngine.Debug;
 using MoreSlugcats;
 
