@@ -86,6 +86,8 @@ public partial class Creature : PhysicalObject
         grasps = new Grasp[hands];
     }
 
+    public override void Update(bool eu) { if (stun > 0) stun--; }
+
     public void SetKillTag(AbstractCreature killer) { killTag = killer; }
 
     public virtual void Stun(int st) { stun = Math.Max(stun, st); }

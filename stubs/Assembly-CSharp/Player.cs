@@ -32,7 +32,7 @@ public partial class Player : Creature
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public override void Update(bool eu) { buoyancy = 0.95f; }
+    public override void Update(bool eu) { base.Update(eu); buoyancy = 0.95f; }
 
     public int FreeHand()
     {
