@@ -34,6 +34,7 @@ public partial class Player : Creature
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void Update(bool eu) { base.Update(eu); buoyancy = 0.95f; }
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public int FreeHand()
     {
         for (int i = 0; i < grasps.Length; i++) if (grasps[i] == null) return i;

@@ -42,6 +42,11 @@ namespace MonoMod.RuntimeDetour.HookGen
         public static void Unmodify<T>(MethodBase method, Delegate callback) where T : Delegate
             => Change(method, e => e.Manipulators.Remove((ILContext.Manipulator)callback), null);
 
+        public static void Add(MethodBase method, Delegate hookDelegate) => Add<Delegate>(method, hookDelegate);
+        public static void Remove(MethodBase method, Delegate hookDelegate) => Remove<Delegate>(method, hookDelegate);
+        public static void Modify(MethodBase method, Delegate callback) => Modify<Delegate>(method, callback);
+        public static void Unmodify(MethodBase method, Delegate callback) => Unmodify<Delegate>(method, callback);
+
         // Edits the method's lists and re-patches it; if that fails, undoes the edit, re-patches as before and rethrows.
         static void Change(MethodBase method, Action<Entry> edit, Action<Entry> undo)
         {
