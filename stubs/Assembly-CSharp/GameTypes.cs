@@ -1817,7 +1817,7 @@ namespace RWCustom
 {
     public partial class Custom { }
     public partial class IntRect { }
-    public partial class IntVector2 { }
+    public partial struct IntVector2 { }
 }
 
 namespace ScavTradeInstruction

@@ -26,7 +26,7 @@ namespace IL.DevInterface
 				// same manipulator instance, or the remove does nothing.
 				HookEndpointManager.Modify<global::On.DevInterface.MapPage.hook_SubregionColor>(typeof(global::DevInterface.MapPage).GetMethod("SubregionColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(AbstractRoom)
+					typeof(global::AbstractRoom)
 				}, null), value);
 			}
 			// Removing needs the same delegate instance that was added; a freshly built lambda
@@ -35,7 +35,7 @@ namespace IL.DevInterface
 			{
 				HookEndpointManager.Unmodify<global::On.DevInterface.MapPage.hook_SubregionColor>(typeof(global::DevInterface.MapPage).GetMethod("SubregionColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(AbstractRoom)
+					typeof(global::AbstractRoom)
 				}, null), value);
 			}
 		}
@@ -362,7 +362,7 @@ namespace IL.DevInterface
 					HookEndpointManager.Modify<global::On.DevInterface.MapPage.CreatureVis.hook_ctor>(typeof(global::DevInterface.MapPage.CreatureVis).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
 						typeof(global::DevInterface.MapPage),
-						typeof(AbstractCreature)
+						typeof(global::AbstractCreature)
 					}, null), value);
 				}
 				remove
@@ -370,7 +370,7 @@ namespace IL.DevInterface
 					HookEndpointManager.Unmodify<global::On.DevInterface.MapPage.CreatureVis.hook_ctor>(typeof(global::DevInterface.MapPage.CreatureVis).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
 						typeof(global::DevInterface.MapPage),
-						typeof(AbstractCreature)
+						typeof(global::AbstractCreature)
 					}, null), value);
 				}
 			}
@@ -409,14 +409,14 @@ namespace IL.DevInterface
 				{
 					HookEndpointManager.Modify<global::On.DevInterface.MapPage.CreatureVis.hook_CritString>(typeof(global::DevInterface.MapPage.CreatureVis).GetMethod("CritString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(AbstractCreature)
+						typeof(global::AbstractCreature)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<global::On.DevInterface.MapPage.CreatureVis.hook_CritString>(typeof(global::DevInterface.MapPage.CreatureVis).GetMethod("CritString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(AbstractCreature)
+						typeof(global::AbstractCreature)
 					}, null), value);
 				}
 			}
@@ -427,17 +427,78 @@ namespace IL.DevInterface
 				{
 					HookEndpointManager.Modify<global::On.DevInterface.MapPage.CreatureVis.hook_CritCol>(typeof(global::DevInterface.MapPage.CreatureVis).GetMethod("CritCol", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(AbstractCreature)
+						typeof(global::AbstractCreature)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<global::On.DevInterface.MapPage.CreatureVis.hook_CritCol>(typeof(global::DevInterface.MapPage.CreatureVis).GetMethod("CritCol", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(AbstractCreature)
+						typeof(global::AbstractCreature)
 					}, null), value);
 				}
 			}
+		}
+	}
+}
+
+namespace On.DevInterface
+{
+	/// <summary>
+	/// The orig_/hook_ delegate pairs the IL events above are keyed on; no other file declares
+	/// them. Each hook_ takes orig first, then self for instance members, then the parameters.
+	/// </summary>
+	public static class MapPage
+	{
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Color orig_SubregionColor(global::AbstractRoom room);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Color hook_SubregionColor(orig_SubregionColor orig, global::AbstractRoom room);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::DevInterface.MapPage self, global::DevInterface.DevUI owner, global::World world, string IDstring, global::DevInterface.DevUINode parentNode, string name, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::DevInterface.MapPage self, global::DevInterface.DevUI owner, global::World world, string IDstring, global::DevInterface.DevUINode parentNode, string name, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_NewMode(global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_NewMode(orig_NewMode orig, global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ClearSprites(global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ClearSprites(orig_ClearSprites orig, global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Signal(global::DevInterface.MapPage self, global::DevInterface.DevUISignalType type, global::DevInterface.DevUINode sender, string message);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Signal(orig_Signal orig, global::DevInterface.MapPage self, global::DevInterface.DevUISignalType type, global::DevInterface.DevUINode sender, string message);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Refresh(global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Refresh(orig_Refresh orig, global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 orig_ExitVisPos(global::DevInterface.MapPage self, int room, int exit);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 hook_ExitVisPos(orig_ExitVisPos orig, global::DevInterface.MapPage self, int room, int exit);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 orig_NodeVisPos(global::DevInterface.MapPage self, int room, int node);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 hook_NodeVisPos(orig_NodeVisPos orig, global::DevInterface.MapPage self, int room, int node);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Texture2D orig_GetMiniMapOfRoom(global::DevInterface.MapPage self, int room);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Texture2D hook_GetMiniMapOfRoom(orig_GetMiniMapOfRoom orig, global::DevInterface.MapPage self, int room);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 orig_CreatureVisPos(global::DevInterface.MapPage self, global::WorldCoordinate pos, bool flag1, bool flag2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 hook_CreatureVisPos(orig_CreatureVisPos orig, global::DevInterface.MapPage self, global::WorldCoordinate pos, bool flag1, bool flag2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_SaveMapConfig(global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SaveMapConfig(orig_SaveMapConfig orig, global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_LoadMapConfig(global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_LoadMapConfig(orig_LoadMapConfig orig, global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_LoadDefMatRects(global::DevInterface.MapPage self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_LoadDefMatRects(orig_LoadDefMatRects orig, global::DevInterface.MapPage self);
+		public static class ModeCycler
+		{
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::DevInterface.MapPage.ModeCycler self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, global::UnityEngine.Vector2 pos, float width);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::DevInterface.MapPage.ModeCycler self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, global::UnityEngine.Vector2 pos, float width);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Refresh(global::DevInterface.MapPage.ModeCycler self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Refresh(orig_Refresh orig, global::DevInterface.MapPage.ModeCycler self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Clicked(global::DevInterface.MapPage.ModeCycler self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Clicked(orig_Clicked orig, global::DevInterface.MapPage.ModeCycler self);
+		}
+		public static class CreatureVis
+		{
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::DevInterface.MapPage.CreatureVis self, global::DevInterface.MapPage mapPage, global::AbstractCreature crit);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::DevInterface.MapPage.CreatureVis self, global::DevInterface.MapPage mapPage, global::AbstractCreature crit);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::DevInterface.MapPage.CreatureVis self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::DevInterface.MapPage.CreatureVis self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Destroy(global::DevInterface.MapPage.CreatureVis self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Destroy(orig_Destroy orig, global::DevInterface.MapPage.CreatureVis self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string orig_CritString(global::AbstractCreature crit);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string hook_CritString(orig_CritString orig, global::AbstractCreature crit);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Color orig_CritCol(global::AbstractCreature crit);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Color hook_CritCol(orig_CritCol orig, global::AbstractCreature crit);
 		}
 	}
 }

@@ -441,3 +441,72 @@ namespace IL.Expedition
 		}
 	}
 }
+
+namespace On.Expedition
+{
+	/// <summary>
+	/// The orig_/hook_ delegate pairs the IL events above are keyed on; no other file declares
+	/// them. Each hook_ takes orig first, then self for instance members, then the parameters.
+	/// </summary>
+	public static class ExpeditionGame
+	{
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_FinishExpedition();
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_FinishExpedition(orig_FinishExpedition orig);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_PrepareExpedition();
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_PrepareExpedition(orig_PrepareExpedition orig);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_CalculateScore(bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int hook_CalculateScore(orig_CalculateScore orig, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string orig_ExpeditionRandomStarts(global::RainWorld rainWorld, global::SlugcatStats.Name slug);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string hook_ExpeditionRandomStarts(orig_ExpeditionRandomStarts orig, global::RainWorld rainWorld, global::SlugcatStats.Name slug);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_GetRegionWeight(string region);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int hook_GetRegionWeight(orig_GetRegionWeight orig, string region);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_SetUpUnlockTrackers(global::RainWorldGame game);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetUpUnlockTrackers(orig_SetUpUnlockTrackers orig, global::RainWorldGame game);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_SetUpBurdenTrackers(global::RainWorldGame game);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetUpBurdenTrackers(orig_SetUpBurdenTrackers orig, global::RainWorldGame game);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_IsUndesirableRoomScript(global::UpdatableAndDeletable item);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_IsUndesirableRoomScript(orig_IsUndesirableRoomScript orig, global::UpdatableAndDeletable item);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_IsMSCRoomScript(global::UpdatableAndDeletable item);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_IsMSCRoomScript(orig_IsMSCRoomScript orig, global::UpdatableAndDeletable item);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_ExIndex(global::SlugcatStats.Name slug);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int hook_ExIndex(orig_ExIndex orig, global::SlugcatStats.Name slug);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Color orig_ExIndexToColor(int index);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Color hook_ExIndexToColor(orig_ExIndexToColor orig, int index);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ExSpawn(global::Room room);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ExSpawn(orig_ExSpawn orig, global::Room room);
+		public static class BurdenTracker
+		{
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::Expedition.ExpeditionGame.BurdenTracker self, global::RainWorldGame game);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Expedition.ExpeditionGame.BurdenTracker self, global::RainWorldGame game);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::Expedition.ExpeditionGame.BurdenTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::Expedition.ExpeditionGame.BurdenTracker self);
+		}
+		public static class PursuedTracker
+		{
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::Expedition.ExpeditionGame.PursuedTracker self, global::RainWorldGame game);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Expedition.ExpeditionGame.PursuedTracker self, global::RainWorldGame game);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::WorldCoordinate orig_SpawnPosition(global::Expedition.ExpeditionGame.PursuedTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::WorldCoordinate hook_SpawnPosition(orig_SpawnPosition orig, global::Expedition.ExpeditionGame.PursuedTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_SetUpPlayer(global::Expedition.ExpeditionGame.PursuedTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetUpPlayer(orig_SetUpPlayer orig, global::Expedition.ExpeditionGame.PursuedTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_SetUpHunter(global::Expedition.ExpeditionGame.PursuedTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetUpHunter(orig_SetUpHunter orig, global::Expedition.ExpeditionGame.PursuedTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::Expedition.ExpeditionGame.PursuedTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::Expedition.ExpeditionGame.PursuedTracker self);
+		}
+		public static class UnlockTracker
+		{
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::Expedition.ExpeditionGame.UnlockTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Expedition.ExpeditionGame.UnlockTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::Expedition.ExpeditionGame.UnlockTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::Expedition.ExpeditionGame.UnlockTracker self);
+		}
+		public static class SlowTimeTracker
+		{
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::Expedition.ExpeditionGame.SlowTimeTracker self, global::RainWorldGame game);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Expedition.ExpeditionGame.SlowTimeTracker self, global::RainWorldGame game);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::Expedition.ExpeditionGame.SlowTimeTracker self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::Expedition.ExpeditionGame.SlowTimeTracker self);
+		}
+	}
+}

@@ -320,3 +320,38 @@ namespace IL.Expedition
         }
     }
 }
+
+namespace On.Expedition
+{
+    /// <summary>
+    /// The orig_/hook_ delegate pairs the IL events above are keyed on; no other file declares
+    /// them. Each hook_ takes orig first, then self for instance members, then the parameters.
+    /// </summary>
+    public static class GlobalScoreChallenge
+    {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_UpdateDescription(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_UpdateDescription(orig_UpdateDescription orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_Duplicable(global::Expedition.GlobalScoreChallenge self, global::Expedition.Challenge challenge);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_Duplicable(orig_Duplicable orig, global::Expedition.GlobalScoreChallenge self, global::Expedition.Challenge challenge);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string orig_ChallengeName(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string hook_ChallengeName(orig_ChallengeName orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Expedition.Challenge orig_Generate(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Expedition.Challenge hook_Generate(orig_Generate orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Reset(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Reset(orig_Reset orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_Points(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int hook_Points(orig_Points orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_CombatRequired(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_CombatRequired(orig_CombatRequired orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_RespondToCreatureKill(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_RespondToCreatureKill(orig_RespondToCreatureKill orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CreatureKilled(global::Expedition.GlobalScoreChallenge self, global::Creature crit, int playerNumber);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_CreatureKilled(orig_CreatureKilled orig, global::Expedition.GlobalScoreChallenge self, global::Creature crit, int playerNumber);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string orig_ToString(global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate string hook_ToString(orig_ToString orig, global::Expedition.GlobalScoreChallenge self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_FromString(global::Expedition.GlobalScoreChallenge self, string args);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_FromString(orig_FromString orig, global::Expedition.GlobalScoreChallenge self, string args);
+    }
+}

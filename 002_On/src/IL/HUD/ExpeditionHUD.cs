@@ -142,3 +142,30 @@ namespace IL.HUD
 		}
 	}
 }
+
+namespace On.HUD
+{
+	/// <summary>
+	/// The orig_/hook_ delegate pairs the IL events above are keyed on; no other file declares
+	/// them. Each hook_ takes orig first, then self for instance members, then the parameters.
+	/// </summary>
+	public static class ExpeditionHUD
+	{
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HUD.ExpeditionHUD self, global::HUD.HUD hud, global::FContainer fContainer);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HUD.ExpeditionHUD self, global::HUD.HUD hud, global::FContainer fContainer);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Draw(global::HUD.ExpeditionHUD self, float timeStacker);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Draw(orig_Draw orig, global::HUD.ExpeditionHUD self, float timeStacker);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CompleteMode(global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_CompleteMode(orig_CompleteMode orig, global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_RevealMode(global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RevealMode(orig_RevealMode orig, global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_InitCompleteSprites(global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_InitCompleteSprites(orig_InitCompleteSprites orig, global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_UpdateChallengeLabels(global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_UpdateChallengeLabels(orig_UpdateChallengeLabels orig, global::HUD.ExpeditionHUD self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 orig_DrawPos(global::HUD.ExpeditionHUD self, float timeStacker);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector2 hook_DrawPos(orig_DrawPos orig, global::HUD.ExpeditionHUD self, float timeStacker);
+	}
+}

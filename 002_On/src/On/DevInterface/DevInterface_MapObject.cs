@@ -10,7 +10,6 @@ namespace On.DevInterface {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
     using UnityEngine;
-    using UnityEngine.UI;
 
     /// <summary>
     /// Patch class.

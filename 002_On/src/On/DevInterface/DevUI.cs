@@ -12,9 +12,9 @@ namespace On.DevInterface {
     /// </summary>
     public static class DevUI { // Class begins
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::DevInterface.DevUI self, RainWorldGame game);
+        public delegate void orig_ctor(global::DevInterface.DevUI self, global::RainWorldGame game);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::DevInterface.DevUI self, RainWorldGame game);
+        public delegate void hook_ctor(orig_ctor orig, global::DevInterface.DevUI self, global::RainWorldGame game);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Update(global::DevInterface.DevUI self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -33,10 +33,10 @@ namespace On.DevInterface {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.DevUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RainWorldGame) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.DevUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RainWorldGame) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.DevUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RainWorldGame) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.DevUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RainWorldGame) }, null), value);
             }
         }
         /// <summary>

@@ -237,7 +237,7 @@ namespace On.DevInterface
         /// game method's own parameters in their order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::DevInterface.ObjectsPage self, DevUI owner, string IDstring, DevUINode parentNode, string name);
+        public delegate void orig_ctor(global::DevInterface.ObjectsPage self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, string name);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RefreshObjectsPage(global::DevInterface.ObjectsPage self);
@@ -246,10 +246,10 @@ namespace On.DevInterface
         public delegate void orig_Update(global::DevInterface.ObjectsPage self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Signal(global::DevInterface.ObjectsPage self, DevUISignalType type, DevUINode sender, string message);
+        public delegate void orig_Signal(global::DevInterface.ObjectsPage self, global::DevInterface.DevUISignalType type, global::DevInterface.DevUINode sender, string message);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RemoveObject(global::DevInterface.ObjectsPage self, PlacedObjectRepresentation objRep);
+        public delegate void orig_RemoveObject(global::DevInterface.ObjectsPage self, global::DevInterface.PlacedObjectRepresentation objRep);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Refresh(global::DevInterface.ObjectsPage self);
@@ -268,7 +268,7 @@ namespace On.DevInterface
         /// so a handler can pass them on unchanged or alter them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::DevInterface.ObjectsPage self, DevUI owner, string IDstring, DevUINode parentNode, string name);
+        public delegate void hook_ctor(orig_ctor orig, global::DevInterface.ObjectsPage self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, string name);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_RefreshObjectsPage(orig_RefreshObjectsPage orig, global::DevInterface.ObjectsPage self);
@@ -277,10 +277,10 @@ namespace On.DevInterface
         public delegate void hook_Update(orig_Update orig, global::DevInterface.ObjectsPage self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Signal(orig_Signal orig, global::DevInterface.ObjectsPage self, DevUISignalType type, DevUINode sender, string message);
+        public delegate void hook_Signal(orig_Signal orig, global::DevInterface.ObjectsPage self, global::DevInterface.DevUISignalType type, global::DevInterface.DevUINode sender, string message);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RemoveObject(orig_RemoveObject orig, global::DevInterface.ObjectsPage self, PlacedObjectRepresentation objRep);
+        public delegate void hook_RemoveObject(orig_RemoveObject orig, global::DevInterface.ObjectsPage self, global::DevInterface.PlacedObjectRepresentation objRep);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Refresh(orig_Refresh orig, global::DevInterface.ObjectsPage self);

@@ -21,10 +21,10 @@ namespace On.Expedition
         public delegate void hook_cctor(orig_cctor orig);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInit(RainWorld rainWorld);
+        public delegate void orig_OnInit(global::RainWorld rainWorld);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInit(orig_OnInit orig, RainWorld rainWorld);
+        public delegate void hook_OnInit(orig_OnInit orig, global::RainWorld rainWorld);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnDisable();
@@ -39,8 +39,8 @@ namespace On.Expedition
         public static event hook_OnInit OnInit
         {
             // Adding the same handler twice registers two wrappers; each needs its own remove.
-            add => HookEndpointManager.Add<hook_OnInit>(typeof(global::Expedition.Expedition).GetMethod("OnInit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(RainWorld) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnInit>(typeof(global::Expedition.Expedition).GetMethod("OnInit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(RainWorld) }, null), value);
+            add => HookEndpointManager.Add<hook_OnInit>(typeof(global::Expedition.Expedition).GetMethod("OnInit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::RainWorld) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnInit>(typeof(global::Expedition.Expedition).GetMethod("OnInit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::RainWorld) }, null), value);
         }
 
         /// <summary>

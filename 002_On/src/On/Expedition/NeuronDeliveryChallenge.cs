@@ -7,7 +7,6 @@ using UnityEngine;
 using Expedition;
 using MoreSlugcats;
 using RWCustom;
-using Rewired;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Expedition
@@ -42,9 +41,9 @@ namespace On.Expedition
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ValidForThisSlugcat(global::Expedition.NeuronDeliveryChallenge self, SlugcatStats.Name slugcat);
+        public delegate bool orig_ValidForThisSlugcat(global::Expedition.NeuronDeliveryChallenge self, global::SlugcatStats.Name slugcat);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ValidForThisSlugcat(orig_ValidForThisSlugcat orig, global::Expedition.NeuronDeliveryChallenge self, SlugcatStats.Name slugcat);
+        public delegate bool hook_ValidForThisSlugcat(orig_ValidForThisSlugcat orig, global::Expedition.NeuronDeliveryChallenge self, global::SlugcatStats.Name slugcat);
         /// <summary>
         /// A handler returns the eligibility answer itself; returning without calling orig replaces
         /// the game's check entirely for that slugcat.
@@ -54,8 +53,8 @@ namespace On.Expedition
             // The lookup matches by name and by the single SlugcatStats.Name parameter; if the
             // method is renamed or its parameters change, GetMethod returns null and no hook can
             // attach.
-            add => HookEndpointManager.Add<hook_ValidForThisSlugcat>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SlugcatStats.Name) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ValidForThisSlugcat>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SlugcatStats.Name) }, null), value);
+            add => HookEndpointManager.Add<hook_ValidForThisSlugcat>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::SlugcatStats.Name) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ValidForThisSlugcat>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::SlugcatStats.Name) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

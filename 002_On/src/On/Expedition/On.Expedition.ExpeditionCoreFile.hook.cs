@@ -26,7 +26,7 @@ namespace On.Expedition
 		public delegate void orig_cctor();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Expedition.ExpeditionCoreFile self, RainWorld rainWorld);
+		public delegate void orig_ctor(global::Expedition.ExpeditionCoreFile self, global::RainWorld rainWorld);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_OnLoadFinished(global::Expedition.ExpeditionCoreFile self);
@@ -78,7 +78,7 @@ namespace On.Expedition
 		public delegate void hook_cctor(orig_cctor orig);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Expedition.ExpeditionCoreFile self, RainWorld rainWorld);
+		public delegate void hook_ctor(orig_ctor orig, global::Expedition.ExpeditionCoreFile self, global::RainWorld rainWorld);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_OnLoadFinished(orig_OnLoadFinished orig, global::Expedition.ExpeditionCoreFile self);
@@ -131,8 +131,8 @@ namespace On.Expedition
 		{
 			// Matches only the instance constructor taking a single RainWorld; a handler must call
 			// orig before touching fields the constructor sets.
-			add { HookEndpointManager.Add<hook_ctor>(typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RainWorld) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RainWorld) }, null), value); }
+			add { HookEndpointManager.Add<hook_ctor>(typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld) }, null), value); }
 		}
 
 		/// <summary>
@@ -220,32 +220,32 @@ namespace On.Expedition
 		{
 			// The delegate types declare file and result as object, but the method is looked up by
 			// its real parameter types; a handler must cast them to
-			// Ralleno.Framework20.UserData.File and Result before using their members.
-			add { HookEndpointManager.Add<hook_UserData_OnFileMounted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("UserData_OnFileMounted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_UserData_OnFileMounted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("UserData_OnFileMounted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
+			// Kittehface.Framework20.UserData.File and Result before using their members.
+			add { HookEndpointManager.Add<hook_UserData_OnFileMounted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("UserData_OnFileMounted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_UserData_OnFileMounted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("UserData_OnFileMounted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
 		}
 
 		public static event hook_CoreFile_OnReadCompleted CoreFile_OnReadCompleted
 		{
 			// Fires after the platform finishes a read; result carries the outcome, so a handler
 			// should check it before trusting file contents.
-			add { HookEndpointManager.Add<hook_CoreFile_OnReadCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnReadCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_CoreFile_OnReadCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnReadCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
+			add { HookEndpointManager.Add<hook_CoreFile_OnReadCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnReadCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_CoreFile_OnReadCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnReadCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
 		}
 
 		public static event hook_CoreFile_OnDeleteCompleted CoreFile_OnDeleteCompleted
 		{
 			// Fires after a delete completes on the platform storage.
-			add { HookEndpointManager.Add<hook_CoreFile_OnDeleteCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnDeleteCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_CoreFile_OnDeleteCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnDeleteCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
+			add { HookEndpointManager.Add<hook_CoreFile_OnDeleteCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnDeleteCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_CoreFile_OnDeleteCompleted>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnDeleteCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
 		}
 
 		public static event hook_CoreFile_OnWriteCompleted_NewFile CoreFile_OnWriteCompleted_NewFile
 		{
 			// Fires after a write that created a new file; other writes do not go through this
 			// method.
-			add { HookEndpointManager.Add<hook_CoreFile_OnWriteCompleted_NewFile>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnWriteCompleted_NewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
-			remove { HookEndpointManager.Remove<hook_CoreFile_OnWriteCompleted_NewFile>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnWriteCompleted_NewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Ralleno.Framework20.UserData.File), typeof(Ralleno.Framework20.UserData.Result) }, null), value); }
+			add { HookEndpointManager.Add<hook_CoreFile_OnWriteCompleted_NewFile>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnWriteCompleted_NewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
+			remove { HookEndpointManager.Remove<hook_CoreFile_OnWriteCompleted_NewFile>(typeof(global::Expedition.ExpeditionCoreFile).GetMethod("CoreFile_OnWriteCompleted_NewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Kittehface.Framework20.UserData.File), typeof(Kittehface.Framework20.UserData.Result) }, null), value); }
 		}
 
 		public static event hook_Platform_OnRequestUserDataRead Platform_OnRequestUserDataRead

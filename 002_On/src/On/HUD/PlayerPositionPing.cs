@@ -7,7 +7,6 @@ using UnityEngine;
 using On;
 using IL;
 using System.Diagnostics.CodeAnalysis;
-using Rewired;
 using HUD;
 
 namespace On.HUD

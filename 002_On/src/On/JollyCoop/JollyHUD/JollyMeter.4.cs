@@ -22,9 +22,9 @@ namespace On.JollyCoop.JollyHUD {
             /// its Color in that order, matching the reflected constructor.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::JollyCoop.JollyHUD.JollyMeter.PlayerIcon self, global::JollyCoop.JollyHUD.JollyMeter meter, AbstractCreature associatedPlayer, Color color);
+            public delegate void orig_ctor(global::JollyCoop.JollyHUD.JollyMeter.PlayerIcon self, global::JollyCoop.JollyHUD.JollyMeter meter, global::AbstractCreature associatedPlayer, Color color);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::JollyCoop.JollyHUD.JollyMeter.PlayerIcon self, global::JollyCoop.JollyHUD.JollyMeter meter, AbstractCreature associatedPlayer, Color color);
+            public delegate void hook_ctor(orig_ctor orig, global::JollyCoop.JollyHUD.JollyMeter.PlayerIcon self, global::JollyCoop.JollyHUD.JollyMeter meter, global::AbstractCreature associatedPlayer, Color color);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ClearSprites(global::JollyCoop.JollyHUD.JollyMeter.PlayerIcon self);
