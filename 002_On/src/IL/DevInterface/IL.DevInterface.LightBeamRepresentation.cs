@@ -32,7 +32,7 @@ namespace IL.DevInterface
 			{
 				// Public, NonPublic and Instance are all set so the lookup still finds the
 				// constructor if its access level changes.
-				HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -44,7 +44,7 @@ namespace IL.DevInterface
 			{
 				// Removal has to resolve the same member as add, or the manipulator stays applied.
 				// Keep both type arrays identical.
-				HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -60,11 +60,11 @@ namespace IL.DevInterface
 			{
 				// An empty Type array matches only the parameterless Refresh. Any overload that
 				// takes arguments is never hooked here.
-				HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 		/// <summary>
@@ -79,7 +79,7 @@ namespace IL.DevInterface
 				{
 					// The panel constructor takes a Vector2 position where the representation
 					// takes a PlacedObject. Swapping these types would resolve no constructor.
-					HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -89,7 +89,7 @@ namespace IL.DevInterface
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -106,7 +106,7 @@ namespace IL.DevInterface
 					// Signal is matched on (DevUISignalType, DevUINode, string) in that order.
 					// GetMethod matches parameter types by position, so reordering them fails the
 					// lookup.
-					HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_Signal>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
@@ -115,7 +115,7 @@ namespace IL.DevInterface
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_Signal>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
@@ -133,7 +133,7 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -144,7 +144,7 @@ namespace IL.DevInterface
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -159,11 +159,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+						HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+						HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 					}
 				}
 
@@ -173,14 +173,14 @@ namespace IL.DevInterface
 					{
 						// NubDragged is matched on its single float argument, the nub position the
 						// slider receives while it is dragged.
-						HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 						{
 							typeof(float)
 						}, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 						{
 							typeof(float)
 						}, null), value);
@@ -198,7 +198,7 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -209,7 +209,7 @@ namespace IL.DevInterface
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -224,11 +224,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+						HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+						HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 					}
 				}
 
@@ -236,14 +236,14 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						HookEndpointManager.Modify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Modify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 						{
 							typeof(float)
 						}, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+						HookEndpointManager.Unmodify(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 						{
 							typeof(float)
 						}, null), value);

@@ -21,13 +21,13 @@ namespace IL.DevInterface
                 // This manipulator edits the Panel constructor found by six parameter types. The
                 // list is identical to the one used by the On hook, so both kinds of hook target
                 // the same member.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Panel.hook_ctor>(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
             }
             remove
             {
                 // The remove path must repeat exactly the same type list as the add path, or the
                 // manipulator is never detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Panel.hook_ctor>(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -40,11 +40,11 @@ namespace IL.DevInterface
             {
                 // Modify changes the IL of Update instead of wrapping the call, so no orig
                 // delegate is involved.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Panel.hook_Update>(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Panel.hook_Update>(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -56,11 +56,11 @@ namespace IL.DevInterface
             add
             {
                 // This matches only the parameterless Refresh declared for Panel.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Panel.hook_Refresh>(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Panel.hook_Refresh>(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -73,11 +73,11 @@ namespace IL.DevInterface
             {
                 // ToggleCollapse is found by name with no parameters, among public and non-public
                 // instance methods.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Panel.hook_ToggleCollapse>(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Panel.hook_ToggleCollapse>(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -96,11 +96,11 @@ namespace IL.DevInterface
                 {
                     // The parent parameter is typed as Panel, so the lookup uses that type and not
                     // DevUINode.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Panel.HorizontalDivider.hook_ctor>(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Panel.HorizontalDivider.hook_ctor>(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
                 }
             }
             /// <summary>
@@ -112,11 +112,11 @@ namespace IL.DevInterface
                 add
                 {
                     // This edits the divider's own Refresh, independent of Panel.Refresh.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Panel.HorizontalDivider.hook_Refresh>(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Panel.HorizontalDivider.hook_Refresh>(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace IL.DevInterface
                 // The constructor is found by its exact list of seven parameter types, in order.
                 // If the game's constructor gains, loses or reorders a parameter, the lookup finds
                 // nothing and no manipulator can attach.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.hook_ctor>(typeof(global::DevInterface.Slider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string), typeof(bool), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string), typeof(bool), typeof(float) }, null), value);
             }
             // Detaching must pass the same delegate instance that was added. A new lambda with the
             // same body is a different instance and leaves the first one in place.
@@ -33,7 +33,7 @@ namespace IL.DevInterface
                 // This type list must match the one in the add accessor exactly. Otherwise removal
                 // targets a different member, or none, and the original manipulator stays
                 // attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.hook_ctor>(typeof(global::DevInterface.Slider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string), typeof(bool), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string), typeof(bool), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -49,14 +49,14 @@ namespace IL.DevInterface
             {
                 // The empty type array restricts the lookup to the overload with no parameters. An
                 // Update overload that takes arguments is ignored.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.hook_Update>(typeof(global::DevInterface.Slider).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // Removal repeats the reflection lookup instead of caching it. Both accessors
                 // resolve the same method only while their name, flags and type arrays stay
                 // identical.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.hook_Update>(typeof(global::DevInterface.Slider).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -68,11 +68,11 @@ namespace IL.DevInterface
             add
             {
                 // Refresh is matched only in its parameterless form on the Slider type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.hook_Refresh>(typeof(global::DevInterface.Slider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.hook_Refresh>(typeof(global::DevInterface.Slider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -85,11 +85,11 @@ namespace IL.DevInterface
             {
                 // Signal is resolved by three parameters in this order: signal type, sending node,
                 // string. Changing the order in either accessor alone breaks detaching.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.hook_Signal>(typeof(global::DevInterface.Slider).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.hook_Signal>(typeof(global::DevInterface.Slider).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -101,11 +101,11 @@ namespace IL.DevInterface
             add
             {
                 // Only the parameterless overload of ClickedResetToInherent is edited.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.hook_ClickedResetToInherent>(typeof(global::DevInterface.Slider).GetMethod("ClickedResetToInherent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider).GetMethod("ClickedResetToInherent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.hook_ClickedResetToInherent>(typeof(global::DevInterface.Slider).GetMethod("ClickedResetToInherent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider).GetMethod("ClickedResetToInherent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -118,11 +118,11 @@ namespace IL.DevInterface
             {
                 // NubDragged and RefreshNubPos both take a single float. Each lookup relies on its
                 // method name to tell them apart.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.hook_NubDragged>(typeof(global::DevInterface.Slider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.hook_NubDragged>(typeof(global::DevInterface.Slider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -134,11 +134,11 @@ namespace IL.DevInterface
             add
             {
                 // The lookup relies on the name RefreshNubPos and on the one float parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.hook_RefreshNubPos>(typeof(global::DevInterface.Slider).GetMethod("RefreshNubPos", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider).GetMethod("RefreshNubPos", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.hook_RefreshNubPos>(typeof(global::DevInterface.Slider).GetMethod("RefreshNubPos", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider).GetMethod("RefreshNubPos", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -159,11 +159,11 @@ namespace IL.DevInterface
                 {
                     // The SliderNub constructor takes three parameters: owner, id string and
                     // parent node. It shares no signature with the Slider constructor above.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.SliderNub.hook_ctor>(typeof(global::DevInterface.Slider.SliderNub).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider.SliderNub).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.SliderNub.hook_ctor>(typeof(global::DevInterface.Slider.SliderNub).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider.SliderNub).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode) }, null), value);
                 }
             }
             /// <summary>
@@ -176,11 +176,11 @@ namespace IL.DevInterface
                 {
                     // A manipulator here edits only SliderNub.Update and leaves Slider.Update
                     // alone, even though both events share a name.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.SliderNub.hook_Update>(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.SliderNub.hook_Update>(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
             /// <summary>
@@ -192,11 +192,11 @@ namespace IL.DevInterface
                 add
                 {
                     // The lookup is limited to the parameterless Refresh declared for SliderNub.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.Slider.SliderNub.hook_Refresh>(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.Slider.SliderNub.hook_Refresh>(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::DevInterface.Slider.SliderNub).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }

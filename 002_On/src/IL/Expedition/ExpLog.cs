@@ -21,14 +21,14 @@ namespace IL.Expedition
 		{
 			// Static, Public and NonPublic together find the method at any access level. Instance
 			// members are not searched.
-			add => HookEndpointManager.Modify<global::On.Expedition.ExpLog.hook_LogChallengeTypes>(typeof(global::Expedition.ExpLog).GetMethod("LogChallengeTypes", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.ExpLog.hook_LogChallengeTypes>(typeof(global::Expedition.ExpLog).GetMethod("LogChallengeTypes", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.ExpLog).GetMethod("LogChallengeTypes", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.ExpLog).GetMethod("LogChallengeTypes", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator ClearLog
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.ExpLog.hook_ClearLog>(typeof(global::Expedition.ExpLog).GetMethod("ClearLog", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.ExpLog.hook_ClearLog>(typeof(global::Expedition.ExpLog).GetMethod("ClearLog", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.ExpLog).GetMethod("ClearLog", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.ExpLog).GetMethod("ClearLog", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -37,14 +37,14 @@ namespace IL.Expedition
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator Log
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.ExpLog.hook_Log>(typeof(global::Expedition.ExpLog).GetMethod("Log", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.ExpLog.hook_Log>(typeof(global::Expedition.ExpLog).GetMethod("Log", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.ExpLog).GetMethod("Log", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.ExpLog).GetMethod("Log", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator LogOnce
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.ExpLog.hook_LogOnce>(typeof(global::Expedition.ExpLog).GetMethod("LogOnce", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.ExpLog.hook_LogOnce>(typeof(global::Expedition.ExpLog).GetMethod("LogOnce", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.ExpLog).GetMethod("LogOnce", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.ExpLog).GetMethod("LogOnce", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.String) }, null), value);
 		}
 	}
 }

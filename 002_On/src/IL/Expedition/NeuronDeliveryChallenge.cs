@@ -21,11 +21,11 @@ namespace IL.Expedition
             // Public, NonPublic and Instance are combined so the lookup succeeds whatever the
             // member's visibility, but static members are never found. If no member matches,
             // GetConstructor or GetMethod returns null and that null is what gets passed on.
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_ctor>(typeof(global::Expedition.NeuronDeliveryChallenge).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             // Removal looks the member up again with the same flags and signature as the add; the
             // two must stay identical or the rewriter would be taken off a different method than
             // the one it was applied to.
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_ctor>(typeof(global::Expedition.NeuronDeliveryChallenge).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
@@ -36,48 +36,48 @@ namespace IL.Expedition
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ValidForThisSlugcat
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_ValidForThisSlugcat>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::SlugcatStats.Name)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_ValidForThisSlugcat>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::SlugcatStats.Name)}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::SlugcatStats.Name)}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ValidForThisSlugcat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::SlugcatStats.Name)}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator UpdateDescription
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_UpdateDescription>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("UpdateDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_UpdateDescription>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("UpdateDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("UpdateDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("UpdateDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator ChallengeName
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_ChallengeName>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ChallengeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_ChallengeName>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ChallengeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ChallengeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ChallengeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_Update>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_Update>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator Reset
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_Reset>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_Reset>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator CombatRequired
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_CombatRequired>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CombatRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_CombatRequired>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CombatRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CombatRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CombatRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
@@ -88,24 +88,24 @@ namespace IL.Expedition
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Duplicable
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_Duplicable>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Duplicable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Expedition.Challenge)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_Duplicable>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Duplicable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Expedition.Challenge)}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Duplicable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Expedition.Challenge)}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Duplicable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Expedition.Challenge)}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator Generate
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_Generate>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_Generate>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator Points
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_Points>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Points", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_Points>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Points", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Points", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("Points", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
@@ -118,8 +118,8 @@ namespace IL.Expedition
         {
             // The empty parameter array targets the instance ToString declared on the challenge
             // type, not a static or overloaded form.
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_ToString>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_ToString>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
 
@@ -129,16 +129,16 @@ namespace IL.Expedition
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FromString
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_FromString>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_FromString>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
 
 
         public static event MonoMod.Cil.ILContext.Manipulator CanBeHidden
         {
-            add => HookEndpointManager.Modify<global::On.Expedition.NeuronDeliveryChallenge.hook_CanBeHidden>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CanBeHidden", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Expedition.NeuronDeliveryChallenge.hook_CanBeHidden>(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CanBeHidden", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CanBeHidden", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Expedition.NeuronDeliveryChallenge).GetMethod("CanBeHidden", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
 }

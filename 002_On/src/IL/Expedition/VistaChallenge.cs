@@ -28,8 +28,8 @@ namespace IL.Expedition
 			// The target is resolved again on every add and remove rather than cached. Both
 			// accessors must use the same lookup, or a removal would look for a different method
 			// than the one that was modified.
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_ctor>(typeof(global::Expedition.VistaChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_ctor>(typeof(global::Expedition.VistaChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -38,20 +38,20 @@ namespace IL.Expedition
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_Update>(typeof(global::Expedition.VistaChallenge).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_Update>(typeof(global::Expedition.VistaChallenge).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator ChallengeName
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_ChallengeName>(typeof(global::Expedition.VistaChallenge).GetMethod("ChallengeName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_ChallengeName>(typeof(global::Expedition.VistaChallenge).GetMethod("ChallengeName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("ChallengeName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("ChallengeName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator UpdateDescription
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_UpdateDescription>(typeof(global::Expedition.VistaChallenge).GetMethod("UpdateDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_UpdateDescription>(typeof(global::Expedition.VistaChallenge).GetMethod("UpdateDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("UpdateDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("UpdateDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -60,14 +60,14 @@ namespace IL.Expedition
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator Duplicable
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_Duplicable>(typeof(global::Expedition.VistaChallenge).GetMethod("Duplicable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.Challenge) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_Duplicable>(typeof(global::Expedition.VistaChallenge).GetMethod("Duplicable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.Challenge) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("Duplicable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.Challenge) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("Duplicable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.Challenge) }, null), value);
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator Generate
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_Generate>(typeof(global::Expedition.VistaChallenge).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_Generate>(typeof(global::Expedition.VistaChallenge).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("Generate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -76,20 +76,20 @@ namespace IL.Expedition
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ModifyVistaCandidates
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_ModifyVistaCandidates>(typeof(global::Expedition.VistaChallenge).GetMethod("ModifyVistaCandidates", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.VistaChallenge) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_ModifyVistaCandidates>(typeof(global::Expedition.VistaChallenge).GetMethod("ModifyVistaCandidates", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.VistaChallenge) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("ModifyVistaCandidates", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.VistaChallenge) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("ModifyVistaCandidates", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Expedition.VistaChallenge) }, null), value);
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator Points
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_Points>(typeof(global::Expedition.VistaChallenge).GetMethod("Points", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_Points>(typeof(global::Expedition.VistaChallenge).GetMethod("Points", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("Points", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("Points", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator CombatRequired
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_CombatRequired>(typeof(global::Expedition.VistaChallenge).GetMethod("CombatRequired", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_CombatRequired>(typeof(global::Expedition.VistaChallenge).GetMethod("CombatRequired", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("CombatRequired", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("CombatRequired", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -98,8 +98,8 @@ namespace IL.Expedition
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ToString
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_ToString>(typeof(global::Expedition.VistaChallenge).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_ToString>(typeof(global::Expedition.VistaChallenge).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -108,8 +108,8 @@ namespace IL.Expedition
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator FromString
 		{
-			add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.hook_FromString>(typeof(global::Expedition.VistaChallenge).GetMethod("FromString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.String) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.hook_FromString>(typeof(global::Expedition.VistaChallenge).GetMethod("FromString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.String) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge).GetMethod("FromString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.String) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge).GetMethod("FromString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.String) }, null), value);
 		}
 
 		/// <summary>
@@ -124,8 +124,8 @@ namespace IL.Expedition
 			/// </summary>
 			public static event MonoMod.Cil.ILContext.Manipulator ctor
 			{
-				add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.VistaPoint.hook_ctor>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(global::Expedition.VistaChallenge), typeof(UnityEngine.Vector2) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.VistaPoint.hook_ctor>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(global::Expedition.VistaChallenge), typeof(UnityEngine.Vector2) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(global::Expedition.VistaChallenge), typeof(UnityEngine.Vector2) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(global::Expedition.VistaChallenge), typeof(UnityEngine.Vector2) }, null), value);
 			}
 
 			/// <summary>
@@ -134,14 +134,14 @@ namespace IL.Expedition
 			/// </summary>
 			public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
 			{
-				add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.VistaPoint.hook_AddToContainer>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.VistaPoint.hook_AddToContainer>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
 			}
 
 			public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
 			{
-				add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.VistaPoint.hook_ApplyPalette>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.VistaPoint.hook_ApplyPalette>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
 			}
 
 			/// <summary>
@@ -150,14 +150,14 @@ namespace IL.Expedition
 			/// </summary>
 			public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
 			{
-				add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.VistaPoint.hook_DrawSprites>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.VistaPoint.hook_DrawSprites>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2) }, null), value);
 			}
 
 			public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
 			{
-				add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.VistaPoint.hook_InitiateSprites>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.VistaPoint.hook_InitiateSprites>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 
 			/// <summary>
@@ -166,8 +166,8 @@ namespace IL.Expedition
 			/// </summary>
 			public static event MonoMod.Cil.ILContext.Manipulator Update
 			{
-				add => HookEndpointManager.Modify<global::On.Expedition.VistaChallenge.VistaPoint.hook_Update>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.Expedition.VistaChallenge.VistaPoint.hook_Update>(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Expedition.VistaChallenge.VistaPoint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
 			}
 		}
 	}

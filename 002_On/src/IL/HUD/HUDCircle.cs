@@ -19,38 +19,38 @@ namespace IL.HUD
 			// The argument types (HUD, SnapToGraphic, FContainer, int) must match the target
 			// constructor exactly; if they drift, GetConstructor returns null and the manipulator
 			// cannot attach.
-			add => HookEndpointManager.Modify<global::On.HUD.HUDCircle.hook_ctor>(typeof(global::HUD.HUDCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::HUD.HUDCircle.SnapToGraphic), typeof(FContainer), typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HUDCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::HUD.HUDCircle.SnapToGraphic), typeof(FContainer), typeof(int) }, null), value);
 			// Removal resolves the same constructor again, so its type list must stay identical to
 			// the one in add or the manipulator is not found for removal.
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HUDCircle.hook_ctor>(typeof(global::HUD.HUDCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::HUD.HUDCircle.SnapToGraphic), typeof(FContainer), typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HUDCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::HUD.HUDCircle.SnapToGraphic), typeof(FContainer), typeof(int) }, null), value);
 		}
 
 		public static event ILContext.Manipulator SetToSnap
 		{
 			// SetToSnap is found with an empty parameter list; adding parameters to the target
 			// would need this list updated.
-			add => HookEndpointManager.Modify<global::On.HUD.HUDCircle.hook_SetToSnap>(typeof(global::HUD.HUDCircle).GetMethod("SetToSnap", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HUDCircle.hook_SetToSnap>(typeof(global::HUD.HUDCircle).GetMethod("SetToSnap", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HUDCircle).GetMethod("SetToSnap", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HUDCircle).GetMethod("SetToSnap", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.HUDCircle.hook_Update>(typeof(global::HUD.HUDCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HUDCircle.hook_Update>(typeof(global::HUD.HUDCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HUDCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HUDCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event ILContext.Manipulator Draw
 		{
 			// The float parameter selects the Draw overload; lookup uses both public and
 			// non-public instance members so access level changes in the target do not break it.
-			add => HookEndpointManager.Modify<global::On.HUD.HUDCircle.hook_Draw>(typeof(global::HUD.HUDCircle).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HUDCircle.hook_Draw>(typeof(global::HUD.HUDCircle).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HUDCircle).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HUDCircle).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ClearSprite
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.HUDCircle.hook_ClearSprite>(typeof(global::HUD.HUDCircle).GetMethod("ClearSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HUDCircle.hook_ClearSprite>(typeof(global::HUD.HUDCircle).GetMethod("ClearSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HUDCircle).GetMethod("ClearSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HUDCircle).GetMethod("ClearSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		/// <summary>
 		/// Nested to mirror the nested snap target type, so the manipulator path follows the type
@@ -61,8 +61,8 @@ namespace IL.HUD
 			public static event ILContext.Manipulator ctor
 			{
 				// Targets the constructor taking a string and a bool, in that order.
-				add => HookEndpointManager.Modify<global::On.HUD.HUDCircle.SnapToGraphic.hook_ctor>(typeof(global::HUD.HUDCircle.SnapToGraphic).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HUD.HUDCircle.SnapToGraphic.hook_ctor>(typeof(global::HUD.HUDCircle.SnapToGraphic).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::HUD.HUDCircle.SnapToGraphic).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::HUD.HUDCircle.SnapToGraphic).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
 			}
 		}
 	}
@@ -91,8 +91,8 @@ namespace On.HUD
 			// The eight parameter types must stay in the order of the target constructor: five
 			// floats then a Vector2 then the container. Reordering or dropping one of the floats
 			// makes lookup fail.
-			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
+			add => HookEndpointManager.Add(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -107,8 +107,8 @@ namespace On.HUD
 		/// </summary>
 		public static event hook_Update Update
 		{
-			add => HookEndpointManager.Add<hook_Update>(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Add(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -123,8 +123,8 @@ namespace On.HUD
 		/// </summary>
 		public static event hook_Destroy Destroy
 		{
-			add => HookEndpointManager.Add<hook_Destroy>(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Remove<hook_Destroy>(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Add(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }
@@ -139,20 +139,20 @@ namespace IL.HUD
 		/// </summary>
 		public static event ILContext.Manipulator ctor
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.FadeCircle.hook_ctor>(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.FadeCircle.hook_ctor>(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.FadeCircle).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Vector2), typeof(FContainer) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.FadeCircle.hook_Update>(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.FadeCircle.hook_Update>(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.FadeCircle).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event ILContext.Manipulator Destroy
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.FadeCircle.hook_Destroy>(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.FadeCircle.hook_Destroy>(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.FadeCircle).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }
@@ -175,8 +175,8 @@ namespace On.HUD
 		{
 			// Matches the constructor that takes only the owning HUD; subclasses calling it will
 			// also pass through this hook.
-			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
+			add => HookEndpointManager.Add(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
 		}
 
 
@@ -188,8 +188,8 @@ namespace On.HUD
 
 		public static event hook_Update Update
 		{
-			add => HookEndpointManager.Add<hook_Update>(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Add(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 
@@ -205,8 +205,8 @@ namespace On.HUD
 		/// </summary>
 		public static event hook_Draw Draw
 		{
-			add => HookEndpointManager.Add<hook_Draw>(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Remove<hook_Draw>(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Add(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 		}
 
 
@@ -222,8 +222,8 @@ namespace On.HUD
 		/// </summary>
 		public static event hook_ClearSprites ClearSprites
 		{
-			add => HookEndpointManager.Add<hook_ClearSprites>(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Remove<hook_ClearSprites>(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Add(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }
@@ -239,26 +239,26 @@ namespace IL.HUD
 	{
 		public static event ILContext.Manipulator ctor
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.HudPart.hook_ctor>(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HudPart.hook_ctor>(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HudPart).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.HudPart.hook_Update>(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HudPart.hook_Update>(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HudPart).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event ILContext.Manipulator Draw
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.HudPart.hook_Draw>(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HudPart.hook_Draw>(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HudPart).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ClearSprites
 		{
-			add => HookEndpointManager.Modify<global::On.HUD.HudPart.hook_ClearSprites>(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HUD.HudPart.hook_ClearSprites>(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::HUD.HudPart).GetMethod("ClearSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }

@@ -43,12 +43,12 @@ namespace On.DevInterface
             {
                 // The handler must call orig with the arguments it wants used. Changed pos or size
                 // values passed to orig reach the real constructor.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.LineRect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Add(typeof(global::DevInterface.LineRect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
             }
             remove
             {
                 // Only the delegate instance that was added is removed.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.LineRect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Remove(typeof(global::DevInterface.LineRect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -76,12 +76,12 @@ namespace On.DevInterface
             {
                 // Refresh is resolved with no parameters. A hook that does not call orig replaces
                 // the method entirely.
-                HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.LineRect).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add(typeof(global::DevInterface.LineRect).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // Removal performs the same lookup, so it must stay in step with the add accessor.
-                HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.LineRect).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove(typeof(global::DevInterface.LineRect).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }

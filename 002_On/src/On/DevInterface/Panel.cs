@@ -45,13 +45,13 @@ namespace On.DevInterface
             {
                 // The type list must match orig_ctor and hook_ctor parameter for parameter, not
                 // counting self. A mismatch fails when the detour is created, not at compile time.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
+                HookEndpointManager.Add(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
             }
             remove
             {
                 // Detaching passes the same delegate instance used when attaching. Other hooks on
                 // the same constructor stay in place.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
+                HookEndpointManager.Remove(typeof(global::DevInterface.Panel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(string) }, null), value);
             }
         }
 
@@ -80,11 +80,11 @@ namespace On.DevInterface
             add
             {
                 // Only the parameterless Update declared as an instance member is matched.
-                HookEndpointManager.Add<hook_Update>(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Update>(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove(typeof(global::DevInterface.Panel).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -112,11 +112,11 @@ namespace On.DevInterface
             {
                 // Refresh is found by name and an empty parameter list. hook_Refresh must keep the
                 // shape of self plus orig.
-                HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove(typeof(global::DevInterface.Panel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -144,11 +144,11 @@ namespace On.DevInterface
             {
                 // ToggleCollapse takes no arguments besides the instance. A hook can run code
                 // before or after it by where it calls orig.
-                HookEndpointManager.Add<hook_ToggleCollapse>(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ToggleCollapse>(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove(typeof(global::DevInterface.Panel).GetMethod("ToggleCollapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -188,11 +188,11 @@ namespace On.DevInterface
                 {
                     // The order is owner, id string, parent panel, float height. It must match
                     // orig_ctor for the detour to bind.
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
+                    HookEndpointManager.Add(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
+                    HookEndpointManager.Remove(typeof(global::DevInterface.Panel.HorizontalDivider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.Panel), typeof(float) }, null), value);
                 }
             }
 
@@ -220,11 +220,11 @@ namespace On.DevInterface
                 {
                     // This hooks only HorizontalDivider.Refresh. Panel.Refresh above is a separate
                     // member with its own event.
-                    HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    HookEndpointManager.Add(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    HookEndpointManager.Remove(typeof(global::DevInterface.Panel.HorizontalDivider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }
