@@ -9,7 +9,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 using RWCustom;
-using Kittehface.Framework20;
 
 namespace IL.MoreSlugcats
 {
@@ -31,13 +30,13 @@ namespace IL.MoreSlugcats
             {
                 // Public and NonPublic are both included so a non-public constructor is still
                 // found. Instance is needed because constructors are never static members here.
-                HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,null,new Type[] { typeof(Room) },null), value);
+                HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,null,new Type[] { typeof(Room) },null), value);
             }
             remove
             {
                 // Removal repeats the same lookup. To undo the rewrite, the same manipulator
                 // delegate instance that was added must be passed here.
-                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
             }
         }
         /// <summary>
@@ -48,11 +47,11 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.hook_Update>(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.hook_Update>(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -70,33 +69,33 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
                 }
             }
             public static event ILContext.Manipulator Update
             {
                 add
                 {
-                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_Update>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_Update>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
             public static event ILContext.Manipulator InitiateSprites
             {
                 add
                 {
-                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_InitiateSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_InitiateSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
                 }
             }
             /// <summary>
@@ -107,11 +106,11 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_DrawSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_DrawSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
                 }
             }
         }

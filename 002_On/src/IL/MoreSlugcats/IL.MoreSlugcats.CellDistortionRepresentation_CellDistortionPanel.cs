@@ -26,9 +26,9 @@ namespace IL.MoreSlugcats
             {
                 HookEndpointManager.Modify<On.MoreSlugcats.CellDistortionRepresentation.hook_ctor>(typeof(global::MoreSlugcats.CellDistortionRepresentation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(DevInterface.DevUI),
+                    typeof(global::DevInterface.DevUI),
                     typeof(string),
-                    typeof(DevInterface.DevUINode),
+                    typeof(global::DevInterface.DevUINode),
                     typeof(PlacedObject),
                     typeof(string)
                 }, null), value);
@@ -40,9 +40,9 @@ namespace IL.MoreSlugcats
             {
                 HookEndpointManager.Unmodify<On.MoreSlugcats.CellDistortionRepresentation.hook_ctor>(typeof(global::MoreSlugcats.CellDistortionRepresentation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(DevInterface.DevUI),
+                    typeof(global::DevInterface.DevUI),
                     typeof(string),
-                    typeof(DevInterface.DevUINode),
+                    typeof(global::DevInterface.DevUINode),
                     typeof(PlacedObject),
                     typeof(string)
                 }, null), value);
@@ -85,9 +85,9 @@ namespace IL.MoreSlugcats
                 {
                     HookEndpointManager.Modify<On.MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.hook_ctor>(typeof(global::MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(DevInterface.DevUI),
+                        typeof(global::DevInterface.DevUI),
                         typeof(string),
-                        typeof(DevInterface.DevUINode),
+                        typeof(global::DevInterface.DevUINode),
                         typeof(Vector2)
                     }, null), value);
                 }
@@ -95,9 +95,9 @@ namespace IL.MoreSlugcats
                 {
                     HookEndpointManager.Unmodify<On.MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.hook_ctor>(typeof(global::MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(DevInterface.DevUI),
+                        typeof(global::DevInterface.DevUI),
                         typeof(string),
-                        typeof(DevInterface.DevUINode),
+                        typeof(global::DevInterface.DevUINode),
                         typeof(Vector2)
                     }, null), value);
                 }
@@ -155,8 +155,8 @@ namespace IL.MoreSlugcats
                 {
                     HookEndpointManager.Modify<On.MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.hook_Signal>(typeof(global::MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(DevInterface.DevUISignalType),
-                        typeof(DevInterface.DevUINode),
+                        typeof(global::DevInterface.DevUISignalType),
+                        typeof(global::DevInterface.DevUINode),
                         typeof(string)
                     }, null), value);
                 }
@@ -164,8 +164,8 @@ namespace IL.MoreSlugcats
                 {
                     HookEndpointManager.Unmodify<On.MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.hook_Signal>(typeof(global::MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(DevInterface.DevUISignalType),
-                        typeof(DevInterface.DevUINode),
+                        typeof(global::DevInterface.DevUISignalType),
+                        typeof(global::DevInterface.DevUINode),
                         typeof(string)
                     }, null), value);
                 }
@@ -183,9 +183,9 @@ namespace IL.MoreSlugcats
                     {
                         HookEndpointManager.Modify<On.MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.CellDistortionSlider.hook_ctor>(typeof(global::MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.CellDistortionSlider).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                         {
-                            typeof(DevInterface.DevUI),
+                            typeof(global::DevInterface.DevUI),
                             typeof(string),
-                            typeof(DevInterface.DevUINode),
+                            typeof(global::DevInterface.DevUINode),
                             typeof(Vector2),
                             typeof(string)
                         }, null), value);
@@ -194,9 +194,9 @@ namespace IL.MoreSlugcats
                     {
                         HookEndpointManager.Unmodify<On.MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.CellDistortionSlider.hook_ctor>(typeof(global::MoreSlugcats.CellDistortionRepresentation.CellDistortionPanel.CellDistortionSlider).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                         {
-                            typeof(DevInterface.DevUI),
+                            typeof(global::DevInterface.DevUI),
                             typeof(string),
-                            typeof(DevInterface.DevUINode),
+                            typeof(global::DevInterface.DevUINode),
                             typeof(Vector2),
                             typeof(string)
                         }, null), value);

@@ -10,7 +10,6 @@ using RWCustom;
 using MoreSlugcats;
 using DevInterface;
 using Menu;
-using UnityEngine.Profiling;
 using On;
 using MonoMod;
 using Debug = UnityEngine.Debug;

@@ -173,15 +173,15 @@ namespace On.MoreSlugcats {
 			add {
 				HookEndpointManager.Add<BlinkingFlower.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 			remove {
 				HookEndpointManager.Remove<BlinkingFlower.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 		}
@@ -190,16 +190,16 @@ namespace On.MoreSlugcats {
 			add {
 				HookEndpointManager.Add<BlinkingFlower.hook_ApplyPalette>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(RoomPalette)
 				}, null), value);
 			}
 			remove {
 				HookEndpointManager.Remove<BlinkingFlower.hook_ApplyPalette>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(RoomPalette)
 				}, null), value);
 			}
@@ -213,16 +213,16 @@ namespace On.MoreSlugcats {
 			add {
 				HookEndpointManager.Add<BlinkingFlower.hook_AddToContainer>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(FContainer)
 				}, null), value);
 			}
 			remove {
 				HookEndpointManager.Remove<BlinkingFlower.hook_AddToContainer>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(FContainer)
 				}, null), value);
 			}
@@ -236,8 +236,8 @@ namespace On.MoreSlugcats {
 			add {
 				HookEndpointManager.Add<BlinkingFlower.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -245,8 +245,8 @@ namespace On.MoreSlugcats {
 			remove {
 				HookEndpointManager.Remove<BlinkingFlower.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -281,15 +281,15 @@ namespace On.MoreSlugcats {
 				add {
 					HookEndpointManager.Add<BlinkingFlower.Petal.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 				remove {
 					HookEndpointManager.Remove<BlinkingFlower.Petal.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 			}
@@ -317,8 +317,8 @@ namespace On.MoreSlugcats {
 				add {
 					HookEndpointManager.Add<BlinkingFlower.Petal.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -326,8 +326,8 @@ namespace On.MoreSlugcats {
 				remove {
 					HookEndpointManager.Remove<BlinkingFlower.Petal.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -373,10 +373,10 @@ namespace On.MoreSlugcats {
 			/// instead.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_DrawSprites(global::MoreSlugcats.BlinkingFlower.Petal self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+			public delegate void orig_DrawSprites(global::MoreSlugcats.BlinkingFlower.Petal self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
 			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_InitiateSprites(global::MoreSlugcats.BlinkingFlower.Petal self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+			public delegate void orig_InitiateSprites(global::MoreSlugcats.BlinkingFlower.Petal self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
 			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Update(global::MoreSlugcats.BlinkingFlower.Petal self, bool eu);
@@ -394,10 +394,10 @@ namespace On.MoreSlugcats {
 			/// event.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_DrawSprites(BlinkingFlower.Petal.orig_DrawSprites orig, global::MoreSlugcats.BlinkingFlower.Petal self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+			public delegate void hook_DrawSprites(BlinkingFlower.Petal.orig_DrawSprites orig, global::MoreSlugcats.BlinkingFlower.Petal self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
 			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_InitiateSprites(BlinkingFlower.Petal.orig_InitiateSprites orig, global::MoreSlugcats.BlinkingFlower.Petal self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+			public delegate void hook_InitiateSprites(BlinkingFlower.Petal.orig_InitiateSprites orig, global::MoreSlugcats.BlinkingFlower.Petal self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
 			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Update(BlinkingFlower.Petal.orig_Update orig, global::MoreSlugcats.BlinkingFlower.Petal self, bool eu);
@@ -411,13 +411,13 @@ namespace On.MoreSlugcats {
 		/// used by its event, or HookEndpointManager cannot bind the handler.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_AddToContainer(global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
+		public delegate void orig_AddToContainer(global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, FContainer newContatiner);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ApplyPalette(global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+		public delegate void orig_ApplyPalette(global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_DrawSprites(global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+		public delegate void orig_DrawSprites(global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Explode(global::MoreSlugcats.BlinkingFlower self, Vector2 vel);
@@ -429,7 +429,7 @@ namespace On.MoreSlugcats {
 		public delegate void orig_HitByWeapon(global::MoreSlugcats.BlinkingFlower self, global::Weapon weapon);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_InitiateSprites(global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+		public delegate void orig_InitiateSprites(global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
 		/// <summary>
 		/// The int return type mirrors the hooked method. Calling orig gives the game's original
@@ -458,13 +458,13 @@ namespace On.MoreSlugcats {
 		public delegate void orig_ctor(global::MoreSlugcats.BlinkingFlower self, AbstractPhysicalObject abstractPhysicalObject);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_AddToContainer(BlinkingFlower.orig_AddToContainer orig, global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
+		public delegate void hook_AddToContainer(BlinkingFlower.orig_AddToContainer orig, global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, FContainer newContatiner);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ApplyPalette(BlinkingFlower.orig_ApplyPalette orig, global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+		public delegate void hook_ApplyPalette(BlinkingFlower.orig_ApplyPalette orig, global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_DrawSprites(BlinkingFlower.orig_DrawSprites orig, global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+		public delegate void hook_DrawSprites(BlinkingFlower.orig_DrawSprites orig, global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Explode(BlinkingFlower.orig_Explode orig, global::MoreSlugcats.BlinkingFlower self, Vector2 vel);
@@ -476,7 +476,7 @@ namespace On.MoreSlugcats {
 		public delegate void hook_HitByWeapon(BlinkingFlower.orig_HitByWeapon orig, global::MoreSlugcats.BlinkingFlower self, global::Weapon weapon);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_InitiateSprites(BlinkingFlower.orig_InitiateSprites orig, global::MoreSlugcats.BlinkingFlower self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+		public delegate void hook_InitiateSprites(BlinkingFlower.orig_InitiateSprites orig, global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_LeafSprite(BlinkingFlower.orig_LeafSprite orig, global::MoreSlugcats.BlinkingFlower self, int leaf);

@@ -62,13 +62,13 @@ public static class FireEgg
         // two entries finds no method.
         add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.FireEgg).GetMethod("InitiateSprites", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[2]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera)
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera)
         }, null), value);
         remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.FireEgg).GetMethod("InitiateSprites", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[2]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera)
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera)
         }, null), value);
     }
     public static event hook_DrawSprites DrawSprites
@@ -77,15 +77,15 @@ public static class FireEgg
         // Vector2, in that order.
         add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.FireEgg).GetMethod("DrawSprites", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[4]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera),
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera),
             typeof(float),
             typeof(Vector2)
         }, null), value);
         remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.FireEgg).GetMethod("DrawSprites", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[4]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera),
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera),
             typeof(float),
             typeof(Vector2)
         }, null), value);
@@ -96,14 +96,14 @@ public static class FireEgg
         // with the same leaser and camera given to InitiateSprites.
         add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.FireEgg).GetMethod("ApplyPalette", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[3]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera),
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera),
             typeof(RoomPalette)
         }, null), value);
         remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.FireEgg).GetMethod("ApplyPalette", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[3]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera),
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera),
             typeof(RoomPalette)
         }, null), value);
     }
@@ -113,14 +113,14 @@ public static class FireEgg
         // part of the delegate signature and is kept as it stands.
         add => HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.FireEgg).GetMethod("AddToContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[3]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera),
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera),
             typeof(FContainer)
         }, null), value);
         remove => HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.FireEgg).GetMethod("AddToContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[3]
         {
-            typeof(RoomCamera.SpriteLeaser),
-            typeof(RoomCamera),
+            typeof(global::RoomCamera.SpriteLeaser),
+            typeof(global::RoomCamera),
             typeof(FContainer)
         }, null), value);
     }
@@ -326,25 +326,25 @@ public static class FireEgg
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ConnectSegment(orig_ConnectSegment orig, global::MoreSlugcats.FireEgg self, int i);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_InitiateSprites(global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+    public delegate void orig_InitiateSprites(global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+    public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
     /// <summary>
     /// The float and Vector2 are named timeStacker and camPos and keep that order in both orig and
     /// hook.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_DrawSprites(global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+    public delegate void orig_DrawSprites(global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DrawSprites(orig_DrawSprites orig, global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+    public delegate void hook_DrawSprites(orig_DrawSprites orig, global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ApplyPalette(global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+    public delegate void orig_ApplyPalette(global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+    public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AddToContainer(global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
+    public delegate void orig_AddToContainer(global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, FContainer newContatiner);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AddToContainer(orig_AddToContainer orig, global::MoreSlugcats.FireEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
+    public delegate void hook_AddToContainer(orig_AddToContainer orig, global::MoreSlugcats.FireEgg self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, FContainer newContatiner);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_BitByPlayer(global::MoreSlugcats.FireEgg self, Creature.Grasp grasp, bool eu);
     [EditorBrowsable(EditorBrowsableState.Never)]

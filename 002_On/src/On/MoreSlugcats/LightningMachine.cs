@@ -337,10 +337,10 @@ namespace On.MoreSlugcats
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_InitiateSprites(global::MoreSlugcats.LightningMachine.Impact self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+            public delegate void orig_InitiateSprites(global::MoreSlugcats.LightningMachine.Impact self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_InitiateSprites(global::On.MoreSlugcats.LightningMachine.Impact.orig_InitiateSprites orig, global::MoreSlugcats.LightningMachine.Impact self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+            public delegate void hook_InitiateSprites(global::On.MoreSlugcats.LightningMachine.Impact.orig_InitiateSprites orig, global::MoreSlugcats.LightningMachine.Impact self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
             /// <summary>
             /// The hook receives the same SpriteLeaser and RoomCamera as the game's call. If a hook
@@ -356,7 +356,7 @@ namespace On.MoreSlugcats
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
                         // args
-                        new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) },
+                        new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) },
                         null), value);
                 }
 
@@ -368,16 +368,16 @@ namespace On.MoreSlugcats
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
                         // args
-                        new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) },
+                        new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) },
                         null), value);
                 }
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_DrawSprites(global::MoreSlugcats.LightningMachine.Impact self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+            public delegate void orig_DrawSprites(global::MoreSlugcats.LightningMachine.Impact self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_DrawSprites(global::On.MoreSlugcats.LightningMachine.Impact.orig_DrawSprites orig, global::MoreSlugcats.LightningMachine.Impact self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+            public delegate void hook_DrawSprites(global::On.MoreSlugcats.LightningMachine.Impact.orig_DrawSprites orig, global::MoreSlugcats.LightningMachine.Impact self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
             /// <summary>
             /// timeStacker and camPos are passed through unchanged to orig. A hook that changes
@@ -393,7 +393,7 @@ namespace On.MoreSlugcats
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
                         // args
-                        new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) },
+                        new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) },
                         null), value);
                 }
 
@@ -405,7 +405,7 @@ namespace On.MoreSlugcats
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
                         // args
-                        new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) },
+                        new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) },
                         null), value);
                 }
             }

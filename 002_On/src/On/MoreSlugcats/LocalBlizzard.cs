@@ -62,10 +62,10 @@ namespace On.MoreSlugcats
         /// binding.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddToContainer(global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
+        public delegate void orig_AddToContainer(global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, FContainer newContatiner);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddToContainer(global::On.MoreSlugcats.LocalBlizzard.orig_AddToContainer orig, global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
+        public delegate void hook_AddToContainer(global::On.MoreSlugcats.LocalBlizzard.orig_AddToContainer orig, global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, FContainer newContatiner);
 
         public static event On.MoreSlugcats.LocalBlizzard.hook_AddToContainer AddToContainer
         {
@@ -75,8 +75,8 @@ namespace On.MoreSlugcats
                 // change to the game method's signature makes this resolve to no method.
                 HookEndpointManager.Add<On.MoreSlugcats.LocalBlizzard.hook_AddToContainer>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(FContainer)
                 }, null), value);
             }
@@ -84,18 +84,18 @@ namespace On.MoreSlugcats
             {
                 HookEndpointManager.Remove<On.MoreSlugcats.LocalBlizzard.hook_AddToContainer>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(FContainer)
                 }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPalette(global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void orig_ApplyPalette(global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPalette(global::On.MoreSlugcats.LocalBlizzard.orig_ApplyPalette orig, global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void hook_ApplyPalette(global::On.MoreSlugcats.LocalBlizzard.orig_ApplyPalette orig, global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
 
         public static event On.MoreSlugcats.LocalBlizzard.hook_ApplyPalette ApplyPalette
         {
@@ -104,8 +104,8 @@ namespace On.MoreSlugcats
                 // Selected by SpriteLeaser, RoomCamera, RoomPalette in that order.
                 HookEndpointManager.Add<On.MoreSlugcats.LocalBlizzard.hook_ApplyPalette>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(RoomPalette)
                 }, null), value);
             }
@@ -113,18 +113,18 @@ namespace On.MoreSlugcats
             {
                 HookEndpointManager.Remove<On.MoreSlugcats.LocalBlizzard.hook_ApplyPalette>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(RoomPalette)
                 }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawSprites(global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+        public delegate void orig_DrawSprites(global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSprites(global::On.MoreSlugcats.LocalBlizzard.orig_DrawSprites orig, global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+        public delegate void hook_DrawSprites(global::On.MoreSlugcats.LocalBlizzard.orig_DrawSprites orig, global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
         public static event On.MoreSlugcats.LocalBlizzard.hook_DrawSprites DrawSprites
         {
@@ -134,8 +134,8 @@ namespace On.MoreSlugcats
                 // LocalBlizzard, so the two hooks never affect each other.
                 HookEndpointManager.Add<On.MoreSlugcats.LocalBlizzard.hook_DrawSprites>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(float),
                     typeof(Vector2)
                 }, null), value);
@@ -144,8 +144,8 @@ namespace On.MoreSlugcats
             {
                 HookEndpointManager.Remove<On.MoreSlugcats.LocalBlizzard.hook_DrawSprites>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(float),
                     typeof(Vector2)
                 }, null), value);
@@ -153,10 +153,10 @@ namespace On.MoreSlugcats
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InitiateSprites(global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+        public delegate void orig_InitiateSprites(global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InitiateSprites(global::On.MoreSlugcats.LocalBlizzard.orig_InitiateSprites orig, global::MoreSlugcats.LocalBlizzard self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+        public delegate void hook_InitiateSprites(global::On.MoreSlugcats.LocalBlizzard.orig_InitiateSprites orig, global::MoreSlugcats.LocalBlizzard self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
         public static event On.MoreSlugcats.LocalBlizzard.hook_InitiateSprites InitiateSprites
         {
@@ -165,16 +165,16 @@ namespace On.MoreSlugcats
                 // Only the two-argument InitiateSprites overload is matched.
                 HookEndpointManager.Add<On.MoreSlugcats.LocalBlizzard.hook_InitiateSprites>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera)
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<On.MoreSlugcats.LocalBlizzard.hook_InitiateSprites>(typeof(global::MoreSlugcats.LocalBlizzard).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera)
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera)
                 }, null), value);
             }
         }

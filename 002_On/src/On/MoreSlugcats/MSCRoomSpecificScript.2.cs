@@ -390,6 +390,31 @@ namespace On.MoreSlugcats
         /// </summary>
         public static partial class ArtificerDream_1
         {
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self, global::Room room);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self, global::Room room);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::Player.InputPackage orig_GetInput(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self, int index);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::Player.InputPackage hook_GetInput(orig_GetInput orig, global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self, int index);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_SpawnAmbientCritters(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_SpawnAmbientCritters(orig_SpawnAmbientCritters orig, global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_SceneSetup(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_SceneSetup(orig_SceneSetup orig, global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_CameraSetup(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_CameraSetup(orig_CameraSetup orig, global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_TimedUpdate(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self, int i);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_TimedUpdate(orig_TimedUpdate orig, global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1 self, int i);
+
             /// <summary>
             /// Constructor hook for ArtificerDream_1. Like the other room scripts here, it is keyed
             /// on a constructor that takes a Room.
