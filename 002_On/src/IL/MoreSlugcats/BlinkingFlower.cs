@@ -21,7 +21,7 @@ namespace IL.MoreSlugcats
 				// GetConstructor returns null and the Modify call gets no target.
 				HookEndpointManager.Modify<global::On.MoreSlugcats.BlinkingFlower.hook_ctor>(typeof(global::MoreSlugcats.BlinkingFlower).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(AbstractPhysicalObject)
+					typeof(global::AbstractPhysicalObject)
 				}, null), value);
 			}
 			remove
@@ -31,7 +31,7 @@ namespace IL.MoreSlugcats
 				// it.
 				HookEndpointManager.Unmodify<global::On.MoreSlugcats.BlinkingFlower.hook_ctor>(typeof(global::MoreSlugcats.BlinkingFlower).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(AbstractPhysicalObject)
+					typeof(global::AbstractPhysicalObject)
 				}, null), value);
 			}
 		}
@@ -183,16 +183,16 @@ namespace IL.MoreSlugcats
 				// method declares them.
 				HookEndpointManager.Modify<global::On.MoreSlugcats.BlinkingFlower.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<global::On.MoreSlugcats.BlinkingFlower.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 		}
@@ -205,8 +205,8 @@ namespace IL.MoreSlugcats
 				// were given in another order, no method would be found.
 				HookEndpointManager.Modify<global::On.MoreSlugcats.BlinkingFlower.hook_ApplyPalette>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(RoomPalette)
 				}, null), value);
 			}
@@ -214,8 +214,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Unmodify<global::On.MoreSlugcats.BlinkingFlower.hook_ApplyPalette>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(RoomPalette)
 				}, null), value);
 			}
@@ -227,8 +227,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Modify<global::On.MoreSlugcats.BlinkingFlower.hook_AddToContainer>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(FContainer)
 				}, null), value);
 			}
@@ -236,8 +236,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Unmodify<global::On.MoreSlugcats.BlinkingFlower.hook_AddToContainer>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(FContainer)
 				}, null), value);
 			}
@@ -251,8 +251,8 @@ namespace IL.MoreSlugcats
 				// match the declared signature one to one.
 				HookEndpointManager.Modify<global::On.MoreSlugcats.BlinkingFlower.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -261,8 +261,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Unmodify<global::On.MoreSlugcats.BlinkingFlower.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -304,16 +304,16 @@ namespace IL.MoreSlugcats
 					// Petal method. The enclosing class decides which one a subscriber gets.
 					HookEndpointManager.Modify<global::On.MoreSlugcats.BlinkingFlower.Petal.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<global::On.MoreSlugcats.BlinkingFlower.Petal.hook_InitiateSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 			}
@@ -345,8 +345,8 @@ namespace IL.MoreSlugcats
 				{
 					HookEndpointManager.Modify<global::On.MoreSlugcats.BlinkingFlower.Petal.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -355,8 +355,8 @@ namespace IL.MoreSlugcats
 				{
 					HookEndpointManager.Unmodify<global::On.MoreSlugcats.BlinkingFlower.Petal.hook_DrawSprites>(typeof(global::MoreSlugcats.BlinkingFlower.Petal).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);

@@ -91,11 +91,11 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_InitiateSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_InitiateSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_InitiateSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_InitiateSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
                 }
             }
             /// <summary>
@@ -106,11 +106,11 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_DrawSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_DrawSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_DrawSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_DrawSprites>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
                 }
             }
         }

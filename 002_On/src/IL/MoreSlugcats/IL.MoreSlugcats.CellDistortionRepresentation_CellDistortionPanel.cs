@@ -29,7 +29,7 @@ namespace IL.MoreSlugcats
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
                     typeof(global::DevInterface.DevUINode),
-                    typeof(PlacedObject),
+                    typeof(global::PlacedObject),
                     typeof(string)
                 }, null), value);
             }
@@ -43,7 +43,7 @@ namespace IL.MoreSlugcats
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
                     typeof(global::DevInterface.DevUINode),
-                    typeof(PlacedObject),
+                    typeof(global::PlacedObject),
                     typeof(string)
                 }, null), value);
             }

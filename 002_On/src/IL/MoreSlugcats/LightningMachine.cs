@@ -202,16 +202,16 @@ namespace IL.MoreSlugcats
                 {
                     HookEndpointManager.Modify<On.MoreSlugcats.LightningMachine.Impact.hook_InitiateSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(RoomCamera.SpriteLeaser),
-                        typeof(RoomCamera)
+                        typeof(global::RoomCamera.SpriteLeaser),
+                        typeof(global::RoomCamera)
                     }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachine.Impact.hook_InitiateSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(RoomCamera.SpriteLeaser),
-                        typeof(RoomCamera)
+                        typeof(global::RoomCamera.SpriteLeaser),
+                        typeof(global::RoomCamera)
                     }, null), value);
                 }
             }
@@ -226,8 +226,8 @@ namespace IL.MoreSlugcats
                 {
                     HookEndpointManager.Modify<On.MoreSlugcats.LightningMachine.Impact.hook_DrawSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(RoomCamera.SpriteLeaser),
-                        typeof(RoomCamera),
+                        typeof(global::RoomCamera.SpriteLeaser),
+                        typeof(global::RoomCamera),
                         typeof(float),
                         typeof(Vector2)
                     }, null), value);
@@ -236,8 +236,8 @@ namespace IL.MoreSlugcats
                 {
                     HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachine.Impact.hook_DrawSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(RoomCamera.SpriteLeaser),
-                        typeof(RoomCamera),
+                        typeof(global::RoomCamera.SpriteLeaser),
+                        typeof(global::RoomCamera),
                         typeof(float),
                         typeof(Vector2)
                     }, null), value);

@@ -60,16 +60,16 @@ namespace IL.MoreSlugcats
 				// Swapping SpriteLeaser and RoomCamera would resolve nothing.
 				HookEndpointManager.Modify<On.MoreSlugcats.StowawayBugGraphics.hook_InitiateSprites>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.MoreSlugcats.StowawayBugGraphics.hook_InitiateSprites>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 		}
@@ -82,8 +82,8 @@ namespace IL.MoreSlugcats
 				// parameter in the game method would not be found by this lookup.
 				HookEndpointManager.Modify<On.MoreSlugcats.StowawayBugGraphics.hook_DrawSprites>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -92,8 +92,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Unmodify<On.MoreSlugcats.StowawayBugGraphics.hook_DrawSprites>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -106,8 +106,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Modify<On.MoreSlugcats.StowawayBugGraphics.hook_ApplyPalette>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(RoomPalette)
 				}, null), value);
 			}
@@ -115,8 +115,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Unmodify<On.MoreSlugcats.StowawayBugGraphics.hook_ApplyPalette>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(RoomPalette)
 				}, null), value);
 			}
@@ -128,8 +128,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Modify<On.MoreSlugcats.StowawayBugGraphics.hook_AddToContainer>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(FContainer)
 				}, null), value);
 			}
@@ -137,8 +137,8 @@ namespace IL.MoreSlugcats
 			{
 				HookEndpointManager.Unmodify<On.MoreSlugcats.StowawayBugGraphics.hook_AddToContainer>(typeof(global::MoreSlugcats.StowawayBugGraphics).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(FContainer)
 				}, null), value);
 			}
@@ -293,8 +293,8 @@ namespace IL.MoreSlugcats
 					// parameters as the outer DrawSprites. The string must keep that spelling.
 					HookEndpointManager.Modify<On.MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite>(typeof(global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("DrawSprite", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -303,8 +303,8 @@ namespace IL.MoreSlugcats
 				{
 					HookEndpointManager.Unmodify<On.MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite>(typeof(global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("DrawSprite", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -405,8 +405,8 @@ namespace IL.MoreSlugcats
 					// distinguishes it from the outer two-parameter version.
 					HookEndpointManager.Modify<On.MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites>(typeof(global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(int)
 					}, null), value);
 				}
@@ -414,8 +414,8 @@ namespace IL.MoreSlugcats
 				{
 					HookEndpointManager.Unmodify<On.MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites>(typeof(global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(int)
 					}, null), value);
 				}

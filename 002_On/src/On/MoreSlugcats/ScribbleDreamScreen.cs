@@ -208,9 +208,9 @@ namespace On.MoreSlugcats
         /// point for mapping a dream to another scene.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MenuScene.SceneID orig_SceneFromDream(global::MoreSlugcats.ScribbleDreamScreen self, global::DreamsState.DreamID dreamID);
+        public delegate global::Menu.MenuScene.SceneID orig_SceneFromDream(global::MoreSlugcats.ScribbleDreamScreen self, global::DreamsState.DreamID dreamID);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MenuScene.SceneID hook_SceneFromDream(orig_SceneFromDream orig, global::MoreSlugcats.ScribbleDreamScreen self, global::DreamsState.DreamID dreamID);
+        public delegate global::Menu.MenuScene.SceneID hook_SceneFromDream(orig_SceneFromDream orig, global::MoreSlugcats.ScribbleDreamScreen self, global::DreamsState.DreamID dreamID);
         /// <summary>
         /// Return orig(self, dreamID) for any dream the handler does not handle, so the original
         /// mapping still applies.
