@@ -30,13 +30,13 @@ namespace IL.MoreSlugcats
             {
                 // Public and NonPublic are both included so a non-public constructor is still
                 // found. Instance is needed because constructors are never static members here.
-                HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,null,new Type[] { typeof(Room) },null), value);
+                HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,null,new Type[] { typeof(Room) },null), value);
             }
             remove
             {
                 // Removal repeats the same lookup. To undo the rewrite, the same manipulator
                 // delegate instance that was added must be passed here.
-                HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
             }
         }
         /// <summary>
@@ -47,11 +47,11 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.hook_Update>(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.hook_Update>(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -69,22 +69,22 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_ctor>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
                 }
             }
             public static event ILContext.Manipulator Update
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_Update>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.ColdRoom.ColdBreath.hook_Update>(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ColdRoom.ColdBreath).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
             public static event ILContext.Manipulator InitiateSprites

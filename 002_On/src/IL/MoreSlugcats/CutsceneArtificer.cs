@@ -24,22 +24,22 @@ namespace IL.MoreSlugcats
             {
                 // This lookup must stay in step with the On version. Both target the constructor
                 // that takes a single Room.
-                HookEndpointManager.Modify<global::On.MoreSlugcats.CutsceneArtificer.hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Modify(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.MoreSlugcats.CutsceneArtificer.hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
             }
         }
         public static event ILContext.Manipulator Update
         {
             add
             {
-                HookEndpointManager.Modify<global::On.MoreSlugcats.CutsceneArtificer.hook_Update>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.MoreSlugcats.CutsceneArtificer.hook_Update>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -49,11 +49,11 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<global::On.MoreSlugcats.CutsceneArtificer.hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.MoreSlugcats.CutsceneArtificer.hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event ILContext.Manipulator ToggleScavengerAccessToArtyIntro
@@ -62,11 +62,11 @@ namespace IL.MoreSlugcats
             {
                 // Static binding is needed because this method has no instance. A manipulator here
                 // edits IL that has no this argument, so argument 0 is the Room.
-                HookEndpointManager.Modify<global::On.MoreSlugcats.CutsceneArtificer.hook_ToggleScavengerAccessToArtyIntro>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.MoreSlugcats.CutsceneArtificer.hook_ToggleScavengerAccessToArtyIntro>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room), typeof(bool) }, null), value);
             }
         }
 
@@ -80,22 +80,22 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.MoreSlugcats.CutsceneArtificer.StartController.hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.CutsceneArtificer.StartController.hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
                 }
             }
             public static event ILContext.Manipulator GetInput
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.MoreSlugcats.CutsceneArtificer.StartController.hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.CutsceneArtificer.StartController.hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
         }
@@ -111,13 +111,13 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.MoreSlugcats.CutsceneArtificer.Phase.hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
                 }
                 remove
                 {
                     // Unmodify needs the same manipulator instance that was added. A new delegate
                     // built from the same lambda may not be equal to it and then removes nothing.
-                    HookEndpointManager.Unmodify<global::On.MoreSlugcats.CutsceneArtificer.Phase.hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
                 }
             }
         }

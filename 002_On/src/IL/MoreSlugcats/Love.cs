@@ -24,11 +24,11 @@ namespace IL.MoreSlugcats
 				// The lookup is by exact parameter list, so an empty Type array selects only the
 				// parameterless overload. If the game method is renamed or its parameters change,
 				// GetMethod returns null and nothing is patched.
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_WasRebooted>(typeof(global::MoreSlugcats.Love).GetMethod("WasRebooted", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("WasRebooted", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_WasRebooted>(typeof(global::MoreSlugcats.Love).GetMethod("WasRebooted", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("WasRebooted", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -42,14 +42,14 @@ namespace IL.MoreSlugcats
 			{
 				// GetConstructor with these flags also finds a non-public constructor. The type
 				// array has to match the declared parameters in order, or no constructor is found.
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_ctor_Vector2>(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_ctor_Vector2>(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
@@ -63,14 +63,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_Update>(typeof(global::MoreSlugcats.Love).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_Update>(typeof(global::MoreSlugcats.Love).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -85,7 +85,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_InitiateSprites>(typeof(global::MoreSlugcats.Love).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera)
@@ -93,7 +93,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_InitiateSprites>(typeof(global::MoreSlugcats.Love).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera)
@@ -109,7 +109,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_AddToContainer>(typeof(global::MoreSlugcats.Love).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -118,7 +118,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_AddToContainer>(typeof(global::MoreSlugcats.Love).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -135,7 +135,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_DrawSprites>(typeof(global::MoreSlugcats.Love).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -145,7 +145,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_DrawSprites>(typeof(global::MoreSlugcats.Love).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -159,11 +159,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_Reboot>(typeof(global::MoreSlugcats.Love).GetMethod("Reboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("Reboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_Reboot>(typeof(global::MoreSlugcats.Love).GetMethod("Reboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("Reboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -171,11 +171,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_GenerateLove>(typeof(global::MoreSlugcats.Love).GetMethod("GenerateLove", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("GenerateLove", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_GenerateLove>(typeof(global::MoreSlugcats.Love).GetMethod("GenerateLove", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("GenerateLove", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -187,11 +187,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_CleanAtlas>(typeof(global::MoreSlugcats.Love).GetMethod("CleanAtlas", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("CleanAtlas", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_CleanAtlas>(typeof(global::MoreSlugcats.Love).GetMethod("CleanAtlas", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("CleanAtlas", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -203,11 +203,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_CleanSounds>(typeof(global::MoreSlugcats.Love).GetMethod("CleanSounds", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("CleanSounds", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_CleanSounds>(typeof(global::MoreSlugcats.Love).GetMethod("CleanSounds", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("CleanSounds", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_ctor_Vector2_AtlasAnimator>(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(global::AtlasAnimator)
@@ -227,7 +227,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_ctor_Vector2_AtlasAnimator>(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(global::AtlasAnimator)
@@ -239,11 +239,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_InitiateReboot>(typeof(global::MoreSlugcats.Love).GetMethod("InitiateReboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("InitiateReboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_InitiateReboot>(typeof(global::MoreSlugcats.Love).GetMethod("InitiateReboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("InitiateReboot", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -251,11 +251,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.MoreSlugcats.Love.hook_Activate>(typeof(global::MoreSlugcats.Love).GetMethod("Activate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love).GetMethod("Activate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.hook_Activate>(typeof(global::MoreSlugcats.Love).GetMethod("Activate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love).GetMethod("Activate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_ctor>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::MoreSlugcats.Love),
 						typeof(int),
@@ -282,7 +282,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_ctor>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::MoreSlugcats.Love),
 						typeof(int),
@@ -299,7 +299,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_diamondVertices>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("diamondVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("diamondVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(float),
 						typeof(float),
@@ -309,7 +309,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_diamondVertices>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("diamondVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("diamondVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(float),
 						typeof(float),
@@ -327,7 +327,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_cubeVertices>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("cubeVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("cubeVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(float),
 						typeof(float),
@@ -338,7 +338,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_cubeVertices>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("cubeVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("cubeVertices", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(float),
 						typeof(float),
@@ -358,7 +358,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_drawLine>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawLine", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawLine", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(int),
@@ -370,7 +370,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_drawLine>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawLine", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawLine", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(int),
@@ -391,7 +391,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_drawCubeWire>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawCubeWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawCubeWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(int),
@@ -409,7 +409,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_drawCubeWire>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawCubeWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawCubeWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(int),
@@ -435,7 +435,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_drawFullWire>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawFullWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawFullWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(int),
@@ -449,7 +449,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_drawFullWire>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawFullWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("drawFullWire", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(int),
@@ -470,11 +470,11 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_Update>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_Update>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 				}
 			}
 
@@ -482,7 +482,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_InitiateSprites>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera)
@@ -490,7 +490,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_InitiateSprites>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera)
@@ -502,7 +502,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_DrawSprites>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera),
@@ -512,7 +512,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_DrawSprites>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera),
@@ -526,7 +526,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.WireframeMesh.hook_AddToContainer>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera),
@@ -535,7 +535,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.WireframeMesh.hook_AddToContainer>(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.WireframeMesh).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera),
@@ -559,14 +559,14 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.RebootTransition.hook_ctor>(typeof(global::MoreSlugcats.Love.RebootTransition).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.RebootTransition).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(Vector2)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.RebootTransition.hook_ctor>(typeof(global::MoreSlugcats.Love.RebootTransition).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.RebootTransition).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(Vector2)
 					}, null), value);
@@ -577,14 +577,14 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.RebootTransition.hook_Update>(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(bool)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.RebootTransition.hook_Update>(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(bool)
 					}, null), value);
@@ -595,7 +595,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.RebootTransition.hook_InitiateSprites>(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera)
@@ -603,7 +603,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.RebootTransition.hook_InitiateSprites>(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera)
@@ -615,7 +615,7 @@ namespace IL.MoreSlugcats
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.MoreSlugcats.Love.RebootTransition.hook_DrawSprites>(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera),
@@ -625,7 +625,7 @@ namespace IL.MoreSlugcats
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.MoreSlugcats.Love.RebootTransition.hook_DrawSprites>(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.Love.RebootTransition).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::RoomCamera.SpriteLeaser),
 						typeof(global::RoomCamera),

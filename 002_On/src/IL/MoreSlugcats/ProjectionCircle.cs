@@ -23,11 +23,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.ProjectionCircle.hook_ctor>(typeof(global::MoreSlugcats.ProjectionCircle)
+            add => HookEndpointManager.Modify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), }, null), value); 
             // Removal repeats the same lookup so it reaches the same constructor the manipulator
             // was added to, and must be given the same delegate instance.
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ProjectionCircle.hook_ctor>(typeof(global::MoreSlugcats.ProjectionCircle)
+            remove => HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), }, null), value); 
         }
 
@@ -37,9 +37,9 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.ProjectionCircle.hook_Update>(typeof(global::MoreSlugcats.ProjectionCircle)
+            add => HookEndpointManager.Modify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value); 
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ProjectionCircle.hook_Update>(typeof(global::MoreSlugcats.ProjectionCircle)
+            remove => HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value); 
         }
 
@@ -49,9 +49,9 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator InitiateSprites
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.ProjectionCircle.hook_InitiateSprites>(typeof(global::MoreSlugcats.ProjectionCircle)
+            add => HookEndpointManager.Modify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ProjectionCircle.hook_InitiateSprites>(typeof(global::MoreSlugcats.ProjectionCircle)
+            remove => HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
         }
 
@@ -61,9 +61,9 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator DrawSprites
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.ProjectionCircle.hook_DrawSprites>(typeof(global::MoreSlugcats.ProjectionCircle)
+            add => HookEndpointManager.Modify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ProjectionCircle.hook_DrawSprites>(typeof(global::MoreSlugcats.ProjectionCircle)
+            remove => HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.ProjectionCircle)
                 .GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
         }
     }

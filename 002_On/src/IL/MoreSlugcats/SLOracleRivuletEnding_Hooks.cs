@@ -18,13 +18,13 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.SLOracleRivuletEnding.hook_ctor>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
             typeof(global::Oracle)
             }, null), value);
             // Removal must resolve the same constructor and pass the same delegate instance that
             // was added, or the edit stays applied.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.SLOracleRivuletEnding.hook_ctor>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
             typeof(global::Oracle)
             }, null), value);
@@ -36,11 +36,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.SLOracleRivuletEnding.hook_Update>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
             typeof(bool)
             }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.SLOracleRivuletEnding.hook_Update>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
             typeof(bool)
             }, null), value);
@@ -51,8 +51,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator FirstTrigger
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.SLOracleRivuletEnding.hook_FirstTrigger>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.SLOracleRivuletEnding.hook_FirstTrigger>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
     }
 }
@@ -84,12 +84,12 @@ namespace On.MoreSlugcats
             {
                 // Public and NonPublic are both set so the lookup still succeeds if the target's
                 // visibility changes.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FirstTrigger>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FirstTrigger>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("FirstTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -107,7 +107,7 @@ namespace On.MoreSlugcats
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 typeof(bool)
                 }, null), value);
@@ -115,7 +115,7 @@ namespace On.MoreSlugcats
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 typeof(bool)
                 }, null), value);
@@ -137,7 +137,7 @@ namespace On.MoreSlugcats
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 typeof(global::Oracle)
                  }, null), value);
@@ -146,7 +146,7 @@ namespace On.MoreSlugcats
             remove
             {
                 // Passing a delegate other than the one added leaves the hook in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::MoreSlugcats.SLOracleRivuletEnding).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 typeof(global::Oracle)
                  }, null), value);

@@ -22,8 +22,8 @@ namespace IL.MoreSlugcats
             // The lookup matches only a constructor whose single parameter is exactly
             // PhysicalObject. If the constructor's signature changes, GetConstructor finds nothing
             // and passes null on to the manager.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_ctor>(typeof(global::MoreSlugcats.YeekGraphics).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::PhysicalObject)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_ctor>(typeof(global::MoreSlugcats.YeekGraphics).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::PhysicalObject)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::PhysicalObject)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::PhysicalObject)}, null), value);
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace IL.MoreSlugcats
         {
             // The empty Type array selects the parameterless overload of Update. It keeps this
             // lookup from matching any other Update the type may declare.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_Update>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_Update>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace IL.MoreSlugcats
         {
             // Both accessors repeat the same reflection lookup. Add and remove therefore resolve
             // the same MethodBase only while the two type lists stay identical.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_ApplyPalette>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_ApplyPalette>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_InitiateSprites>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_InitiateSprites>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
         }
 
         /// <summary>
@@ -65,8 +65,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GraphSegmentPos
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_GraphSegmentPos>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Boolean)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_GraphSegmentPos>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Boolean)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Boolean)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32), typeof(System.Single), typeof(System.Boolean)}, null), value);
         }
 
         /// <summary>
@@ -74,8 +74,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GraphSegmentRad
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_GraphSegmentRad>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_GraphSegmentRad>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("GraphSegmentRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32)}, null), value);
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_DrawSprites>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_DrawSprites>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
         }
 
         /// <summary>
@@ -93,8 +93,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreatureInterestBonus
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_CreatureInterestBonus>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreatureInterestBonus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Tracker.CreatureRepresentation), typeof(System.Single)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_CreatureInterestBonus>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreatureInterestBonus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Tracker.CreatureRepresentation), typeof(System.Single)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreatureInterestBonus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Tracker.CreatureRepresentation), typeof(System.Single)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreatureInterestBonus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Tracker.CreatureRepresentation), typeof(System.Single)}, null), value);
         }
 
         /// <summary>
@@ -102,8 +102,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ForcedLookCreature
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_ForcedLookCreature>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ForcedLookCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_ForcedLookCreature>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ForcedLookCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ForcedLookCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ForcedLookCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator LookAtNothing
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_LookAtNothing>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("LookAtNothing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_LookAtNothing>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("LookAtNothing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("LookAtNothing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("LookAtNothing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -121,8 +121,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InititateLeg
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_InititateLeg>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InititateLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_InititateLeg>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InititateLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InititateLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("InititateLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
         }
 
         /// <summary>
@@ -130,16 +130,16 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPaletteLeg
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_ApplyPaletteLeg>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPaletteLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), typeof(System.Int32)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_ApplyPaletteLeg>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPaletteLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), typeof(System.Int32)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPaletteLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), typeof(System.Int32)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ApplyPaletteLeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), typeof(System.Int32)}, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DrawLegs
         {
             // DrawLegs has eight parameters, and all eight must appear in declaration order for
             // the overload to resolve.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_DrawLegs>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawLegs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2), typeof(System.Int32), typeof(UnityEngine.Vector2), typeof(System.Boolean), typeof(System.Single)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_DrawLegs>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawLegs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2), typeof(System.Int32), typeof(UnityEngine.Vector2), typeof(System.Boolean), typeof(System.Single)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawLegs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2), typeof(System.Int32), typeof(UnityEngine.Vector2), typeof(System.Boolean), typeof(System.Single)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("DrawLegs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2), typeof(System.Int32), typeof(UnityEngine.Vector2), typeof(System.Boolean), typeof(System.Single)}, null), value);
         }
 
         /// <summary>
@@ -147,8 +147,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_AddToContainer>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_AddToContainer>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value);
         }
 
         /// <summary>
@@ -157,8 +157,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator startClimbing
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_startClimbing>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("startClimbing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_startClimbing>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("startClimbing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("startClimbing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("startClimbing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value);
         }
 
         /// <summary>
@@ -166,8 +166,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AdvanceClimb
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_AdvanceClimb>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AdvanceClimb", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_AdvanceClimb>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AdvanceClimb", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AdvanceClimb", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("AdvanceClimb", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -175,8 +175,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator UpdateFootBoundingBox
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_UpdateFootBoundingBox>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("UpdateFootBoundingBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_UpdateFootBoundingBox>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("UpdateFootBoundingBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("UpdateFootBoundingBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("UpdateFootBoundingBox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single)}, null), value);
         }
 
         /// <summary>
@@ -184,8 +184,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ClampLegGoalsToBoundingRect
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_ClampLegGoalsToBoundingRect>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ClampLegGoalsToBoundingRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_ClampLegGoalsToBoundingRect>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ClampLegGoalsToBoundingRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ClampLegGoalsToBoundingRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("ClampLegGoalsToBoundingRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -193,8 +193,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreateCosmeticAppearance
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_CreateCosmeticAppearance>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreateCosmeticAppearance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_CreateCosmeticAppearance>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreateCosmeticAppearance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreateCosmeticAppearance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("CreateCosmeticAppearance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -203,8 +203,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator EyeShaker
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_EyeShaker>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShaker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_EyeShaker>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShaker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShaker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShaker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -212,8 +212,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator EyeShakerScale
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.hook_EyeShakerScale>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShakerScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.hook_EyeShakerScale>(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShakerScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShakerScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics).GetMethod("EyeShakerScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
         /// <summary>
         /// Hooks on the nested YeekFeather type. They follow the same add and remove rules as the
@@ -230,8 +230,8 @@ namespace IL.MoreSlugcats
                 // The order of the parameter types must match the constructor's declaration
                 // exactly. Swapping the two Int32 entries makes no difference, but moving Vector2
                 // or YeekGraphics does.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_ctor>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(global::MoreSlugcats.YeekGraphics), typeof(System.Int32), typeof(System.Int32)}, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_ctor>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(global::MoreSlugcats.YeekGraphics), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(global::MoreSlugcats.YeekGraphics), typeof(System.Int32), typeof(System.Int32)}, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(global::MoreSlugcats.YeekGraphics), typeof(System.Int32), typeof(System.Int32)}, null), value);
             }
 
             /// <summary>
@@ -240,8 +240,8 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_Update>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2?)}, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_Update>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2?)}, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2?)}, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2?)}, null), value);
             }
 
             /// <summary>
@@ -249,8 +249,8 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_InitiateSprites>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_InitiateSprites>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Int32)}, null), value);
             }
 
             /// <summary>
@@ -259,8 +259,8 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_ApplyPalette>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_ApplyPalette>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
             }
 
             /// <summary>
@@ -268,8 +268,8 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_DrawSprites>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekGraphics.YeekFeather.hook_DrawSprites>(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::MoreSlugcats.YeekGraphics.YeekFeather).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)}, null), value);
             }
         }
     }

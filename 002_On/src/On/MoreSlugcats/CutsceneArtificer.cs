@@ -58,22 +58,22 @@ namespace On.MoreSlugcats
             {
                 // HookEndpointManager.Add wraps the method in a detour instead of rewriting its
                 // IL. Remove must receive the same delegate instance to detach it.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Add(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Remove(typeof(global::MoreSlugcats.CutsceneArtificer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
             }
         }
         public static event hook_Update Update
         {
             add
             {
-                HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Add(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Remove(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
         }
         public static event hook_GetInput GetInput
@@ -81,11 +81,11 @@ namespace On.MoreSlugcats
             add
             {
                 // The empty Type array selects the parameterless overload only.
-                HookEndpointManager.Add<hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event hook_ToggleScavengerAccessToArtyIntro ToggleScavengerAccessToArtyIntro
@@ -94,11 +94,11 @@ namespace On.MoreSlugcats
             {
                 // Static is used here, not Instance, because the delegate signature has no self.
                 // If the flag were Instance, the lookup would not find this method.
-                HookEndpointManager.Add<hook_ToggleScavengerAccessToArtyIntro>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room),typeof(bool) }, null), value);
+                HookEndpointManager.Add(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room),typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ToggleScavengerAccessToArtyIntro>(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room), typeof(bool) }, null), value);
+                HookEndpointManager.Remove(typeof(global::MoreSlugcats.CutsceneArtificer).GetMethod("ToggleScavengerAccessToArtyIntro", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Room), typeof(bool) }, null), value);
             }
         }
 
@@ -122,22 +122,22 @@ namespace On.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
+                    HookEndpointManager.Add(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
+                    HookEndpointManager.Remove(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MoreSlugcats.CutsceneArtificer) }, null), value);
                 }
             }
             public static event hook_GetInput GetInput
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_GetInput>(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove(typeof(global::MoreSlugcats.CutsceneArtificer.StartController).GetMethod("GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
         }
@@ -167,11 +167,11 @@ namespace On.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Add(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Remove(typeof(global::MoreSlugcats.CutsceneArtificer.Phase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
                 }
             }
         }

@@ -24,10 +24,10 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ProjectionCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.ProjectionCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), }, null), value); 
             // Remove must be passed the same delegate instance given to Add; a new lambda with the
             // same body matches nothing and leaves the hook in place.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ProjectionCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.ProjectionCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), }, null), value); 
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value); 
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value); 
         }
 
         /// <summary>
@@ -45,8 +45,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_InitiateSprites InitiateSprites
         {
-            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
-            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_DrawSprites DrawSprites
         {
-            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
-            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.ProjectionCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
         }
 
         /// <summary>

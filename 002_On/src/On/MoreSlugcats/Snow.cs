@@ -24,10 +24,10 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.Snow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.Snow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), }, null), value); 
             // Remove needs the same delegate instance that was given to Add; keep a reference to
             // it if the hook must be taken off later.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.Snow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.Snow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), }, null), value); 
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_AddToContainer AddToContainer
         {
-            add => HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.Snow).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer), }, null), value); 
-            remove => HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.Snow).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.Snow).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.Snow).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer), }, null), value); 
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_ApplyPalette ApplyPalette
         {
-            add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.Snow).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), }, null), value); 
-            remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.Snow).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.Snow).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.Snow).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette), }, null), value); 
         }
 
         /// <summary>
@@ -54,8 +54,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_DrawSprites DrawSprites
         {
-            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.Snow).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
-            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.Snow).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.Snow).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.Snow).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2), }, null), value); 
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_InitiateSprites InitiateSprites
         {
-            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.Snow).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
-            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.Snow).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.Snow).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.Snow).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), }, null), value); 
         }
 
         /// <summary>
@@ -74,8 +74,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.Snow).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.Snow).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.Snow).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.Snow).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_Destroy Destroy
         {
-            add => HookEndpointManager.Add<hook_Destroy>(typeof(global::MoreSlugcats.Snow).GetMethod("Destroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
-            remove => HookEndpointManager.Remove<hook_Destroy>(typeof(global::MoreSlugcats.Snow).GetMethod("Destroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.Snow).GetMethod("Destroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.Snow).GetMethod("Destroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); 
         }
 
         /// <summary>

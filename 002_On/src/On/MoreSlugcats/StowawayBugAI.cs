@@ -55,8 +55,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("Update", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("Update", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("Update", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("Update", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_VisualScore(global::MoreSlugcats.StowawayBugAI self, Vector2 lookAtPoint, float targetSpeed);
@@ -70,8 +70,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_VisualScore VisualScore
         {
-            add => HookEndpointManager.Add<hook_VisualScore>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("VisualScore", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(Vector2), typeof(float) }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_VisualScore>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("VisualScore", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(Vector2), typeof(float) }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("VisualScore", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(Vector2), typeof(float) }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("VisualScore", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(Vector2), typeof(float) }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_WantToStayInDenUntilEndOfCycle(global::MoreSlugcats.StowawayBugAI self);
@@ -84,8 +84,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_WantToStayInDenUntilEndOfCycle WantToStayInDenUntilEndOfCycle
         {
-            add => HookEndpointManager.Add<hook_WantToStayInDenUntilEndOfCycle>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_WantToStayInDenUntilEndOfCycle>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] {  }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CreatureSpotted(global::MoreSlugcats.StowawayBugAI self, bool firstSpot, global::Tracker.CreatureRepresentation creatureRep);
@@ -98,8 +98,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_CreatureSpotted CreatureSpotted
         {
-            add => HookEndpointManager.Add<hook_CreatureSpotted>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreatureSpotted", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_CreatureSpotted>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreatureSpotted", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreatureSpotted", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreatureSpotted", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Tracker.CreatureRepresentation orig_CreateTrackerRepresentationForCreature(global::MoreSlugcats.StowawayBugAI self, global::AbstractCreature otherCreature);
@@ -113,8 +113,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_CreateTrackerRepresentationForCreature CreateTrackerRepresentationForCreature
         {
-            add => HookEndpointManager.Add<hook_CreateTrackerRepresentationForCreature>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreateTrackerRepresentationForCreature", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::AbstractCreature) }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_CreateTrackerRepresentationForCreature>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreateTrackerRepresentationForCreature", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::AbstractCreature) }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreateTrackerRepresentationForCreature", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::AbstractCreature) }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("CreateTrackerRepresentationForCreature", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::AbstractCreature) }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate AIModule orig_IUseARelationshipTracker_ModuleToTrackRelationship(global::MoreSlugcats.StowawayBugAI self, global::CreatureTemplate.Relationship relationship);
@@ -127,8 +127,8 @@ namespace On.MoreSlugcats
             // interface implementation, whose metadata name is
             // "IUseARelationshipTracker.ModuleToTrackRelationship". A bare
             // "ModuleToTrackRelationship" would not be found.
-            add => HookEndpointManager.Add<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::CreatureTemplate.Relationship) }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::CreatureTemplate.Relationship) }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::CreatureTemplate.Relationship) }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::CreatureTemplate.Relationship) }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::RelationshipTracker.TrackedCreatureState orig_IUseARelationshipTracker_CreateTrackedCreatureState(global::MoreSlugcats.StowawayBugAI self, global::RelationshipTracker.DynamicRelationship rel);
@@ -140,8 +140,8 @@ namespace On.MoreSlugcats
             // Same rule as above: the explicit-implementation name with its interface prefix is
             // what reflection sees, and NonPublic is needed because such members are private in
             // metadata.
-            add => HookEndpointManager.Add<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::CreatureTemplate.Relationship orig_IUseARelationshipTracker_UpdateDynamicRelationship(global::MoreSlugcats.StowawayBugAI self, global::RelationshipTracker.DynamicRelationship dRelation);
@@ -152,8 +152,8 @@ namespace On.MoreSlugcats
         {
             // Explicit interface member, so the qualified name and the NonPublic flag are both
             // required for the lookup to succeed.
-            add => HookEndpointManager.Add<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
-            remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
+            add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
+            remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, binder: null, modifiers: null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_WantToEat(global::MoreSlugcats.StowawayBugAI self, global::CreatureTemplate.Type input);
@@ -194,8 +194,8 @@ namespace On.MoreSlugcats
             {
                 // Lookup flags and types must stay identical to the remove accessor below so that
                 // removal finds the same constructor that add detoured.
-                add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugAI.Behavior).GetConstructor(bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(string), typeof(bool) }, binder: null, modifiers: null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugAI.Behavior).GetConstructor(bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(string), typeof(bool) }, binder: null, modifiers: null), value);
+                add => HookEndpointManager.Add(typeof(global::MoreSlugcats.StowawayBugAI.Behavior).GetConstructor(bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(string), typeof(bool) }, binder: null, modifiers: null), value);
+                remove => HookEndpointManager.Remove(typeof(global::MoreSlugcats.StowawayBugAI.Behavior).GetConstructor(bindingAttr: BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, types: new Type[] { typeof(string), typeof(bool) }, binder: null, modifiers: null), value);
             }
         }
     }
