@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using System;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
-using MonoMod.RuntimeDetour.Platforms;
 namespace IL.AssemblyCSharp{
   using On.AssemblyCSharp;
   /// <summary>

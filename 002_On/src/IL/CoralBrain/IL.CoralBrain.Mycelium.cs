@@ -129,14 +129,14 @@ namespace On.CoralBrain {
         /// the first hook argument and never construct them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::CoralBrain.ProjectedCircle self, global::Room room, IOwnProjectedCircles owner, int index, float size);
+        public delegate void orig_ctor(global::CoralBrain.ProjectedCircle self, global::Room room, global::CoralBrain.IOwnProjectedCircles owner, int index, float size);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::CoralBrain.ProjectedCircle self, global::Room room, IOwnProjectedCircles owner, int index, float size);
+        public delegate void hook_ctor(orig_ctor orig, global::CoralBrain.ProjectedCircle self, global::Room room, global::CoralBrain.IOwnProjectedCircles owner, int index, float size);
         public static event hook_ctor ctor {
             // The reflected parameter list leaves out self, because self is the instance the
             // constructor runs on and not a declared parameter.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(IOwnProjectedCircles), typeof(int), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(IOwnProjectedCircles), typeof(int), typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(global::CoralBrain.IOwnProjectedCircles), typeof(int), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Room), typeof(global::CoralBrain.IOwnProjectedCircles), typeof(int), typeof(float) }, null), value);
         }
  
         [EditorBrowsable(EditorBrowsableState.Never)]

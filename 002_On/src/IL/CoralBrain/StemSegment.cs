@@ -62,11 +62,11 @@ namespace IL.CoralBrain
         {
             add
             {
-                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_InitiateSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_InitiateSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_InitiateSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_InitiateSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
             }
         }
         
@@ -78,11 +78,11 @@ namespace IL.CoralBrain
         {
             add
             {
-                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_DrawSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
+                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_DrawSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_DrawSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
+                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_DrawSprites>(typeof(global::CoralBrain.StemSegment).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
             }
         }
         
@@ -93,11 +93,11 @@ namespace IL.CoralBrain
         {
             add
             {
-                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_ApplyPalette>(typeof(global::CoralBrain.StemSegment).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)}, null), value);
+                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_ApplyPalette>(typeof(global::CoralBrain.StemSegment).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_ApplyPalette>(typeof(global::CoralBrain.StemSegment).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)}, null), value);
+                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_ApplyPalette>(typeof(global::CoralBrain.StemSegment).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)}, null), value);
             }
         }
         
@@ -108,11 +108,11 @@ namespace IL.CoralBrain
         {
             add
             {
-                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_AddToContainer>(typeof(global::CoralBrain.StemSegment).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer)}, null), value);
+                HookEndpointManager.Modify<On.CoralBrain.StemSegment.hook_AddToContainer>(typeof(global::CoralBrain.StemSegment).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_AddToContainer>(typeof(global::CoralBrain.StemSegment).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer)}, null), value);
+                HookEndpointManager.Unmodify<On.CoralBrain.StemSegment.hook_AddToContainer>(typeof(global::CoralBrain.StemSegment).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer)}, null), value);
             }
         }
         

@@ -100,20 +100,20 @@ namespace IL.LizardCosmetics
 
         public static event ILContext.Manipulator InitiateSprites
         {
-            add { HookEndpointManager.Modify<global::On.LizardCosmetics.BodyScales.hook_InitiateSprites>(Method("InitiateSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)), value); }
-            remove { HookEndpointManager.Unmodify<global::On.LizardCosmetics.BodyScales.hook_InitiateSprites>(Method("InitiateSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)), value); }
+            add { HookEndpointManager.Modify<global::On.LizardCosmetics.BodyScales.hook_InitiateSprites>(Method("InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
+            remove { HookEndpointManager.Unmodify<global::On.LizardCosmetics.BodyScales.hook_InitiateSprites>(Method("InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
         }
 
         public static event ILContext.Manipulator DrawSprites
         {
-            add { HookEndpointManager.Modify<global::On.LizardCosmetics.BodyScales.hook_DrawSprites>(Method("DrawSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)), value); }
-            remove { HookEndpointManager.Unmodify<global::On.LizardCosmetics.BodyScales.hook_DrawSprites>(Method("DrawSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)), value); }
+            add { HookEndpointManager.Modify<global::On.LizardCosmetics.BodyScales.hook_DrawSprites>(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
+            remove { HookEndpointManager.Unmodify<global::On.LizardCosmetics.BodyScales.hook_DrawSprites>(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
         }
 
         public static event ILContext.Manipulator ApplyPalette
         {
-            add { HookEndpointManager.Modify<global::On.LizardCosmetics.BodyScales.hook_ApplyPalette>(Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)), value); }
-            remove { HookEndpointManager.Unmodify<global::On.LizardCosmetics.BodyScales.hook_ApplyPalette>(Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)), value); }
+            add { HookEndpointManager.Modify<global::On.LizardCosmetics.BodyScales.hook_ApplyPalette>(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)), value); }
+            remove { HookEndpointManager.Unmodify<global::On.LizardCosmetics.BodyScales.hook_ApplyPalette>(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)), value); }
         }
     }
 }

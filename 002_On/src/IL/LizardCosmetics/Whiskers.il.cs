@@ -76,8 +76,8 @@ public static class Whiskers
 
     public static event ILContext.Manipulator InitiateSprites
     {
-        add => HookEndpointManager.Modify<On.LizardCosmetics.Whiskers.hook_InitiateSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.LizardCosmetics.Whiskers.hook_InitiateSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+        add => HookEndpointManager.Modify<On.LizardCosmetics.Whiskers.hook_InitiateSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+        remove => HookEndpointManager.Unmodify<On.LizardCosmetics.Whiskers.hook_InitiateSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
     }
 
     /// <summary>
@@ -86,13 +86,13 @@ public static class Whiskers
     /// </summary>
     public static event ILContext.Manipulator DrawSprites
     {
-        add => HookEndpointManager.Modify<On.LizardCosmetics.Whiskers.hook_DrawSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.LizardCosmetics.Whiskers.hook_DrawSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+        add => HookEndpointManager.Modify<On.LizardCosmetics.Whiskers.hook_DrawSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+        remove => HookEndpointManager.Unmodify<On.LizardCosmetics.Whiskers.hook_DrawSprites>(typeof(global::LizardCosmetics.Whiskers).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
     }
 
     public static event ILContext.Manipulator ApplyPalette
     {
-        add => HookEndpointManager.Modify<On.LizardCosmetics.Whiskers.hook_ApplyPalette>(typeof(global::LizardCosmetics.Whiskers).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.LizardCosmetics.Whiskers.hook_ApplyPalette>(typeof(global::LizardCosmetics.Whiskers).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+        add => HookEndpointManager.Modify<On.LizardCosmetics.Whiskers.hook_ApplyPalette>(typeof(global::LizardCosmetics.Whiskers).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }, null), value);
+        remove => HookEndpointManager.Unmodify<On.LizardCosmetics.Whiskers.hook_ApplyPalette>(typeof(global::LizardCosmetics.Whiskers).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }, null), value);
     }
 }

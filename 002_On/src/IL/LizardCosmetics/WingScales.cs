@@ -53,18 +53,18 @@ namespace IL.LizardCosmetics {
         }
 
         public static event ILContext.Manipulator InitiateSprites {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }), (Delegate)value);
         }
 
         public static event ILContext.Manipulator DrawSprites {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }), (Delegate)value);
         }
 
         public static event ILContext.Manipulator ApplyPalette {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }), (Delegate)value);
         }
     }
 }

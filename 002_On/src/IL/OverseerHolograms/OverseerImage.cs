@@ -159,13 +159,13 @@ namespace IL.OverseerHolograms
 				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
-					new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) },
+					new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) },
 					null
 				), value);
 				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
-					new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) },
+					new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) },
 					null
 				), value);
 			}
@@ -180,8 +180,8 @@ namespace IL.OverseerHolograms
 					null,
 					new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2),
 						typeof(Vector2),
@@ -197,8 +197,8 @@ namespace IL.OverseerHolograms
 					null,
 					new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2),
 						typeof(Vector2),

@@ -70,8 +70,8 @@ namespace IL.RWCustom {
 		/// entries in the first two slots keep this lookup on the grid-coordinate overload.
 		/// </summary>
 		public static event ILContext.Manipulator DistLess_IntVector2_IntVector2_float {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -115,8 +115,8 @@ namespace IL.RWCustom {
 		}
 
 		public static event ILContext.Manipulator IntVector2ToVector2 {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("IntVector2ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("IntVector2ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("IntVector2ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("IntVector2ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator AimFromOneVectorToAnother {
@@ -262,8 +262,8 @@ namespace IL.RWCustom {
 		/// integer one here.
 		/// </summary>
 		public static event ILContext.Manipulator RestrictInRect_IntVector2_IntRect {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntRect) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntRect) }, null), value);
 		}
 
 		/// <summary>
@@ -281,8 +281,8 @@ namespace IL.RWCustom {
 		}
 
 		public static event ILContext.Manipulator IntVectorsOpposite {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("IntVectorsOpposite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("IntVectorsOpposite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("IntVectorsOpposite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("IntVectorsOpposite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
 		}
 
 		/// <summary>
@@ -290,8 +290,8 @@ namespace IL.RWCustom {
 		/// The IntVector2 form is reached here, and both forms take an IntRect last.
 		/// </summary>
 		public static event ILContext.Manipulator InsideRect_IntVector2_IntRect {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntRect) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntRect) }, null), value);
 		}
 
 		/// <summary>
@@ -309,8 +309,8 @@ namespace IL.RWCustom {
 		/// alone keeps it apart from the IntVector2 overload.
 		/// </summary>
 		public static event ILContext.Manipulator InsideRect_int_int_IntRect {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(IntRect) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(IntRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(global::RWCustom.IntRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("InsideRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(global::RWCustom.IntRect) }, null), value);
 		}
 
 		public static event ILContext.Manipulator InRange {
@@ -355,13 +355,13 @@ namespace IL.RWCustom {
 		/// strings must match the helper exactly, including capitalisation.
 		/// </summary>
 		public static event ILContext.Manipulator AreIntVectorsNeighbors {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator AreIntVectorsDiagonalNeighbors {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsDiagonalNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsDiagonalNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsDiagonalNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("AreIntVectorsDiagonalNeighbors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
 		}
 
 		/// <summary>
@@ -395,8 +395,8 @@ namespace IL.RWCustom {
 		}
 
 		public static event ILContext.Manipulator PerpIntVec {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PerpIntVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PerpIntVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PerpIntVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PerpIntVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ClosestPointOnLine {
@@ -409,8 +409,8 @@ namespace IL.RWCustom {
 		/// WorldCoordinate pair follows in the next event.
 		/// </summary>
 		public static event ILContext.Manipulator ManhattanDistance_IntVector2_IntVector2 {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(IntVector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
 		}
 
 		/// <summary>
@@ -464,8 +464,8 @@ namespace IL.RWCustom {
 		/// takes an IntVector2 and one int.
 		/// </summary>
 		public static event ILContext.Manipulator MakeWorldCoordinate_IntVector2_int {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(int) }, null), value);
 		}
 
 		/// <summary>
@@ -473,8 +473,8 @@ namespace IL.RWCustom {
 		/// third typeof(int) is what moves this lookup to the longer overload.
 		/// </summary>
 		public static event ILContext.Manipulator MakeWorldCoordinate_IntVector2_int_int {
-			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(int), typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntVector2), typeof(int), typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(int), typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("MakeWorldCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RWCustom.IntVector2), typeof(int), typeof(int) }, null), value);
 		}
 
 		/// <summary>

@@ -44,14 +44,14 @@ public static class SpriteSmoke
     }
     public static event ILContext.Manipulator InitiateSprites
     {
-        add => HookEndpointManager.Modify<global::On.Smoke.SpriteSmoke.hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)]!, null!)!, value);
-        remove => HookEndpointManager.Unmodify<global::On.Smoke.SpriteSmoke.hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)]!, null!)!, value);
+        add => HookEndpointManager.Modify<global::On.Smoke.SpriteSmoke.hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)]!, null!)!, value);
+        remove => HookEndpointManager.Unmodify<global::On.Smoke.SpriteSmoke.hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)]!, null!)!, value);
     }
     public static event ILContext.Manipulator DrawSprites
     {
         // If the signature of DrawSprites changes, the lookup returns null and subscribing fails
         // instead of silently hooking another method.
-        add => HookEndpointManager.Modify<global::On.Smoke.SpriteSmoke.hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
-        remove => HookEndpointManager.Unmodify<global::On.Smoke.SpriteSmoke.hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
+        add => HookEndpointManager.Modify<global::On.Smoke.SpriteSmoke.hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
+        remove => HookEndpointManager.Unmodify<global::On.Smoke.SpriteSmoke.hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
     }
 }

@@ -218,16 +218,16 @@ namespace IL.VoidSea
 				// InitiateSprites, each on its own declaring type.
 				HookEndpointManager.Modify<On.VoidSea.VoidWorm.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera)
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera)
 				}, null), value);
 			}
 		}
@@ -241,8 +241,8 @@ namespace IL.VoidSea
 				// edited on its own if a signature changes.
 				HookEndpointManager.Modify<On.VoidSea.VoidWorm.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -251,8 +251,8 @@ namespace IL.VoidSea
 			{
 				HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(RoomCamera.SpriteLeaser),
-					typeof(RoomCamera),
+					typeof(global::RoomCamera.SpriteLeaser),
+					typeof(global::RoomCamera),
 					typeof(float),
 					typeof(Vector2)
 				}, null), value);
@@ -315,16 +315,16 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Modify<On.VoidSea.VoidWorm.Arm.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm.Arm).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.Arm.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm.Arm).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 			}
@@ -335,8 +335,8 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Modify<On.VoidSea.VoidWorm.Arm.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm.Arm).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -345,8 +345,8 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.Arm.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm.Arm).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -459,16 +459,16 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Modify<On.VoidSea.VoidWorm.Head.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm.Head).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.Head.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm.Head).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 			}
@@ -479,8 +479,8 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Modify<On.VoidSea.VoidWorm.Head.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm.Head).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -489,8 +489,8 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.Head.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm.Head).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -553,16 +553,16 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Modify<On.VoidSea.VoidWorm.Scales.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm.Scales).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.Scales.hook_InitiateSprites>(typeof(global::VoidSea.VoidWorm.Scales).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), value);
 				}
 			}
@@ -573,8 +573,8 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Modify<On.VoidSea.VoidWorm.Scales.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm.Scales).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);
@@ -583,8 +583,8 @@ namespace IL.VoidSea
 				{
 					HookEndpointManager.Unmodify<On.VoidSea.VoidWorm.Scales.hook_DrawSprites>(typeof(global::VoidSea.VoidWorm.Scales).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), value);

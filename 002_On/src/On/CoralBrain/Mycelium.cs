@@ -123,11 +123,11 @@ namespace On.CoralBrain
         {
             add
             {
-                HookEndpointManager.Add<Mycelium.hook_InitiateSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+                HookEndpointManager.Add<Mycelium.hook_InitiateSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Mycelium.hook_InitiateSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+                HookEndpointManager.Remove<Mycelium.hook_InitiateSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
             }
         }
         
@@ -145,11 +145,11 @@ namespace On.CoralBrain
         {
             add
             {
-                HookEndpointManager.Add<Mycelium.hook_DrawSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
+                HookEndpointManager.Add<Mycelium.hook_DrawSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Mycelium.hook_DrawSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
+                HookEndpointManager.Remove<Mycelium.hook_DrawSprites>(typeof(global::CoralBrain.Mycelium).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(int), typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)}, null), value);
             }
         }
         
@@ -167,11 +167,11 @@ namespace On.CoralBrain
         {
             add
             {
-                HookEndpointManager.Add<Mycelium.hook_UpdateColor>(typeof(global::CoralBrain.Mycelium).GetMethod("UpdateColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(float), typeof(int), typeof(RoomCamera.SpriteLeaser)}, null), value);
+                HookEndpointManager.Add<Mycelium.hook_UpdateColor>(typeof(global::CoralBrain.Mycelium).GetMethod("UpdateColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(float), typeof(int), typeof(global::RoomCamera.SpriteLeaser)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Mycelium.hook_UpdateColor>(typeof(global::CoralBrain.Mycelium).GetMethod("UpdateColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(float), typeof(int), typeof(RoomCamera.SpriteLeaser)}, null), value);
+                HookEndpointManager.Remove<Mycelium.hook_UpdateColor>(typeof(global::CoralBrain.Mycelium).GetMethod("UpdateColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(float), typeof(int), typeof(global::RoomCamera.SpriteLeaser)}, null), value);
             }
         }
         

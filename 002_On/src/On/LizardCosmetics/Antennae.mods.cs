@@ -68,14 +68,14 @@ namespace On.LizardCosmetics
 
         public static event hook_InitiateSprites InitiateSprites
         {
-            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
-            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
 
         public static event hook_DrawSprites DrawSprites
         {
-            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::LizardCosmetics.Antennae).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
         }
 
         /// <summary>
@@ -91,8 +91,8 @@ namespace On.LizardCosmetics
 
         public static event hook_ApplyPalette ApplyPalette
         {
-            add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::LizardCosmetics.Antennae).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::LizardCosmetics.Antennae).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+            add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::LizardCosmetics.Antennae).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::LizardCosmetics.Antennae).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }, null), value);
         }
 
         /// <summary>
@@ -107,10 +107,10 @@ namespace On.LizardCosmetics
         public delegate Vector2 orig_AntennaDir(global::LizardCosmetics.Antennae self, int side, float timeStacker);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPalette(global::LizardCosmetics.Antennae self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void orig_ApplyPalette(global::LizardCosmetics.Antennae self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSprites(global::LizardCosmetics.Antennae self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+        public delegate void orig_DrawSprites(global::LizardCosmetics.Antennae self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
         /// <summary>
         /// orig_EffectColor returns a UnityEngine Color. Handlers that wrap it can post-process the
@@ -120,7 +120,7 @@ namespace On.LizardCosmetics
         public delegate Color orig_EffectColor(global::LizardCosmetics.Antennae self, int part, float tip, float timeStacker, float flicker);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InitiateSprites(global::LizardCosmetics.Antennae self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+        public delegate void orig_InitiateSprites(global::LizardCosmetics.Antennae self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Reset(global::LizardCosmetics.Antennae self);
@@ -167,19 +167,19 @@ namespace On.LizardCosmetics
         public delegate Vector2 hook_AnchorPoint(Antennae.orig_AnchorPoint orig, global::LizardCosmetics.Antennae self, int side, float timeStacker);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitiateSprites(Antennae.orig_InitiateSprites orig, global::LizardCosmetics.Antennae self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+        public delegate void hook_InitiateSprites(Antennae.orig_InitiateSprites orig, global::LizardCosmetics.Antennae self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
         /// <summary>
         /// The camPos argument is the camera position given to DrawSprites. Handlers that move
         /// sprites should stay in the same coordinate space that orig uses.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSprites(Antennae.orig_DrawSprites orig, global::LizardCosmetics.Antennae self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+        public delegate void hook_DrawSprites(Antennae.orig_DrawSprites orig, global::LizardCosmetics.Antennae self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Color hook_EffectColor(Antennae.orig_EffectColor orig, global::LizardCosmetics.Antennae self, int part, float tip, float timeStacker, float flicker);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPalette(Antennae.orig_ApplyPalette orig, global::LizardCosmetics.Antennae self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void hook_ApplyPalette(Antennae.orig_ApplyPalette orig, global::LizardCosmetics.Antennae self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
     }
 }

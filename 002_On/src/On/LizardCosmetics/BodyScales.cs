@@ -112,8 +112,8 @@ namespace On.LizardCosmetics
 
         public static event hook_InitiateSprites InitiateSprites
         {
-            add { HookEndpointManager.Add<hook_InitiateSprites>(Method("InitiateSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)), value); }
-            remove { HookEndpointManager.Remove<hook_InitiateSprites>(Method("InitiateSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)), value); }
+            add { HookEndpointManager.Add<hook_InitiateSprites>(Method("InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
+            remove { HookEndpointManager.Remove<hook_InitiateSprites>(Method("InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
         }
 
         /// <summary>
@@ -122,8 +122,8 @@ namespace On.LizardCosmetics
         /// </summary>
         public static event hook_DrawSprites DrawSprites
         {
-            add { HookEndpointManager.Add<hook_DrawSprites>(Method("DrawSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)), value); }
-            remove { HookEndpointManager.Remove<hook_DrawSprites>(Method("DrawSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)), value); }
+            add { HookEndpointManager.Add<hook_DrawSprites>(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
+            remove { HookEndpointManager.Remove<hook_DrawSprites>(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
         }
 
         /// <summary>
@@ -132,8 +132,8 @@ namespace On.LizardCosmetics
         /// </summary>
         public static event hook_ApplyPalette ApplyPalette
         {
-            add { HookEndpointManager.Add<hook_ApplyPalette>(Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)), value); }
-            remove { HookEndpointManager.Remove<hook_ApplyPalette>(Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)), value); }
+            add { HookEndpointManager.Add<hook_ApplyPalette>(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)), value); }
+            remove { HookEndpointManager.Remove<hook_ApplyPalette>(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)), value); }
         }
 
         /// <summary>
@@ -141,10 +141,10 @@ namespace On.LizardCosmetics
         /// routine's own parameters in order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::LizardCosmetics.BodyScales self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::LizardCosmetics.BodyScales self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSprites(orig_DrawSprites orig, global::LizardCosmetics.BodyScales self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+        public delegate void hook_DrawSprites(orig_DrawSprites orig, global::LizardCosmetics.BodyScales self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_GeneratePatchPattern(orig_GeneratePatchPattern orig, global::LizardCosmetics.BodyScales self, float startPoint, int numOfScales, float maxLength, float lengthExponent);
@@ -162,7 +162,7 @@ namespace On.LizardCosmetics
         public delegate LizardGraphics.LizardSpineData hook_GetBackPos(orig_GetBackPos orig, global::LizardCosmetics.BodyScales self, int shoulderScale, float timeStacker, bool changeDepthRotation);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::LizardCosmetics.BodyScales self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+        public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::LizardCosmetics.BodyScales self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::LizardCosmetics.BodyScales self);
@@ -179,10 +179,10 @@ namespace On.LizardCosmetics
         /// they stand for instance methods called from outside.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPalette(global::LizardCosmetics.BodyScales self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void orig_ApplyPalette(global::LizardCosmetics.BodyScales self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, RoomPalette palette);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawSprites(global::LizardCosmetics.BodyScales self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+        public delegate void orig_DrawSprites(global::LizardCosmetics.BodyScales self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GeneratePatchPattern(global::LizardCosmetics.BodyScales self, float startPoint, int numOfScales, float maxLength, float lengthExponent);
@@ -197,7 +197,7 @@ namespace On.LizardCosmetics
         public delegate LizardGraphics.LizardSpineData orig_GetBackPos(global::LizardCosmetics.BodyScales self, int shoulderScale, float timeStacker, bool changeDepthRotation);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InitiateSprites(global::LizardCosmetics.BodyScales self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+        public delegate void orig_InitiateSprites(global::LizardCosmetics.BodyScales self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Update(global::LizardCosmetics.BodyScales self);

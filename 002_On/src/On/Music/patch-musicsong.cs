@@ -11,7 +11,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour;
 using System.Reflection;
-using static MonoMod.Cil.RuntimeILReferenceBag.FastDelegateInvokers;
 
 namespace On.Music {
     // On.Music.Song*

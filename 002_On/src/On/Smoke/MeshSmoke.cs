@@ -6,7 +6,6 @@ using System.Reflection;
 using static Smoke.MeshSmoke;
 using On;
 using UnityEngine;
-using UnityEngine.UI;
 using System.Reflection.Emit;
 namespace On.Smoke
 {

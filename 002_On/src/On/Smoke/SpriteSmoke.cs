@@ -87,28 +87,28 @@ public static class SpriteSmoke
     /// of the sprites.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_InitiateSprites(global::Smoke.SpriteSmoke self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+    public delegate void orig_InitiateSprites(global::Smoke.SpriteSmoke self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::Smoke.SpriteSmoke self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
+    public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::Smoke.SpriteSmoke self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
     public static event hook_InitiateSprites InitiateSprites
     {
-        add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)]!, null!)!, value);
-        remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)]!, null!)!, value);
+        add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)]!, null!)!, value);
+        remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)]!, null!)!, value);
     }
 
     /// <summary>
     /// timeStacker and camPos are passed unchanged to orig unless a hook replaces them.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_DrawSprites(global::Smoke.SpriteSmoke self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+    public delegate void orig_DrawSprites(global::Smoke.SpriteSmoke self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DrawSprites(orig_DrawSprites orig, global::Smoke.SpriteSmoke self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
+    public delegate void hook_DrawSprites(orig_DrawSprites orig, global::Smoke.SpriteSmoke self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
     public static event hook_DrawSprites DrawSprites
     {
         // The type list matches SpriteLeaser, RoomCamera, float, Vector2 in that order; reordering
         // it would fail to find the method.
-        add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
-        remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
+        add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
+        remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::Smoke.SpriteSmoke).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)]!, null!)!, value);
     }
 }
 #pragma warning restore

@@ -14,20 +14,20 @@ namespace On.VoidSea
 	public static class PlayerGhosts {
 		// ctor
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(Vc self, Player originalPlayer, global::VoidSea.VoidSeaScene voidSea);
+		public delegate void orig_ctor(Vc self, global::Player originalPlayer, global::VoidSea.VoidSeaScene voidSea);
 		/// <summary>
 		/// Skipping orig in a ctor hook leaves the manager unconstructed; fields the game relies on
 		/// stay at their defaults.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, Vc self, Player originalPlayer, global::VoidSea.VoidSeaScene voidSea);
+		public delegate void hook_ctor(orig_ctor orig, Vc self, global::Player originalPlayer, global::VoidSea.VoidSeaScene voidSea);
 		/// <summary>
 		/// Add and Remove both recompute the ConstructorInfo. They must describe the same member so
 		/// a removed handler is the one that was added.
 		/// </summary>
 		public static event hook_ctor ctor {
-			add => HookEndpointManager.Add<hook_ctor>(typeof(Vc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Player),typeof(global::VoidSea.VoidSeaScene)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(Vc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Player),typeof(global::VoidSea.VoidSeaScene)}, null), value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(Vc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Player),typeof(global::VoidSea.VoidSeaScene)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(Vc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Player),typeof(global::VoidSea.VoidSeaScene)}, null), value);
 		}
 
 		// Update
@@ -61,16 +61,16 @@ namespace On.VoidSea
 		public static class Ghost {
 			// ctor
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(Fc self, Vc owner, Player creature);
+			public delegate void orig_ctor(Fc self, Vc owner, global::Player creature);
 			/// <summary>
 			/// owner is the PlayerGhosts that creates this ghost and creature is the Player it
 			/// copies; both pass through to orig unchanged unless the hook replaces them.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, Fc self, Vc owner, Player creature);
+			public delegate void hook_ctor(orig_ctor orig, Fc self, Vc owner, global::Player creature);
 			public static event hook_ctor ctor {
-				add => HookEndpointManager.Add<hook_ctor>(typeof(Fc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Vc),typeof(Player)}, null), value);
-				remove => HookEndpointManager.Remove<hook_ctor>(typeof(Fc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Vc),typeof(Player)}, null), value);
+				add => HookEndpointManager.Add<hook_ctor>(typeof(Fc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Vc),typeof(global::Player)}, null), value);
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(Fc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Vc),typeof(global::Player)}, null), value);
 			}
 
 			// Update
