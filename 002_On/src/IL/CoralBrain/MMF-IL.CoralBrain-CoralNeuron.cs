@@ -19,7 +19,7 @@ namespace IL.CoralBrain
             // This shape repeats for every event: reflection finds one instance method by exact
             // signature, and the subscribed manipulator is handed to HookEndpointManager. Public
             // and NonPublic are both set, so private members of the game type can be patched too.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_MeshColor>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MeshColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                new[]
@@ -28,7 +28,7 @@ namespace IL.CoralBrain
                                }, null), value);
             // To detach, pass the same delegate that was subscribed. The lookup runs again on
             // every add and remove, and the result is not cached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_MeshColor>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MeshColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                new[]
@@ -43,7 +43,7 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_ctor>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                     new[]
@@ -51,7 +51,7 @@ namespace IL.CoralBrain
                                         typeof(global::CoralBrain.CoralNeuronSystem), typeof(global::Room), typeof(float), typeof(UnityEngine.Vector2?),
                                         typeof(UnityEngine.Vector2?)
                                     }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_ctor>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                     new[]
@@ -65,7 +65,7 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator MycLengthContour
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_MycLengthContour>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MycLengthContour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                null,
@@ -73,7 +73,7 @@ namespace IL.CoralBrain
                                {
                                    typeof(int)
                                }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_MycLengthContour>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MycLengthContour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                null,
@@ -88,13 +88,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Update>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Update",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(bool)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Update>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Update",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -105,7 +105,7 @@ namespace IL.CoralBrain
         {
             // An empty Type array asks for the overload with no parameters. Passing null instead
             // of the empty array would mean no signature filter at all.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_ConnectToWalls>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
@@ -113,7 +113,7 @@ namespace IL.CoralBrain
             // Removal repeats the lookup with the same name, flags and parameter types as add. The
             // two must stay identical, or Unmodify looks up a different method than the one that
             // was patched.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_ConnectToWalls>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
@@ -124,13 +124,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Connect
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Connect>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(int)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Connect>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -144,13 +144,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Pos_int
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Pos_int>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Pos_int>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -162,12 +162,12 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator TotalPositions
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_TotalPositions>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_TotalPositions>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
@@ -179,13 +179,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Rad_int
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Rad_int>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Rad_int>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -197,13 +197,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Mass
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Mass>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Mass>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -215,13 +215,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Push
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Push>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Push",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(UnityEngine.Vector2)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Push>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Push",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -234,13 +234,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator BeingClimbedOn
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_BeingClimbedOn>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::Creature)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_BeingClimbedOn>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -252,12 +252,12 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CurrentlyClimbable
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_CurrentlyClimbable>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_CurrentlyClimbable>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
@@ -268,13 +268,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SegmentOfMycelium
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_SegmentOfMycelium>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_SegmentOfMycelium>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -287,13 +287,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_InitiateSprites>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_InitiateSprites>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -306,14 +306,14 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_DrawSprites>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float),
                             typeof(UnityEngine.Vector2)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_DrawSprites>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -327,13 +327,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Rad_float
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Rad_float>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Rad_float>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -345,13 +345,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Direction
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Direction>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float), typeof(float)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Direction>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -364,13 +364,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Pos_float_float
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_Pos_float_float>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float), typeof(float)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_Pos_float_float>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -382,13 +382,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DirAtSegment
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_DirAtSegment>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_DirAtSegment>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -400,13 +400,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_ApplyPalette>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_ApplyPalette>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -419,13 +419,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_AddToContainer>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_AddToContainer>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -438,13 +438,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ConnectionPos
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_ConnectionPos>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_ConnectionPos>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -456,13 +456,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ResetDir
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_ResetDir>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_ResetDir>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -474,13 +474,13 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CircleCenter
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_CircleCenter>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_CircleCenter>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
@@ -492,12 +492,12 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HostingCircleFromRoom
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_HostingCircleFromRoom>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_HostingCircleFromRoom>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
@@ -509,12 +509,12 @@ namespace IL.CoralBrain
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CanHostCircle
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CoralBrain.CoralNeuron.hook_CanHostCircle>(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CoralBrain.CoralNeuron.hook_CanHostCircle>(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {

@@ -24,21 +24,21 @@ namespace IL.RWCustom {
 			// The global:: prefix is needed because, inside namespace IL.RWCustom, the name
 			// RWCustom.Custom binds to this hook class. Reflection would then search the wrong
 			// type and never reach the game's helper.
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_IsDigitString>(typeof(global::RWCustom.Custom).GetMethod("IsDigitString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("IsDigitString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 			// The add and remove accessors must resolve the same MethodInfo. If the name or Type[]
 			// is edited on one side only, the removal goes to a different method and the original
 			// rewrite stays in place.
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_IsDigitString>(typeof(global::RWCustom.Custom).GetMethod("IsDigitString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("IsDigitString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ReplaceLineDelimeters {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ReplaceLineDelimeters>(typeof(global::RWCustom.Custom).GetMethod("ReplaceLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ReplaceLineDelimeters>(typeof(global::RWCustom.Custom).GetMethod("ReplaceLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ReplaceLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ReplaceLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ReplaceWordWrapLineDelimeters {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ReplaceWordWrapLineDelimeters>(typeof(global::RWCustom.Custom).GetMethod("ReplaceWordWrapLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ReplaceWordWrapLineDelimeters>(typeof(global::RWCustom.Custom).GetMethod("ReplaceWordWrapLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ReplaceWordWrapLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ReplaceWordWrapLineDelimeters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		}
 
 		/// <summary>
@@ -46,13 +46,13 @@ namespace IL.RWCustom {
 		/// them apart, so a typo cannot quietly fall through to the other one.
 		/// </summary>
 		public static event ILContext.Manipulator Dist {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Dist>(typeof(global::RWCustom.Custom).GetMethod("Dist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Dist>(typeof(global::RWCustom.Custom).GetMethod("Dist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Dist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Dist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator DistNoSqrt {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_DistNoSqrt>(typeof(global::RWCustom.Custom).GetMethod("DistNoSqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_DistNoSqrt>(typeof(global::RWCustom.Custom).GetMethod("DistNoSqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DistNoSqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DistNoSqrt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -61,8 +61,8 @@ namespace IL.RWCustom {
 		/// the suffix.
 		/// </summary>
 		public static event ILContext.Manipulator DistLess_Vector2_Vector2_float {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_DistLess_Vector2_Vector2_float>(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_DistLess_Vector2_Vector2_float>(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -79,18 +79,18 @@ namespace IL.RWCustom {
 		/// two overloads. The float third parameter is shared by all three.
 		/// </summary>
 		public static event ILContext.Manipulator DistLess_WorldCoordinate_WorldCoordinate_float {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_DistLess_WorldCoordinate_WorldCoordinate_float>(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_DistLess_WorldCoordinate_WorldCoordinate_float>(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DistLess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator VectorIsCloser {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_VectorIsCloser>(typeof(global::RWCustom.Custom).GetMethod("VectorIsCloser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_VectorIsCloser>(typeof(global::RWCustom.Custom).GetMethod("VectorIsCloser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("VectorIsCloser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("VectorIsCloser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator DirVec {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_DirVec>(typeof(global::RWCustom.Custom).GetMethod("DirVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_DirVec>(typeof(global::RWCustom.Custom).GetMethod("DirVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DirVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DirVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -98,20 +98,20 @@ namespace IL.RWCustom {
 		/// SecondsToMinutesAndSecondsString, which has the same parameter list.
 		/// </summary>
 		public static event ILContext.Manipulator Factorial {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Factorial>(typeof(global::RWCustom.Custom).GetMethod("Factorial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Factorial>(typeof(global::RWCustom.Custom).GetMethod("Factorial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Factorial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Factorial", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
 		}
 
 		public static event ILContext.Manipulator CirclesCollisionTime {
 			// All eight parameters are float, so the count is the only part of the signature that
 			// identifies the method. The array must list exactly eight entries.
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_CirclesCollisionTime>(typeof(global::RWCustom.Custom).GetMethod("CirclesCollisionTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_CirclesCollisionTime>(typeof(global::RWCustom.Custom).GetMethod("CirclesCollisionTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("CirclesCollisionTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("CirclesCollisionTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator DegToVec {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_DegToVec>(typeof(global::RWCustom.Custom).GetMethod("DegToVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_DegToVec>(typeof(global::RWCustom.Custom).GetMethod("DegToVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DegToVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DegToVec", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator IntVector2ToVector2 {
@@ -120,18 +120,18 @@ namespace IL.RWCustom {
 		}
 
 		public static event ILContext.Manipulator AimFromOneVectorToAnother {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_AimFromOneVectorToAnother>(typeof(global::RWCustom.Custom).GetMethod("AimFromOneVectorToAnother", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_AimFromOneVectorToAnother>(typeof(global::RWCustom.Custom).GetMethod("AimFromOneVectorToAnother", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("AimFromOneVectorToAnother", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("AimFromOneVectorToAnother", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator VecToDeg {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_VecToDeg>(typeof(global::RWCustom.Custom).GetMethod("VecToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_VecToDeg>(typeof(global::RWCustom.Custom).GetMethod("VecToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("VecToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("VecToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Angle {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Angle>(typeof(global::RWCustom.Custom).GetMethod("Angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Angle>(typeof(global::RWCustom.Custom).GetMethod("Angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Angle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -139,8 +139,8 @@ namespace IL.RWCustom {
 		/// second Vector2.
 		/// </summary>
 		public static event ILContext.Manipulator PerpendicularVector_Vector2 {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_PerpendicularVector_Vector2>(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_PerpendicularVector_Vector2>(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -148,8 +148,8 @@ namespace IL.RWCustom {
 		/// Dropping one typeof(Vector2) would retarget the event to the single-argument form.
 		/// </summary>
 		public static event ILContext.Manipulator PerpendicularVector_Vector2_Vector2 {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_PerpendicularVector_Vector2_Vector2>(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_PerpendicularVector_Vector2_Vector2>(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PerpendicularVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -157,8 +157,8 @@ namespace IL.RWCustom {
 		/// ApplyDepthOnVector and the two CrossPoint helpers. Only the name string separates them.
 		/// </summary>
 		public static event ILContext.Manipulator RotateAroundVector {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RotateAroundVector>(typeof(global::RWCustom.Custom).GetMethod("RotateAroundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RotateAroundVector>(typeof(global::RWCustom.Custom).GetMethod("RotateAroundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RotateAroundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RotateAroundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -166,8 +166,8 @@ namespace IL.RWCustom {
 		/// more than case, but each must still match exactly.
 		/// </summary>
 		public static event ILContext.Manipulator RotateAroundOrigo {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RotateAroundOrigo>(typeof(global::RWCustom.Custom).GetMethod("RotateAroundOrigo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RotateAroundOrigo>(typeof(global::RWCustom.Custom).GetMethod("RotateAroundOrigo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RotateAroundOrigo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RotateAroundOrigo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -175,8 +175,8 @@ namespace IL.RWCustom {
 		/// follow the helper's signature.
 		/// </summary>
 		public static event ILContext.Manipulator FlattenVectorAlongAxis {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_FlattenVectorAlongAxis>(typeof(global::RWCustom.Custom).GetMethod("FlattenVectorAlongAxis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_FlattenVectorAlongAxis>(typeof(global::RWCustom.Custom).GetMethod("FlattenVectorAlongAxis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("FlattenVectorAlongAxis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("FlattenVectorAlongAxis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -184,8 +184,8 @@ namespace IL.RWCustom {
 		/// found by name.
 		/// </summary>
 		public static event ILContext.Manipulator LerpAndTick {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpAndTick>(typeof(global::RWCustom.Custom).GetMethod("LerpAndTick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpAndTick>(typeof(global::RWCustom.Custom).GetMethod("LerpAndTick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpAndTick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpAndTick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -193,8 +193,8 @@ namespace IL.RWCustom {
 		/// same name that takes arguments is not reached.
 		/// </summary>
 		public static event ILContext.Manipulator InitializeRootFolderDirectory {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_InitializeRootFolderDirectory>(typeof(global::RWCustom.Custom).GetMethod("InitializeRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_InitializeRootFolderDirectory>(typeof(global::RWCustom.Custom).GetMethod("InitializeRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("InitializeRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("InitializeRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -202,8 +202,8 @@ namespace IL.RWCustom {
 		/// Type.EmptyTypes.
 		/// </summary>
 		public static event ILContext.Manipulator RootFolderDirectory {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RootFolderDirectory>(typeof(global::RWCustom.Custom).GetMethod("RootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RootFolderDirectory>(typeof(global::RWCustom.Custom).GetMethod("RootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -211,13 +211,13 @@ namespace IL.RWCustom {
 		/// each event edits its own helper.
 		/// </summary>
 		public static event ILContext.Manipulator LegacyRootFolderDirectory {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LegacyRootFolderDirectory>(typeof(global::RWCustom.Custom).GetMethod("LegacyRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LegacyRootFolderDirectory>(typeof(global::RWCustom.Custom).GetMethod("LegacyRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LegacyRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LegacyRootFolderDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator IntClamp {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_IntClamp>(typeof(global::RWCustom.Custom).GetMethod("IntClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_IntClamp>(typeof(global::RWCustom.Custom).GetMethod("IntClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("IntClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("IntClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
 		}
 
 		/// <summary>
@@ -225,8 +225,8 @@ namespace IL.RWCustom {
 		/// separates the two helpers.
 		/// </summary>
 		public static event ILContext.Manipulator Multiply {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Multiply>(typeof(global::RWCustom.Custom).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Multiply>(typeof(global::RWCustom.Custom).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
 		}
 
 		/// <summary>
@@ -234,18 +234,18 @@ namespace IL.RWCustom {
 		/// reached through Screen_float_float further down.
 		/// </summary>
 		public static event ILContext.Manipulator Screen_Color_Color {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Screen_Color_Color>(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Screen_Color_Color>(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(Color) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ApplyDepthOnVector {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ApplyDepthOnVector>(typeof(global::RWCustom.Custom).GetMethod("ApplyDepthOnVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ApplyDepthOnVector>(typeof(global::RWCustom.Custom).GetMethod("ApplyDepthOnVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ApplyDepthOnVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ApplyDepthOnVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Decimal {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Decimal>(typeof(global::RWCustom.Custom).GetMethod("Decimal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Decimal>(typeof(global::RWCustom.Custom).GetMethod("Decimal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Decimal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Decimal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -253,8 +253,8 @@ namespace IL.RWCustom {
 		/// fifth slot for the lookup to match.
 		/// </summary>
 		public static event ILContext.Manipulator Bezier {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Bezier>(typeof(global::RWCustom.Custom).GetMethod("Bezier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Bezier>(typeof(global::RWCustom.Custom).GetMethod("Bezier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Bezier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Bezier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -271,13 +271,13 @@ namespace IL.RWCustom {
 		/// the two types would match neither overload.
 		/// </summary>
 		public static event ILContext.Manipulator RestrictInRect_Vector2_FloatRect {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RestrictInRect_Vector2_FloatRect>(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RestrictInRect_Vector2_FloatRect>(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RestrictInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
 		}
 
 		public static event ILContext.Manipulator MoveTowards {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_MoveTowards>(typeof(global::RWCustom.Custom).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_MoveTowards>(typeof(global::RWCustom.Custom).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator IntVectorsOpposite {
@@ -300,8 +300,8 @@ namespace IL.RWCustom {
 		/// same shape.
 		/// </summary>
 		public static event ILContext.Manipulator VectorRectDistance {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_VectorRectDistance>(typeof(global::RWCustom.Custom).GetMethod("VectorRectDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_VectorRectDistance>(typeof(global::RWCustom.Custom).GetMethod("VectorRectDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("VectorRectDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("VectorRectDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
 		}
 
 		/// <summary>
@@ -314,31 +314,31 @@ namespace IL.RWCustom {
 		}
 
 		public static event ILContext.Manipulator InRange {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_InRange>(typeof(global::RWCustom.Custom).GetMethod("InRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_InRange>(typeof(global::RWCustom.Custom).GetMethod("InRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("InRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("InRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator RectZone {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RectZone>(typeof(global::RWCustom.Custom).GetMethod("RectZone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RectZone>(typeof(global::RWCustom.Custom).GetMethod("RectZone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RectZone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RectZone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
 		}
 
 		public static event ILContext.Manipulator VisibleCornersOnRect {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_VisibleCornersOnRect>(typeof(global::RWCustom.Custom).GetMethod("VisibleCornersOnRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_VisibleCornersOnRect>(typeof(global::RWCustom.Custom).GetMethod("VisibleCornersOnRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("VisibleCornersOnRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("VisibleCornersOnRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(FloatRect) }, null), value);
 		}
 
 		public static event ILContext.Manipulator PushOutOfInvisibleArea {
 			// All eight types are matched by position. The four bools must stay in the helper's
 			// declared order, since reordering them still looks like a valid array and finds
 			// nothing.
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_PushOutOfInvisibleArea>(typeof(global::RWCustom.Custom).GetMethod("PushOutOfInvisibleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(FloatRect), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_PushOutOfInvisibleArea>(typeof(global::RWCustom.Custom).GetMethod("PushOutOfInvisibleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(FloatRect), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PushOutOfInvisibleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(FloatRect), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PushOutOfInvisibleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(FloatRect), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
 		}
 
 		public static event ILContext.Manipulator RandomPointInRect {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RandomPointInRect>(typeof(global::RWCustom.Custom).GetMethod("RandomPointInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FloatRect) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RandomPointInRect>(typeof(global::RWCustom.Custom).GetMethod("RandomPointInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FloatRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RandomPointInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FloatRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RandomPointInRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FloatRect) }, null), value);
 		}
 
 		/// <summary>
@@ -346,8 +346,8 @@ namespace IL.RWCustom {
 		/// tells these two lookups apart.
 		/// </summary>
 		public static event ILContext.Manipulator RectCollision {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RectCollision>(typeof(global::RWCustom.Custom).GetMethod("RectCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RectCollision>(typeof(global::RWCustom.Custom).GetMethod("RectCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RectCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RectCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
 		}
 
 		/// <summary>
@@ -370,28 +370,28 @@ namespace IL.RWCustom {
 		/// told apart by types.
 		/// </summary>
 		public static event ILContext.Manipulator IsPointBetweenPoints {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_IsPointBetweenPoints>(typeof(global::RWCustom.Custom).GetMethod("IsPointBetweenPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_IsPointBetweenPoints>(typeof(global::RWCustom.Custom).GetMethod("IsPointBetweenPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("IsPointBetweenPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("IsPointBetweenPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator VerticalCrossPoint {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_VerticalCrossPoint>(typeof(global::RWCustom.Custom).GetMethod("VerticalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_VerticalCrossPoint>(typeof(global::RWCustom.Custom).GetMethod("VerticalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("VerticalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("VerticalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator HorizontalCrossPoint {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_HorizontalCrossPoint>(typeof(global::RWCustom.Custom).GetMethod("HorizontalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_HorizontalCrossPoint>(typeof(global::RWCustom.Custom).GetMethod("HorizontalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("HorizontalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("HorizontalCrossPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LineIntersection {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LineIntersection>(typeof(global::RWCustom.Custom).GetMethod("LineIntersection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LineIntersection>(typeof(global::RWCustom.Custom).GetMethod("LineIntersection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LineIntersection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LineIntersection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator PointBehindRect {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_PointBehindRect>(typeof(global::RWCustom.Custom).GetMethod("PointBehindRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_PointBehindRect>(typeof(global::RWCustom.Custom).GetMethod("PointBehindRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PointBehindRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PointBehindRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(FloatRect) }, null), value);
 		}
 
 		public static event ILContext.Manipulator PerpIntVec {
@@ -400,8 +400,8 @@ namespace IL.RWCustom {
 		}
 
 		public static event ILContext.Manipulator ClosestPointOnLine {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ClosestPointOnLine>(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ClosestPointOnLine>(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -418,13 +418,13 @@ namespace IL.RWCustom {
 		/// as WorldCoordFloatDist, but the name differs.
 		/// </summary>
 		public static event ILContext.Manipulator ManhattanDistance_WorldCoordinate_WorldCoordinate {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ManhattanDistance_WorldCoordinate_WorldCoordinate>(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ManhattanDistance_WorldCoordinate_WorldCoordinate>(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ManhattanDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
 		}
 
 		public static event ILContext.Manipulator WorldCoordFloatDist {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_WorldCoordFloatDist>(typeof(global::RWCustom.Custom).GetMethod("WorldCoordFloatDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_WorldCoordFloatDist>(typeof(global::RWCustom.Custom).GetMethod("WorldCoordFloatDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("WorldCoordFloatDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("WorldCoordFloatDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
 		}
 
 		/// <summary>
@@ -432,13 +432,13 @@ namespace IL.RWCustom {
 		/// array must follow the helper's signature.
 		/// </summary>
 		public static event ILContext.Manipulator BetweenRoomsDistance {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_BetweenRoomsDistance>(typeof(global::RWCustom.Custom).GetMethod("BetweenRoomsDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(World), typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_BetweenRoomsDistance>(typeof(global::RWCustom.Custom).GetMethod("BetweenRoomsDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(World), typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("BetweenRoomsDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(World), typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("BetweenRoomsDistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(World), typeof(WorldCoordinate), typeof(WorldCoordinate) }, null), value);
 		}
 
 		public static event ILContext.Manipulator DistanceToLine {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_DistanceToLine>(typeof(global::RWCustom.Custom).GetMethod("DistanceToLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_DistanceToLine>(typeof(global::RWCustom.Custom).GetMethod("DistanceToLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DistanceToLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DistanceToLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -446,8 +446,8 @@ namespace IL.RWCustom {
 		/// them.
 		/// </summary>
 		public static event ILContext.Manipulator BetweenLines {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_BetweenLines>(typeof(global::RWCustom.Custom).GetMethod("BetweenLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_BetweenLines>(typeof(global::RWCustom.Custom).GetMethod("BetweenLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("BetweenLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("BetweenLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -455,8 +455,8 @@ namespace IL.RWCustom {
 		/// chooses the helper.
 		/// </summary>
 		public static event ILContext.Manipulator PointInTriangle {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_PointInTriangle>(typeof(global::RWCustom.Custom).GetMethod("PointInTriangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_PointInTriangle>(typeof(global::RWCustom.Custom).GetMethod("PointInTriangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PointInTriangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PointInTriangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -483,18 +483,18 @@ namespace IL.RWCustom {
 		/// by its name.
 		/// </summary>
 		public static event ILContext.Manipulator MinusOneToOneRangeFloatInfluence {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_MinusOneToOneRangeFloatInfluence>(typeof(global::RWCustom.Custom).GetMethod("MinusOneToOneRangeFloatInfluence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_MinusOneToOneRangeFloatInfluence>(typeof(global::RWCustom.Custom).GetMethod("MinusOneToOneRangeFloatInfluence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("MinusOneToOneRangeFloatInfluence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("MinusOneToOneRangeFloatInfluence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator SCurve {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_SCurve>(typeof(global::RWCustom.Custom).GetMethod("SCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_SCurve>(typeof(global::RWCustom.Custom).GetMethod("SCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("SCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("SCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator BackwardsSCurve {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_BackwardsSCurve>(typeof(global::RWCustom.Custom).GetMethod("BackwardsSCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_BackwardsSCurve>(typeof(global::RWCustom.Custom).GetMethod("BackwardsSCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("BackwardsSCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("BackwardsSCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -502,23 +502,23 @@ namespace IL.RWCustom {
 		/// keep that order.
 		/// </summary>
 		public static event ILContext.Manipulator InverseKinematic {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_InverseKinematic>(typeof(global::RWCustom.Custom).GetMethod("InverseKinematic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_InverseKinematic>(typeof(global::RWCustom.Custom).GetMethod("InverseKinematic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("InverseKinematic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("InverseKinematic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator RandomDeviation {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RandomDeviation>(typeof(global::RWCustom.Custom).GetMethod("RandomDeviation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RandomDeviation>(typeof(global::RWCustom.Custom).GetMethod("RandomDeviation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RandomDeviation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RandomDeviation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ClampedRandomVariation {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ClampedRandomVariation>(typeof(global::RWCustom.Custom).GetMethod("ClampedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ClampedRandomVariation>(typeof(global::RWCustom.Custom).GetMethod("ClampedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ClampedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ClampedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator WrappedRandomVariation {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_WrappedRandomVariation>(typeof(global::RWCustom.Custom).GetMethod("WrappedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_WrappedRandomVariation>(typeof(global::RWCustom.Custom).GetMethod("WrappedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("WrappedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("WrappedRandomVariation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -526,8 +526,8 @@ namespace IL.RWCustom {
 		/// must match the helper's exact casing.
 		/// </summary>
 		public static event ILContext.Manipulator RNV {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RNV>(typeof(global::RWCustom.Custom).GetMethod("RNV", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RNV>(typeof(global::RWCustom.Custom).GetMethod("RNV", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RNV", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RNV", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -535,8 +535,8 @@ namespace IL.RWCustom {
 		/// adding or removing one typeof(float) silently swaps the target.
 		/// </summary>
 		public static event ILContext.Manipulator LerpMap_float_float_float_float_float {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpMap_float_float_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpMap_float_float_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -544,13 +544,13 @@ namespace IL.RWCustom {
 		/// length.
 		/// </summary>
 		public static event ILContext.Manipulator LerpMap_float_float_float_float_float_float {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpMap_float_float_float_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpMap_float_float_float_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ExponentMap {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ExponentMap>(typeof(global::RWCustom.Custom).GetMethod("ExponentMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ExponentMap>(typeof(global::RWCustom.Custom).GetMethod("ExponentMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ExponentMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ExponentMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -558,21 +558,21 @@ namespace IL.RWCustom {
 		/// above, and the array of two floats is what selects this overload.
 		/// </summary>
 		public static event ILContext.Manipulator Screen_float_float {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Screen_float_float>(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Screen_float_float>(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Screen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator PushFromHalf {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_PushFromHalf>(typeof(global::RWCustom.Custom).GetMethod("PushFromHalf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_PushFromHalf>(typeof(global::RWCustom.Custom).GetMethod("PushFromHalf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PushFromHalf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PushFromHalf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
 		/// HSL2RGB takes three floats here. The four-float overload has its own event below.
 		/// </summary>
 		public static event ILContext.Manipulator HSL2RGB_float_float_float {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_HSL2RGB_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_HSL2RGB_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -580,8 +580,8 @@ namespace IL.RWCustom {
 		/// three-float helper instead.
 		/// </summary>
 		public static event ILContext.Manipulator HSL2RGB_float_float_float_float {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_HSL2RGB_float_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_HSL2RGB_float_float_float_float>(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("HSL2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -589,8 +589,8 @@ namespace IL.RWCustom {
 		/// is rewritten.
 		/// </summary>
 		public static event ILContext.Manipulator RGB2RGBA {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RGB2RGBA>(typeof(global::RWCustom.Custom).GetMethod("RGB2RGBA", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RGB2RGBA>(typeof(global::RWCustom.Custom).GetMethod("RGB2RGBA", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RGB2RGBA", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RGB2RGBA", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -598,46 +598,46 @@ namespace IL.RWCustom {
 		/// Each lookup depends entirely on its string.
 		/// </summary>
 		public static event ILContext.Manipulator RGBA2RGB {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RGBA2RGB>(typeof(global::RWCustom.Custom).GetMethod("RGBA2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RGBA2RGB>(typeof(global::RWCustom.Custom).GetMethod("RGBA2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RGBA2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RGBA2RGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ColorToVec3 {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ColorToVec3>(typeof(global::RWCustom.Custom).GetMethod("ColorToVec3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ColorToVec3>(typeof(global::RWCustom.Custom).GetMethod("ColorToVec3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ColorToVec3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ColorToVec3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
 		}
 
 		/// <summary>
 		/// The parameter is Vector3, not Vector2. A Vector2 entry here would find no method.
 		/// </summary>
 		public static event ILContext.Manipulator Vec3ToColor {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Vec3ToColor>(typeof(global::RWCustom.Custom).GetMethod("Vec3ToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Vec3ToColor>(typeof(global::RWCustom.Custom).GetMethod("Vec3ToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Vec3ToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Vec3ToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Desaturate {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Desaturate>(typeof(global::RWCustom.Custom).GetMethod("Desaturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Desaturate>(typeof(global::RWCustom.Custom).GetMethod("Desaturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Desaturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Desaturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Saturate {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Saturate>(typeof(global::RWCustom.Custom).GetMethod("Saturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Saturate>(typeof(global::RWCustom.Custom).GetMethod("Saturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Saturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Saturate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator QuickSaturation {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_QuickSaturation>(typeof(global::RWCustom.Custom).GetMethod("QuickSaturation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_QuickSaturation>(typeof(global::RWCustom.Custom).GetMethod("QuickSaturation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("QuickSaturation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("QuickSaturation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
 		}
 
 		public static event ILContext.Manipulator DistanceBetweenZeroToOneFloats {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_DistanceBetweenZeroToOneFloats>(typeof(global::RWCustom.Custom).GetMethod("DistanceBetweenZeroToOneFloats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_DistanceBetweenZeroToOneFloats>(typeof(global::RWCustom.Custom).GetMethod("DistanceBetweenZeroToOneFloats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("DistanceBetweenZeroToOneFloats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("DistanceBetweenZeroToOneFloats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ClosestPointOnLineSegment {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ClosestPointOnLineSegment>(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLineSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ClosestPointOnLineSegment>(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLineSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLineSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ClosestPointOnLineSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		/// <summary>
@@ -645,8 +645,8 @@ namespace IL.RWCustom {
 		/// the same order.
 		/// </summary>
 		public static event ILContext.Manipulator Vec3FromVec2 {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Vec3FromVec2>(typeof(global::RWCustom.Custom).GetMethod("Vec3FromVec2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Vec3FromVec2>(typeof(global::RWCustom.Custom).GetMethod("Vec3FromVec2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Vec3FromVec2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Vec3FromVec2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -654,8 +654,8 @@ namespace IL.RWCustom {
 		/// opposite order would not match this method.
 		/// </summary>
 		public static event ILContext.Manipulator xorEncrypt {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_xorEncrypt>(typeof(global::RWCustom.Custom).GetMethod("xorEncrypt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_xorEncrypt>(typeof(global::RWCustom.Custom).GetMethod("xorEncrypt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("xorEncrypt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("xorEncrypt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
 		}
 
 		/// <summary>
@@ -663,13 +663,13 @@ namespace IL.RWCustom {
 		/// is matched by name only.
 		/// </summary>
 		public static event ILContext.Manipulator Md5Sum {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Md5Sum>(typeof(global::RWCustom.Custom).GetMethod("Md5Sum", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Md5Sum>(typeof(global::RWCustom.Custom).GetMethod("Md5Sum", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Md5Sum", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Md5Sum", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ToLiteral {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ToLiteral>(typeof(global::RWCustom.Custom).GetMethod("ToLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ToLiteral>(typeof(global::RWCustom.Custom).GetMethod("ToLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ToLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ToLiteral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		}
 
 		/// <summary>
@@ -677,8 +677,8 @@ namespace IL.RWCustom {
 		/// name that takes arguments.
 		/// </summary>
 		public static event ILContext.Manipulator GetFont {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_GetFont>(typeof(global::RWCustom.Custom).GetMethod("GetFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_GetFont>(typeof(global::RWCustom.Custom).GetMethod("GetFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("GetFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("GetFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -686,13 +686,13 @@ namespace IL.RWCustom {
 		/// the other as it was.
 		/// </summary>
 		public static event ILContext.Manipulator GetDisplayFont {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_GetDisplayFont>(typeof(global::RWCustom.Custom).GetMethod("GetDisplayFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_GetDisplayFont>(typeof(global::RWCustom.Custom).GetMethod("GetDisplayFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("GetDisplayFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("GetDisplayFont", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator SignZero {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_SignZero>(typeof(global::RWCustom.Custom).GetMethod("SignZero", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_SignZero>(typeof(global::RWCustom.Custom).GetMethod("SignZero", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("SignZero", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("SignZero", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -700,8 +700,8 @@ namespace IL.RWCustom {
 		/// unless IgnoreCase is among the flags, and it is not set here.
 		/// </summary>
 		public static event ILContext.Manipulator rotateVectorDeg {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_rotateVectorDeg>(typeof(global::RWCustom.Custom).GetMethod("rotateVectorDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_rotateVectorDeg>(typeof(global::RWCustom.Custom).GetMethod("rotateVectorDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("rotateVectorDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("rotateVectorDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -709,8 +709,8 @@ namespace IL.RWCustom {
 		/// match.
 		/// </summary>
 		public static event ILContext.Manipulator hexToColor {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_hexToColor>(typeof(global::RWCustom.Custom).GetMethod("hexToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_hexToColor>(typeof(global::RWCustom.Custom).GetMethod("hexToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("hexToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("hexToColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		}
 
 		/// <summary>
@@ -718,13 +718,13 @@ namespace IL.RWCustom {
 		/// colour helpers, so the name is what selects it.
 		/// </summary>
 		public static event ILContext.Manipulator colorToHex {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_colorToHex>(typeof(global::RWCustom.Custom).GetMethod("colorToHex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_colorToHex>(typeof(global::RWCustom.Custom).GetMethod("colorToHex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("colorToHex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("colorToHex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
 		}
 
 		public static event ILContext.Manipulator RGB2HSL {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_RGB2HSL>(typeof(global::RWCustom.Custom).GetMethod("RGB2HSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_RGB2HSL>(typeof(global::RWCustom.Custom).GetMethod("RGB2HSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("RGB2HSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("RGB2HSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
 		}
 
 		/// <summary>
@@ -732,28 +732,28 @@ namespace IL.RWCustom {
 		/// RandomDeviation and SignZero.
 		/// </summary>
 		public static event ILContext.Manipulator EncodeFloatRG {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_EncodeFloatRG>(typeof(global::RWCustom.Custom).GetMethod("EncodeFloatRG", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_EncodeFloatRG>(typeof(global::RWCustom.Custom).GetMethod("EncodeFloatRG", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("EncodeFloatRG", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("EncodeFloatRG", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Mod {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_Mod>(typeof(global::RWCustom.Custom).GetMethod("Mod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_Mod>(typeof(global::RWCustom.Custom).GetMethod("Mod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("Mod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("Mod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator PointInPoly4 {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_PointInPoly4>(typeof(global::RWCustom.Custom).GetMethod("PointInPoly4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_PointInPoly4>(typeof(global::RWCustom.Custom).GetMethod("PointInPoly4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("PointInPoly4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("PointInPoly4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator TriArea {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_TriArea>(typeof(global::RWCustom.Custom).GetMethod("TriArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_TriArea>(typeof(global::RWCustom.Custom).GetMethod("TriArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("TriArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("TriArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ToTitleCase {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ToTitleCase>(typeof(global::RWCustom.Custom).GetMethod("ToTitleCase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ToTitleCase>(typeof(global::RWCustom.Custom).GetMethod("ToTitleCase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ToTitleCase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ToTitleCase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		}
 
 		/// <summary>
@@ -761,13 +761,13 @@ namespace IL.RWCustom {
 		/// Only their names set them apart.
 		/// </summary>
 		public static event ILContext.Manipulator GetBaseFileNameWithoutPrefix {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_GetBaseFileNameWithoutPrefix>(typeof(global::RWCustom.Custom).GetMethod("GetBaseFileNameWithoutPrefix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_GetBaseFileNameWithoutPrefix>(typeof(global::RWCustom.Custom).GetMethod("GetBaseFileNameWithoutPrefix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("GetBaseFileNameWithoutPrefix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("GetBaseFileNameWithoutPrefix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ValidateSpacedDelimiter {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_ValidateSpacedDelimiter>(typeof(global::RWCustom.Custom).GetMethod("ValidateSpacedDelimiter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_ValidateSpacedDelimiter>(typeof(global::RWCustom.Custom).GetMethod("ValidateSpacedDelimiter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("ValidateSpacedDelimiter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("ValidateSpacedDelimiter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string) }, null), value);
 		}
 
 		/// <summary>
@@ -776,8 +776,8 @@ namespace IL.RWCustom {
 		/// nothing rather than to a neighbouring curve.
 		/// </summary>
 		public static event ILContext.Manipulator LerpQuadEaseIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpQuadEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpQuadEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -785,23 +785,23 @@ namespace IL.RWCustom {
 		/// above, and the two are matched by name alone.
 		/// </summary>
 		public static event ILContext.Manipulator LerpQuadEaseOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpQuadEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpQuadEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpSinEaseInOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpSinEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpSinEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpSinEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpSinEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpSinEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpSinEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpExpEaseIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpExpEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpExpEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpExpEaseOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpExpEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpExpEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -809,23 +809,23 @@ namespace IL.RWCustom {
 		/// string decides which curve gets rewritten.
 		/// </summary>
 		public static event ILContext.Manipulator LerpQuadEaseInOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpQuadEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpQuadEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpQuadEaseOutIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpQuadEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpQuadEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpQuadEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpCircEaseIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpCircEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpCircEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpCircEaseOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpCircEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpCircEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -833,33 +833,33 @@ namespace IL.RWCustom {
 		/// their names.
 		/// </summary>
 		public static event ILContext.Manipulator LerpCircEaseInOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpCircEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpCircEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpCircEaseOutIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpCircEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpCircEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpCircEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpExpEaseInOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpExpEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpExpEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpExpEaseOutIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpExpEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpExpEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpExpEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpBackEaseIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpBackEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpBackEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpBackEaseOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpBackEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpBackEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -867,23 +867,23 @@ namespace IL.RWCustom {
 		/// exactly as the helper is.
 		/// </summary>
 		public static event ILContext.Manipulator LerpBackEaseInOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpBackEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpBackEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpBackEaseOutIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpBackEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpBackEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpBackEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpElasticEaseIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpElasticEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpElasticEaseIn>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpElasticEaseOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpElasticEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpElasticEaseOut>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -891,13 +891,13 @@ namespace IL.RWCustom {
 		/// parameters.
 		/// </summary>
 		public static event ILContext.Manipulator LerpElasticEaseInOut {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpElasticEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpElasticEaseInOut>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseInOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		public static event ILContext.Manipulator LerpElasticEaseOutIn {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_LerpElasticEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_LerpElasticEaseOutIn>(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("LerpElasticEaseOutIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -905,8 +905,8 @@ namespace IL.RWCustom {
 		/// caller.
 		/// </summary>
 		public static event ILContext.Manipulator GetScreenOffsets {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_GetScreenOffsets>(typeof(global::RWCustom.Custom).GetMethod("GetScreenOffsets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_GetScreenOffsets>(typeof(global::RWCustom.Custom).GetMethod("GetScreenOffsets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("GetScreenOffsets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("GetScreenOffsets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -914,8 +914,8 @@ namespace IL.RWCustom {
 		/// only by name.
 		/// </summary>
 		public static event ILContext.Manipulator SecondsToMinutesAndSecondsString {
-			add => HookEndpointManager.Modify<global::On.RWCustom.Custom.hook_SecondsToMinutesAndSecondsString>(typeof(global::RWCustom.Custom).GetMethod("SecondsToMinutesAndSecondsString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
-			remove => HookEndpointManager.Unmodify<global::On.RWCustom.Custom.hook_SecondsToMinutesAndSecondsString>(typeof(global::RWCustom.Custom).GetMethod("SecondsToMinutesAndSecondsString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+			add => HookEndpointManager.Modify(typeof(global::RWCustom.Custom).GetMethod("SecondsToMinutesAndSecondsString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::RWCustom.Custom).GetMethod("SecondsToMinutesAndSecondsString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
 		}
 	}
 }

@@ -17,13 +17,13 @@ public static class MeshSmoke
         // The parameter list must match the target constructor exactly, in order (SmokeType, Room,
         // int, float). If the game's signature changes, GetConstructor returns null and the hook
         // cannot attach.
-        add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.hook_ctor>(typeof(global::Smoke.MeshSmoke).GetConstructor(
+        add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke).GetConstructor(
             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
             [typeof(global::Smoke.SmokeSystem.SmokeType), typeof(global::Room), typeof(int), typeof(float)], null), value);
         // Remove has to resolve the same member as add, so the binding flags and type array are
         // kept identical to the add accessor. Otherwise the handler is detached from a different
         // method, or from none.
-        remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.hook_ctor>(typeof(global::Smoke.MeshSmoke).GetConstructor(
+        remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke).GetConstructor(
             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
             [typeof(global::Smoke.SmokeSystem.SmokeType), typeof(global::Room), typeof(int), typeof(float)], null), value);
     }
@@ -35,10 +35,10 @@ public static class MeshSmoke
     {
         public static event ILContext.Manipulator ConDist
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_ConDist>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_ConDist>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
@@ -47,20 +47,20 @@ public static class MeshSmoke
         {
             // The middle parameter is passed by reference, so the lookup needs MakeByRefType. A
             // plain typeof(Vector2) there would not match the method, and the lookup would fail.
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_WindAndDrag>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::Room), typeof(Vector2).MakeByRefType(), typeof(Vector2)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_WindAndDrag>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::Room), typeof(Vector2).MakeByRefType(), typeof(Vector2)], null), value);
         }
 
         public static event ILContext.Manipulator MyRad
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_MyRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_MyRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
@@ -72,10 +72,10 @@ public static class MeshSmoke
         public static event ILContext.Manipulator MyOpactiy
 
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_MyOpactiy>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_MyOpactiy>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
@@ -83,10 +83,10 @@ public static class MeshSmoke
         public static event ILContext.Manipulator MyColor
 
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_MyColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_MyColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
@@ -95,20 +95,20 @@ public static class MeshSmoke
         {
             // An empty type array selects the parameterless instance constructor only. Static
             // constructors are excluded because BindingFlags.Static is absent.
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_ctor>(
+            add => HookEndpointManager.Modify(
                 typeof(global::Smoke.MeshSmoke.SmokeSegment).GetConstructor(
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_ctor>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::Smoke.MeshSmoke.SmokeSegment).GetConstructor(
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
         }
 
         public static event ILContext.Manipulator Reset
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_Reset>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_Reset>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float)], null), value);
         }
@@ -117,10 +117,10 @@ public static class MeshSmoke
         {
             // Update is looked up with a single bool parameter, so an Update overload with a
             // different signature on this type is not the one rewritten.
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_Update>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(bool)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_Update>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(bool)], null), value);
         }
@@ -132,50 +132,50 @@ public static class MeshSmoke
         /// </summary>
         public static event ILContext.Manipulator NextPos
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_NextPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_NextPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
 
         public static event ILContext.Manipulator PrevPos
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_PrevPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_PrevPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
 
         public static event ILContext.Manipulator PrevRad
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_PrevRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_PrevRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
 
         public static event ILContext.Manipulator NextOpacity
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_NextOpacity>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_NextOpacity>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
 
         public static event ILContext.Manipulator OtherColor
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_OtherColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_OtherColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(float)], null), value);
         }
@@ -184,10 +184,10 @@ public static class MeshSmoke
         {
             // Instance and both visibility flags are given, so the method is found whether it is
             // public or not. The parameter types must still match (SpriteLeaser, RoomCamera).
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
         }
@@ -196,20 +196,20 @@ public static class MeshSmoke
         {
             // The four parameters (SpriteLeaser, RoomCamera, float, Vector2) have to stay in this
             // order. Reordering them selects a different overload, or nothing at all.
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_DrawSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_DrawSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)], null), value);
         }
 
         public static event ILContext.Manipulator AddToContainer
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_AddToContainer>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.SmokeSegment.hook_AddToContainer>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)], null), value);
         }
@@ -223,9 +223,9 @@ public static class MeshSmoke
     {
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.HyrbidSmokeSegment.hook_ctor>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.HyrbidSmokeSegment.hook_ctor>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
         }
 
@@ -236,10 +236,10 @@ public static class MeshSmoke
         /// </summary>
         public static event ILContext.Manipulator InitiateSprites
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.HyrbidSmokeSegment.hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.HyrbidSmokeSegment.hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
         }
@@ -251,11 +251,11 @@ public static class MeshSmoke
         /// </summary>
         public static event ILContext.Manipulator HybridDraw
         {
-            add => HookEndpointManager.Modify<global::On.Smoke.MeshSmoke.HyrbidSmokeSegment.hook_HybridDraw>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw",
+            add => HookEndpointManager.Modify(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2), typeof(Vector2),
                     typeof(Vector2), typeof(Color), typeof(Color), typeof(float), typeof(float)], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Smoke.MeshSmoke.HyrbidSmokeSegment.hook_HybridDraw>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw",
+            remove => HookEndpointManager.Unmodify(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2), typeof(Vector2),
                     typeof(Vector2), typeof(Color), typeof(Color), typeof(float), typeof(float)], null), value);

@@ -14,7 +14,7 @@ namespace On.ArenaBehaviors
 		public static event hook_ctor ctor
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SandboxGameSession) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SandboxGameSession) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SandboxGameSession) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::ArenaBehaviors.SandboxEditor
@@ -25,7 +25,7 @@ namespace On.ArenaBehaviors
 		public static event hook_Update Update
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate global::ArenaBehaviors.SandboxEditor.PlacedIcon orig_AddIcon_IconSymbolData_Vector2_EntityID_bool_bool(global::ArenaBehaviors.SandboxEditor
@@ -36,7 +36,7 @@ namespace On.ArenaBehaviors
 		public static event hook_AddIcon_IconSymbolData_Vector2_EntityID_bool_bool AddIcon_IconSymbolData_Vector2_EntityID_bool_bool
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddIcon_IconSymbolData_Vector2_EntityID_bool_bool>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("AddIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::IconSymbol.IconSymbolData), typeof(global::UnityEngine.Vector2), typeof(global::EntityID), typeof(bool), typeof(bool) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddIcon_IconSymbolData_Vector2_EntityID_bool_bool>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("AddIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::IconSymbol.IconSymbolData), typeof(global::UnityEngine.Vector2), typeof(global::EntityID), typeof(bool), typeof(bool) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("AddIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::IconSymbol.IconSymbolData), typeof(global::UnityEngine.Vector2), typeof(global::EntityID), typeof(bool), typeof(bool) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate global::ArenaBehaviors.SandboxEditor.PlacedIcon orig_AddIcon_PlacedIcon_bool_bool(global::ArenaBehaviors.SandboxEditor
@@ -47,7 +47,7 @@ namespace On.ArenaBehaviors
 		public static event hook_AddIcon_PlacedIcon_bool_bool AddIcon_PlacedIcon_bool_bool
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddIcon_PlacedIcon_bool_bool>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("AddIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(bool), typeof(bool) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddIcon_PlacedIcon_bool_bool>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("AddIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(bool), typeof(bool) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("AddIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(bool), typeof(bool) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_RemoveIcon(global::ArenaBehaviors.SandboxEditor
@@ -58,7 +58,7 @@ namespace On.ArenaBehaviors
 		public static event hook_RemoveIcon RemoveIcon
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveIcon>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("RemoveIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(bool) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveIcon>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("RemoveIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(bool) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("RemoveIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(bool) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_ClearAll(global::ArenaBehaviors.SandboxEditor
@@ -69,7 +69,7 @@ namespace On.ArenaBehaviors
 		public static event hook_ClearAll ClearAll
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearAll>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("ClearAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearAll>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("ClearAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("ClearAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_SwitchConfig(global::ArenaBehaviors.SandboxEditor
@@ -80,7 +80,7 @@ namespace On.ArenaBehaviors
 		public static event hook_SwitchConfig SwitchConfig
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SwitchConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SwitchConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SwitchConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SwitchConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SwitchConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_UpdatePerformanceEstimate(global::ArenaBehaviors.SandboxEditor
@@ -91,7 +91,7 @@ namespace On.ArenaBehaviors
 		public static event hook_UpdatePerformanceEstimate UpdatePerformanceEstimate
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePerformanceEstimate>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("UpdatePerformanceEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePerformanceEstimate>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("UpdatePerformanceEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("UpdatePerformanceEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_GetPerformanceEstimate(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -102,7 +102,7 @@ namespace On.ArenaBehaviors
 		public static event hook_GetPerformanceEstimate GetPerformanceEstimate
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPerformanceEstimate>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("GetPerformanceEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPerformanceEstimate>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("GetPerformanceEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("GetPerformanceEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_Play(global::ArenaBehaviors.SandboxEditor
@@ -113,7 +113,7 @@ namespace On.ArenaBehaviors
 		public static event hook_Play Play
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Play>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Play>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate string orig_FilePath(string room);
@@ -122,7 +122,7 @@ namespace On.ArenaBehaviors
 		public static event hook_FilePath FilePath
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FilePath>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("FilePath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FilePath>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("FilePath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("FilePath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_SaveConfig(global::ArenaBehaviors.SandboxEditor
@@ -133,7 +133,7 @@ namespace On.ArenaBehaviors
 		public static event hook_SaveConfig SaveConfig
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SaveConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SaveConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SaveConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SaveConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SaveConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate string orig_GetSandboxString(global::ArenaBehaviors.SandboxEditor
@@ -144,7 +144,7 @@ namespace On.ArenaBehaviors
 		public static event hook_GetSandboxString GetSandboxString
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSandboxString>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("GetSandboxString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSandboxString>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("GetSandboxString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("GetSandboxString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_SaveConfig_int_int(global::ArenaBehaviors.SandboxEditor
@@ -155,7 +155,7 @@ namespace On.ArenaBehaviors
 		public static event hook_SaveConfig_int_int SaveConfig_int_int
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SaveConfig_int_int>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SaveConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SaveConfig_int_int>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SaveConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("SaveConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_DevToolsExportConfig(global::ArenaBehaviors.SandboxEditor
@@ -166,7 +166,7 @@ namespace On.ArenaBehaviors
 		public static event hook_DevToolsExportConfig DevToolsExportConfig
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DevToolsExportConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("DevToolsExportConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DevToolsExportConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("DevToolsExportConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("DevToolsExportConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_LoadConfig(global::ArenaBehaviors.SandboxEditor
@@ -177,7 +177,7 @@ namespace On.ArenaBehaviors
 		public static event hook_LoadConfig LoadConfig
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("LoadConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadConfig>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("LoadConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("LoadConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate global::System.Collections.Generic.List<global::ArenaBehaviors.SandboxEditor.PlacedIconData> orig_LoadConfiguration(ref int currConfNumber, string room, global::RainWorld rainWorld);
@@ -186,7 +186,7 @@ namespace On.ArenaBehaviors
 		public static event hook_LoadConfiguration LoadConfiguration
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadConfiguration>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("LoadConfiguration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(string), typeof(global::RainWorld) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadConfiguration>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("LoadConfiguration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(string), typeof(global::RainWorld) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("LoadConfiguration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(string), typeof(global::RainWorld) }, null), value);
 		}
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void orig_CreaturePerfEstimate(global::CreatureTemplate.Type critType, ref float linear, ref float exponential);
@@ -195,7 +195,7 @@ namespace On.ArenaBehaviors
 		public static event hook_CreaturePerfEstimate CreaturePerfEstimate
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreaturePerfEstimate>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("CreaturePerfEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CreatureTemplate.Type), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreaturePerfEstimate>(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("CreaturePerfEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CreatureTemplate.Type), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor).GetMethod("CreaturePerfEstimate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CreatureTemplate.Type), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
 		}
         public static class EditCursor
         {
@@ -208,7 +208,7 @@ namespace On.ArenaBehaviors
 			public static event hook_OverseerEyePos OverseerEyePos
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OverseerEyePos>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("OverseerEyePos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OverseerEyePos>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("OverseerEyePos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("OverseerEyePos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -219,7 +219,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ctor ctor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::OverseerAbstractAI), typeof(int), typeof(global::UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::OverseerAbstractAI), typeof(int), typeof(global::UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::OverseerAbstractAI), typeof(int), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_NewRotation(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -230,7 +230,7 @@ namespace On.ArenaBehaviors
 			public static event hook_NewRotation NewRotation
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NewRotation>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("NewRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NewRotation>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("NewRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("NewRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate float orig_GetRotation(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -241,7 +241,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GetRotation GetRotation
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRotation>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("GetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRotation>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("GetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("GetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Bump(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -252,7 +252,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Bump Bump
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Bump>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("Bump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Bump>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("Bump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("Bump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Update(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -263,7 +263,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Update Update
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_SpawnObject(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -274,7 +274,7 @@ namespace On.ArenaBehaviors
 			public static event hook_SpawnObject SpawnObject
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpawnObject>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("SpawnObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnObject>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("SpawnObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("SpawnObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_InitiateSprites(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -285,7 +285,7 @@ namespace On.ArenaBehaviors
 			public static event hook_InitiateSprites InitiateSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate global::UnityEngine.Vector2 orig_DrawPos(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -296,7 +296,7 @@ namespace On.ArenaBehaviors
 			public static event hook_DrawPos DrawPos
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawPos>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawPos>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_DrawSprites(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -307,7 +307,7 @@ namespace On.ArenaBehaviors
 			public static event hook_DrawSprites DrawSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_ApplyPalette(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -318,7 +318,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ApplyPalette ApplyPalette
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_AddToContainer(global::ArenaBehaviors.SandboxEditor.EditCursor
@@ -329,7 +329,7 @@ namespace On.ArenaBehaviors
 			public static event hook_AddToContainer AddToContainer
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddToContainer>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.EditCursor).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
 			}
         }
         public static class PlacedIcon
@@ -343,7 +343,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GlowRad GlowRad
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GlowRad>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowRad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GlowRad>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowRad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowRad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate float orig_GlowAlpha(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -354,7 +354,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GlowAlpha GlowAlpha
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GlowAlpha>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowAlpha", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GlowAlpha>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowAlpha", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowAlpha", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate global::UnityEngine.Color orig_GlowColor(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -365,7 +365,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GlowColor GlowColor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GlowColor>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GlowColor>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -376,7 +376,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ctor ctor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Fade(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -387,7 +387,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Fade Fade
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Fade>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Fade", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Fade>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Fade", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Fade", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Flash(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -398,7 +398,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Flash Flash
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Flash>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Flash>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_SetFlashValue(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -409,7 +409,7 @@ namespace On.ArenaBehaviors
 			public static event hook_SetFlashValue SetFlashValue
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFlashValue>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("SetFlashValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFlashValue>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("SetFlashValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("SetFlashValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Update(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -420,7 +420,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Update Update
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_InitiateLightSprites(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -431,7 +431,7 @@ namespace On.ArenaBehaviors
 			public static event hook_InitiateLightSprites InitiateLightSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateLightSprites>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("InitiateLightSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateLightSprites>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("InitiateLightSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("InitiateLightSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_InitiateSprites(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -442,7 +442,7 @@ namespace On.ArenaBehaviors
 			public static event hook_InitiateSprites InitiateSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate global::UnityEngine.Vector2 orig_DrawPos(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -453,7 +453,7 @@ namespace On.ArenaBehaviors
 			public static event hook_DrawPos DrawPos
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawPos>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawPos>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_DrawSprites(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -464,7 +464,7 @@ namespace On.ArenaBehaviors
 			public static event hook_DrawSprites DrawSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_ApplyPalette(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -475,7 +475,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ApplyPalette ApplyPalette
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_AddToContainer(global::ArenaBehaviors.SandboxEditor.PlacedIcon
@@ -486,7 +486,7 @@ namespace On.ArenaBehaviors
 			public static event hook_AddToContainer AddToContainer
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddToContainer>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
 			}
         }
         public static class CreatureOrItemIcon
@@ -500,7 +500,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GlowAlpha GlowAlpha
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GlowAlpha>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowAlpha", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GlowAlpha>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowAlpha", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowAlpha", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate float orig_GlowRad(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -511,7 +511,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GlowRad GlowRad
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GlowRad>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowRad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GlowRad>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowRad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowRad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate global::UnityEngine.Color orig_GlowColor(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -522,7 +522,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GlowColor GlowColor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GlowColor>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GlowColor>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -533,7 +533,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ctor ctor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Flash(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -544,7 +544,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Flash Flash
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Flash>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("Flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Flash>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("Flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("Flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Update(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -555,7 +555,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Update Update
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_InitiateSprites(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -566,7 +566,7 @@ namespace On.ArenaBehaviors
 			public static event hook_InitiateSprites InitiateSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_DrawSprites(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -577,7 +577,7 @@ namespace On.ArenaBehaviors
 			public static event hook_DrawSprites DrawSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_ApplyPalette(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -588,7 +588,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ApplyPalette ApplyPalette
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_AddToContainer(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon
@@ -599,7 +599,7 @@ namespace On.ArenaBehaviors
 			public static event hook_AddToContainer AddToContainer
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddToContainer>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.CreatureOrItemIcon).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
 			}
         }
         public static class StayOutOfTerrainIcon
@@ -613,7 +613,7 @@ namespace On.ArenaBehaviors
 			public static event hook_GlowColor GlowColor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GlowColor>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GlowColor>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("GlowColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate bool orig_AllowedTile(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon
@@ -624,7 +624,7 @@ namespace On.ArenaBehaviors
 			public static event hook_AllowedTile AllowedTile
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AllowedTile>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("AllowedTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AllowedTile>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("AllowedTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("AllowedTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon
@@ -635,7 +635,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ctor ctor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Update(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon
@@ -646,7 +646,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Update Update
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.StayOutOfTerrainIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
         }
         public static class InDenCreatureIcon
@@ -660,7 +660,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ctor ctor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ArenaBehaviors.SandboxEditor), typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_FindDen(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon
@@ -671,7 +671,7 @@ namespace On.ArenaBehaviors
 			public static event hook_FindDen FindDen
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindDen>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("FindDen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindDen>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("FindDen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("FindDen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Update(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon
@@ -682,7 +682,7 @@ namespace On.ArenaBehaviors
 			public static event hook_Update Update
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_InitiateSprites(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon
@@ -693,7 +693,7 @@ namespace On.ArenaBehaviors
 			public static event hook_InitiateSprites InitiateSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_DrawSprites(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon
@@ -704,7 +704,7 @@ namespace On.ArenaBehaviors
 			public static event hook_DrawSprites DrawSprites
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.InDenCreatureIcon).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
         }
         public static class PlacedIconData
@@ -718,7 +718,7 @@ namespace On.ArenaBehaviors
 			public static event hook_ctor ctor
 			{
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIconData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIconData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ArenaBehaviors.SandboxEditor.PlacedIconData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(global::IconSymbol.IconSymbolData), typeof(global::EntityID) }, null), value);
 			}
         }
     }
