@@ -5,7 +5,6 @@ using Ralleno.Framework20.Profiles;
 using Menu;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using OptionalUI;
 using RWCustom;
 using UnityEngine;
 
@@ -355,6 +354,55 @@ namespace IL.Menu
 					HookEndpointManager.Unmodify<On.Menu.MainMenu.UnlockCheatSequence.hook_ctor>(typeof(global::Menu.MainMenu.UnlockCheatSequence).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
+		}
+	}
+}
+namespace On.Menu
+{
+	public static class MainMenu
+	{
+		public delegate void orig_ctor(global::Menu.MainMenu self, global::ProcessManager processManager, bool b);
+		public delegate void hook_ctor(orig_ctor orig, global::Menu.MainMenu self, global::ProcessManager processManager, bool b);
+		public delegate float orig_GetButtonWidth(global::InGameTranslator.LanguageID languageID);
+		public delegate float hook_GetButtonWidth(orig_GetButtonWidth orig, global::InGameTranslator.LanguageID languageID);
+		public delegate void orig_Update(global::Menu.MainMenu self);
+		public delegate void hook_Update(orig_Update orig, global::Menu.MainMenu self);
+		public delegate void orig_Singal(global::Menu.MainMenu self, global::Menu.MenuObject menuObject, string s);
+		public delegate void hook_Singal(orig_Singal orig, global::Menu.MainMenu self, global::Menu.MenuObject menuObject, string s);
+		public delegate void orig_AddMainMenuButton(global::Menu.MainMenu self, global::Menu.SimpleButton simpleButton, global::System.Action action, int i);
+		public delegate void hook_AddMainMenuButton(orig_AddMainMenuButton orig, global::Menu.MainMenu self, global::Menu.SimpleButton simpleButton, global::System.Action action, int i);
+		public delegate void orig_SinglePlayerButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_SinglePlayerButtonPressed(orig_SinglePlayerButtonPressed orig, global::Menu.MainMenu self);
+		public delegate void orig_ExpeditionButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_ExpeditionButtonPressed(orig_ExpeditionButtonPressed orig, global::Menu.MainMenu self);
+		public delegate void orig_RegionsButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_RegionsButtonPressed(orig_RegionsButtonPressed orig, global::Menu.MainMenu self);
+		public delegate void orig_ArenaButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_ArenaButtonPressed(orig_ArenaButtonPressed orig, global::Menu.MainMenu self);
+		public delegate void orig_ModListButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_ModListButtonPressed(orig_ModListButtonPressed orig, global::Menu.MainMenu self);
+		public delegate void orig_OptionsButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_OptionsButtonPressed(orig_OptionsButtonPressed orig, global::Menu.MainMenu self);
+		public delegate void orig_ExitButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_ExitButtonPressed(orig_ExitButtonPressed orig, global::Menu.MainMenu self);
+		public delegate global::Menu.MenuScene.SceneID orig_BackgroundScene(global::Menu.MainMenu self);
+		public delegate global::Menu.MenuScene.SceneID hook_BackgroundScene(orig_BackgroundScene orig, global::Menu.MainMenu self);
+		public delegate void orig_CleanMSCSessionState(global::Menu.MainMenu self);
+		public delegate void hook_CleanMSCSessionState(orig_CleanMSCSessionState orig, global::Menu.MainMenu self);
+		public delegate void orig_CollectionButtonPressed(global::Menu.MainMenu self);
+		public delegate void hook_CollectionButtonPressed(orig_CollectionButtonPressed orig, global::Menu.MainMenu self);
+		public delegate void orig_eeCheck(global::Menu.MainMenu self);
+		public delegate void hook_eeCheck(orig_eeCheck orig, global::Menu.MainMenu self);
+		public static class UnlockCheatSequence
+		{
+			public delegate void orig_Update(global::Menu.MainMenu.UnlockCheatSequence self, global::RainWorld rainWorld);
+			public delegate void hook_Update(orig_Update orig, global::Menu.MainMenu.UnlockCheatSequence self, global::RainWorld rainWorld);
+			public delegate bool orig_HasDisallowedButtonActions(global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, string[] strings);
+			public delegate bool hook_HasDisallowedButtonActions(orig_HasDisallowedButtonActions orig, global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, string[] strings);
+			public delegate bool orig_HasDisallowedAxisActions(global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, global::Menu.MainMenu.AxisAction[] axisActions);
+			public delegate bool hook_HasDisallowedAxisActions(orig_HasDisallowedAxisActions orig, global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, global::Menu.MainMenu.AxisAction[] axisActions);
+			public delegate void orig_ctor(global::Menu.MainMenu.UnlockCheatSequence self);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.MainMenu.UnlockCheatSequence self);
 		}
 	}
 }

@@ -24,7 +24,6 @@ namespace IL.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator Update
@@ -40,7 +39,6 @@ namespace IL.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator GrafUpdate
@@ -56,7 +54,6 @@ namespace IL.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator Singal
@@ -72,7 +69,6 @@ namespace IL.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator RemoveSprites
@@ -87,7 +83,6 @@ namespace IL.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator RemoveSubObject
@@ -103,7 +98,6 @@ namespace IL.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator RecursiveRemoveSelectables

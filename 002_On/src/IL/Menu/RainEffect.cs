@@ -124,3 +124,30 @@ namespace IL.Menu
         #endregion
     }
 }
+namespace On.Menu
+{
+    public static class RainEffect
+    {
+        public delegate void orig_RemoveSprites(global::Menu.RainEffect self);
+        public delegate void hook_RemoveSprites(orig_RemoveSprites orig, global::Menu.RainEffect self);
+        public delegate void orig_GrafUpdate(global::Menu.RainEffect self, float f);
+        public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.RainEffect self, float f);
+        public delegate void orig_LightningSpike(global::Menu.RainEffect self, float f, float f2);
+        public delegate void hook_LightningSpike(orig_LightningSpike orig, global::Menu.RainEffect self, float f, float f2);
+        public delegate void orig_Update(global::Menu.RainEffect self);
+        public delegate void hook_Update(orig_Update orig, global::Menu.RainEffect self);
+        public delegate void orig_ctor(global::Menu.RainEffect self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+        public delegate void hook_ctor(orig_ctor orig, global::Menu.RainEffect self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+        public delegate float orig_RainDir(global::Menu.RainEffect self, float f);
+        public delegate float hook_RainDir(orig_RainDir orig, global::Menu.RainEffect self, float f);
+        public static class RainDrop
+        {
+            public delegate void orig_Reset(global::Menu.RainEffect.RainDrop self);
+            public delegate void hook_Reset(orig_Reset orig, global::Menu.RainEffect.RainDrop self);
+            public delegate void orig_Update(global::Menu.RainEffect.RainDrop self);
+            public delegate void hook_Update(orig_Update orig, global::Menu.RainEffect.RainDrop self);
+            public delegate void orig_ctor(global::Menu.RainEffect.RainDrop self, global::Menu.RainEffect rainEffect, int i);
+            public delegate void hook_ctor(orig_ctor orig, global::Menu.RainEffect.RainDrop self, global::Menu.RainEffect rainEffect, int i);
+        }
+    }
+}

@@ -457,3 +457,87 @@ namespace IL.Menu
 		}
 	}
 }
+namespace On.Menu
+{
+	public static class SandboxSettingsInterface
+	{
+		public delegate void orig_ctor(global::Menu.SandboxSettingsInterface self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+		public delegate void hook_ctor(orig_ctor orig, global::Menu.SandboxSettingsInterface self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+		public delegate void orig_ReinitInterface(global::Menu.SandboxSettingsInterface self);
+		public delegate void hook_ReinitInterface(orig_ReinitInterface orig, global::Menu.SandboxSettingsInterface self);
+		public delegate global::System.Collections.Generic.List<global::MultiplayerUnlocks.SandboxUnlockID> orig_GetSandboxUnlocksToShow();
+		public delegate global::System.Collections.Generic.List<global::MultiplayerUnlocks.SandboxUnlockID> hook_GetSandboxUnlocksToShow(orig_GetSandboxUnlocksToShow orig);
+		public delegate bool orig_IsThisSandboxUnlockVisible(global::MultiplayerUnlocks.SandboxUnlockID sandboxUnlockID);
+		public delegate bool hook_IsThisSandboxUnlockVisible(orig_IsThisSandboxUnlockVisible orig, global::MultiplayerUnlocks.SandboxUnlockID sandboxUnlockID);
+		public delegate float orig_GetLanguageOffset(global::InGameTranslator.LanguageID languageID);
+		public delegate float hook_GetLanguageOffset(orig_GetLanguageOffset orig, global::InGameTranslator.LanguageID languageID);
+		public delegate void orig_ClearInterface(global::Menu.SandboxSettingsInterface self);
+		public delegate void hook_ClearInterface(orig_ClearInterface orig, global::Menu.SandboxSettingsInterface self);
+		public delegate void orig_AddScoreButton(global::Menu.SandboxSettingsInterface self, global::MultiplayerUnlocks.SandboxUnlockID sandboxUnlockID, ref global::RWCustom.IntVector2 intVector2);
+		public delegate void hook_AddScoreButton(orig_AddScoreButton orig, global::Menu.SandboxSettingsInterface self, global::MultiplayerUnlocks.SandboxUnlockID sandboxUnlockID, ref global::RWCustom.IntVector2 intVector2);
+		public delegate void orig_AddPositionedScoreButton(global::Menu.SandboxSettingsInterface self, global::Menu.SandboxSettingsInterface.ScoreController scoreController, ref global::RWCustom.IntVector2 intVector2, global::UnityEngine.Vector2 vector2);
+		public delegate void hook_AddPositionedScoreButton(orig_AddPositionedScoreButton orig, global::Menu.SandboxSettingsInterface self, global::Menu.SandboxSettingsInterface.ScoreController scoreController, ref global::RWCustom.IntVector2 intVector2, global::UnityEngine.Vector2 vector2);
+		public delegate void orig_Singal(global::Menu.SandboxSettingsInterface self, global::Menu.MenuObject menuObject, string s);
+		public delegate void hook_Singal(orig_Singal orig, global::Menu.SandboxSettingsInterface self, global::Menu.MenuObject menuObject, string s);
+		public delegate void orig_DefaultScores(global::Menu.SandboxSettingsInterface self);
+		public delegate void hook_DefaultScores(orig_DefaultScores orig, global::Menu.SandboxSettingsInterface self);
+		public delegate void orig_DefaultKillScores(ref int[] ints);
+		public delegate void hook_DefaultKillScores(orig_DefaultKillScores orig, ref int[] ints);
+		public delegate void orig_ZeroScores(global::Menu.SandboxSettingsInterface self);
+		public delegate void hook_ZeroScores(orig_ZeroScores orig, global::Menu.SandboxSettingsInterface self);
+		public static class ScoreController
+		{
+			public delegate void orig_ctor(global::Menu.SandboxSettingsInterface.ScoreController self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.SandboxSettingsInterface.ScoreController self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+			public static class ScoreDragger
+			{
+				public delegate global::UnityEngine.Color orig_MyColor(global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self, float f);
+				public delegate global::UnityEngine.Color hook_MyColor(orig_MyColor orig, global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self, float f);
+				public delegate void orig_UpdateScoreText(global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self);
+				public delegate void hook_UpdateScoreText(orig_UpdateScoreText orig, global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self);
+				public delegate void orig_ctor(global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, global::UnityEngine.Vector2 vector2);
+				public delegate void hook_ctor(orig_ctor orig, global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, global::UnityEngine.Vector2 vector2);
+				public delegate void orig_Update(global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self);
+				public delegate void hook_Update(orig_Update orig, global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self);
+				public delegate void orig_GrafUpdate(global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self, float f);
+				public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self, float f);
+				public delegate void orig_Clicked(global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self);
+				public delegate void hook_Clicked(orig_Clicked orig, global::Menu.SandboxSettingsInterface.ScoreController.ScoreDragger self);
+			}
+		}
+		public static class MiscScore
+		{
+			public delegate void orig_ctor(global::Menu.SandboxSettingsInterface.MiscScore self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, string s, string s2);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.SandboxSettingsInterface.MiscScore self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, string s, string s2);
+			public delegate void orig_GrafUpdate(global::Menu.SandboxSettingsInterface.MiscScore self, float f);
+			public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.SandboxSettingsInterface.MiscScore self, float f);
+		}
+		public static class KillScore
+		{
+			public delegate void orig_ctor(global::Menu.SandboxSettingsInterface.KillScore self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, global::MultiplayerUnlocks.SandboxUnlockID sandboxUnlockID);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.SandboxSettingsInterface.KillScore self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, global::MultiplayerUnlocks.SandboxUnlockID sandboxUnlockID);
+			public delegate void orig_Update(global::Menu.SandboxSettingsInterface.KillScore self);
+			public delegate void hook_Update(orig_Update orig, global::Menu.SandboxSettingsInterface.KillScore self);
+			public delegate void orig_GrafUpdate(global::Menu.SandboxSettingsInterface.KillScore self, float f);
+			public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.SandboxSettingsInterface.KillScore self, float f);
+			public delegate void orig_RemoveSprites(global::Menu.SandboxSettingsInterface.KillScore self);
+			public delegate void hook_RemoveSprites(orig_RemoveSprites orig, global::Menu.SandboxSettingsInterface.KillScore self);
+		}
+		public static class LockedScore
+		{
+			public delegate void orig_ctor(global::Menu.SandboxSettingsInterface.LockedScore self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.SandboxSettingsInterface.LockedScore self, global::Menu.Menu menu, global::Menu.MenuObject menuObject);
+			public delegate void orig_GrafUpdate(global::Menu.SandboxSettingsInterface.LockedScore self, float f);
+			public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.SandboxSettingsInterface.LockedScore self, float f);
+			public delegate void orig_RemoveSprites(global::Menu.SandboxSettingsInterface.LockedScore self);
+			public delegate void hook_RemoveSprites(orig_RemoveSprites orig, global::Menu.SandboxSettingsInterface.LockedScore self);
+		}
+		public static class PageButton
+		{
+			public delegate void orig_ctor(global::Menu.SandboxSettingsInterface.PageButton self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, string s, global::UnityEngine.Vector2 vector2, int i);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.SandboxSettingsInterface.PageButton self, global::Menu.Menu menu, global::Menu.MenuObject menuObject, string s, global::UnityEngine.Vector2 vector2, int i);
+			public delegate void orig_GrafUpdate(global::Menu.SandboxSettingsInterface.PageButton self, float f);
+			public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.SandboxSettingsInterface.PageButton self, float f);
+		}
+	}
+}

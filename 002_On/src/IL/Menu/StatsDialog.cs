@@ -70,3 +70,19 @@ namespace IL.Menu
 	} // class StatsDialog
 
 } // namespace IL.Menu
+namespace On.Menu
+{
+	public static class StatsDialog
+	{
+		public delegate void orig_ctor(global::Menu.StatsDialog self, global::ProcessManager processManager);
+		public delegate void hook_ctor(orig_ctor orig, global::Menu.StatsDialog self, global::ProcessManager processManager);
+		public delegate void orig_ResetAll_OnPressDone(global::Menu.StatsDialog self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+		public delegate void hook_ResetAll_OnPressDone(orig_ResetAll_OnPressDone orig, global::Menu.StatsDialog self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+		public delegate void orig_GrafUpdate(global::Menu.StatsDialog self, float f);
+		public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.StatsDialog self, float f);
+		public delegate void orig_Singal(global::Menu.StatsDialog self, global::Menu.MenuObject menuObject, string s);
+		public delegate void hook_Singal(orig_Singal orig, global::Menu.StatsDialog self, global::Menu.MenuObject menuObject, string s);
+		public delegate void orig_Update(global::Menu.StatsDialog self);
+		public delegate void hook_Update(orig_Update orig, global::Menu.StatsDialog self);
+	}
+}

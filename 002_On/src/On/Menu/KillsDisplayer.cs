@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using IconSymbol;
+using static IconSymbol;
 using UnityEngine;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;

@@ -34,7 +34,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event hook_Update Update
@@ -64,7 +63,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event hook_GrafUpdate GrafUpdate
@@ -89,7 +87,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event hook_Singal Singal
@@ -118,7 +115,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event hook_RemoveSprites RemoveSprites
@@ -142,7 +138,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event hook_RemoveSubObject RemoveSubObject
@@ -167,7 +162,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class MenuObject
     {
         public static event hook_RecursiveRemoveSelectables RecursiveRemoveSelectables

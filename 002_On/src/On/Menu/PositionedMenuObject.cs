@@ -27,7 +27,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class PositionedMenuObject
     {
         public static event hook_Update Update
@@ -49,7 +48,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class PositionedMenuObject
     {
         public static event hook_DrawPos DrawPos
@@ -78,7 +76,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class PositionedMenuObject
     {
         public static event hook_DrawX DrawX
@@ -102,7 +99,6 @@ namespace On.Menu
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Menu
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class PositionedMenuObject
     {
         public static event hook_DrawY DrawY

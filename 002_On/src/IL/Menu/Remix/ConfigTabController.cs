@@ -234,3 +234,63 @@ namespace IL.Menu.Remix
 		}
 	}
 }
+namespace On.Menu.Remix
+{
+	public static class ConfigTabController
+	{
+		public delegate void orig_ctor(global::Menu.Remix.ConfigTabController self, global::Menu.Remix.ConfigMenuTab configMenuTab);
+		public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.ConfigTabController self, global::Menu.Remix.ConfigMenuTab configMenuTab);
+		public delegate void orig_Reset(global::Menu.Remix.ConfigTabController self);
+		public delegate void hook_Reset(orig_Reset orig, global::Menu.Remix.ConfigTabController self);
+		public delegate global::Menu.Remix.ConfigTabController.TabSelectButton orig_GetCurrentTabButton(global::Menu.Remix.ConfigTabController self);
+		public delegate global::Menu.Remix.ConfigTabController.TabSelectButton hook_GetCurrentTabButton(orig_GetCurrentTabButton orig, global::Menu.Remix.ConfigTabController self);
+		public delegate void orig__ClearCustomNextFocusable(global::Menu.Remix.ConfigTabController self);
+		public delegate void hook__ClearCustomNextFocusable(orig__ClearCustomNextFocusable orig, global::Menu.Remix.ConfigTabController self);
+		public delegate void orig_GrafUpdate(global::Menu.Remix.ConfigTabController self, float f);
+		public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.ConfigTabController self, float f);
+		public delegate void orig_Update(global::Menu.Remix.ConfigTabController self);
+		public delegate void hook_Update(orig_Update orig, global::Menu.Remix.ConfigTabController self);
+		public delegate void orig_ScrollToShow(global::Menu.Remix.ConfigTabController self, int i);
+		public delegate void hook_ScrollToShow(orig_ScrollToShow orig, global::Menu.Remix.ConfigTabController self, int i);
+		public delegate void orig_Change(global::Menu.Remix.ConfigTabController self);
+		public delegate void hook_Change(orig_Change orig, global::Menu.Remix.ConfigTabController self);
+		public delegate void orig__Refresh(global::Menu.Remix.ConfigTabController self);
+		public delegate void hook__Refresh(orig__Refresh orig, global::Menu.Remix.ConfigTabController self);
+		public delegate void orig__Scroll(global::Menu.Remix.ConfigTabController self, bool b, bool b2);
+		public delegate void hook__Scroll(orig__Scroll orig, global::Menu.Remix.ConfigTabController self, bool b, bool b2);
+		public delegate void orig_Signal(global::Menu.Remix.ConfigTabController self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable, int i);
+		public delegate void hook_Signal(orig_Signal orig, global::Menu.Remix.ConfigTabController self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable, int i);
+		public static class TabSelectButton
+		{
+			public delegate void orig_ctor(global::Menu.Remix.ConfigTabController.TabSelectButton self, int i, global::Menu.Remix.ConfigTabController configTabController);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.ConfigTabController.TabSelectButton self, int i, global::Menu.Remix.ConfigTabController configTabController);
+			public delegate void orig_DisplayDescription(global::Menu.Remix.ConfigTabController.TabSelectButton self);
+			public delegate void hook_DisplayDescription(orig_DisplayDescription orig, global::Menu.Remix.ConfigTabController.TabSelectButton self);
+			public delegate void orig_Reset(global::Menu.Remix.ConfigTabController.TabSelectButton self);
+			public delegate void hook_Reset(orig_Reset orig, global::Menu.Remix.ConfigTabController.TabSelectButton self);
+			public delegate void orig_GrafUpdate(global::Menu.Remix.ConfigTabController.TabSelectButton self, float f);
+			public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.ConfigTabController.TabSelectButton self, float f);
+			public delegate void orig_Update(global::Menu.Remix.ConfigTabController.TabSelectButton self);
+			public delegate void hook_Update(orig_Update orig, global::Menu.Remix.ConfigTabController.TabSelectButton self);
+			public delegate void orig_Signal(global::Menu.Remix.ConfigTabController.TabSelectButton self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+			public delegate void hook_Signal(orig_Signal orig, global::Menu.Remix.ConfigTabController.TabSelectButton self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+		}
+		public static class TabScrollButton
+		{
+			public delegate void orig_ctor(global::Menu.Remix.ConfigTabController.TabScrollButton self, bool b, global::Menu.Remix.ConfigTabController configTabController);
+			public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.ConfigTabController.TabScrollButton self, bool b, global::Menu.Remix.ConfigTabController configTabController);
+			public delegate void orig_DisplayDescription(global::Menu.Remix.ConfigTabController.TabScrollButton self);
+			public delegate void hook_DisplayDescription(orig_DisplayDescription orig, global::Menu.Remix.ConfigTabController.TabScrollButton self);
+			public delegate void orig_Change(global::Menu.Remix.ConfigTabController.TabScrollButton self);
+			public delegate void hook_Change(orig_Change orig, global::Menu.Remix.ConfigTabController.TabScrollButton self);
+			public delegate void orig_GrafUpdate(global::Menu.Remix.ConfigTabController.TabScrollButton self, float f);
+			public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.ConfigTabController.TabScrollButton self, float f);
+			public delegate void orig_Update(global::Menu.Remix.ConfigTabController.TabScrollButton self);
+			public delegate void hook_Update(orig_Update orig, global::Menu.Remix.ConfigTabController.TabScrollButton self);
+			public delegate void orig_SignalPressInit(global::Menu.Remix.ConfigTabController.TabScrollButton self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+			public delegate void hook_SignalPressInit(orig_SignalPressInit orig, global::Menu.Remix.ConfigTabController.TabScrollButton self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+			public delegate void orig_SignalPressHold(global::Menu.Remix.ConfigTabController.TabScrollButton self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+			public delegate void hook_SignalPressHold(orig_SignalPressHold orig, global::Menu.Remix.ConfigTabController.TabScrollButton self, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+		}
+	}
+}

@@ -356,3 +356,55 @@ namespace IL.Menu.Remix
         }
     }
 }
+namespace On.Menu.Remix
+{
+    public static class ConfigConnector
+    {
+        public delegate void orig_ShowDescription(string s);
+        public delegate void hook_ShowDescription(orig_ShowDescription orig, string s);
+        public delegate void orig_ShowAlert(string s);
+        public delegate void hook_ShowAlert(orig_ShowAlert orig, string s);
+        public delegate void orig_RequestReloadMenu();
+        public delegate void hook_RequestReloadMenu(orig_RequestReloadMenu orig);
+        public delegate void orig_ResetConfig();
+        public delegate void hook_ResetConfig(orig_ResetConfig orig);
+        public delegate void orig_SaveConfig(bool b);
+        public delegate void hook_SaveConfig(orig_SaveConfig orig, bool b);
+        public delegate bool orig_TryChangeActiveTab(int i, bool b);
+        public delegate bool hook_TryChangeActiveTab(orig_TryChangeActiveTab orig, int i, bool b);
+        public delegate bool orig_TryChangeActiveMod(string s);
+        public delegate bool hook_TryChangeActiveMod(orig_TryChangeActiveMod orig, string s);
+        public delegate void orig_MuteMenu(bool b);
+        public delegate void hook_MuteMenu(orig_MuteMenu orig, bool b);
+        public delegate void orig_FocusNewElement(global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+        public delegate void hook_FocusNewElement(orig_FocusNewElement orig, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+        public delegate void orig_FocusNewElementInDirection(global::RWCustom.IntVector2 intVector2);
+        public delegate void hook_FocusNewElementInDirection(orig_FocusNewElementInDirection orig, global::RWCustom.IntVector2 intVector2);
+        public delegate void orig_ResetMenuNextFocusable();
+        public delegate void hook_ResetMenuNextFocusable(orig_ResetMenuNextFocusable orig);
+        public delegate void orig_MutualVerticalRevertButtonBind(global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+        public delegate void hook_MutualVerticalRevertButtonBind(orig_MutualVerticalRevertButtonBind orig, global::Menu.Remix.MixedUI.UIfocusable uIfocusable);
+        public delegate void orig_MutualVerticalSaveButtonBind(global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate void hook_MutualVerticalSaveButtonBind(orig_MutualVerticalSaveButtonBind orig, global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate void orig_MutualVerticalResetConfigButtonBind(global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate void hook_MutualVerticalResetConfigButtonBind(orig_MutualVerticalResetConfigButtonBind orig, global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate void orig_SetMenuButtonsUpPointer(global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate void hook_SetMenuButtonsUpPointer(orig_SetMenuButtonsUpPointer orig, global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate void orig_MutualHorizontalCurrentTabButtonBind(global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate void hook_MutualHorizontalCurrentTabButtonBind(orig_MutualHorizontalCurrentTabButtonBind orig, global::Menu.Remix.MixedUI.UIconfig uIconfig);
+        public delegate bool orig_HasDialogBox(bool b);
+        public delegate bool hook_HasDialogBox(orig_HasDialogBox orig, bool b);
+        public delegate void orig_CreateDialogBoxNotify(string s, global::System.Action action);
+        public delegate void hook_CreateDialogBoxNotify(orig_CreateDialogBoxNotify orig, string s, global::System.Action action);
+        public delegate void orig_CreateDialogBoxMultibutton(string s, string[] strings, global::System.Action[] actions);
+        public delegate void hook_CreateDialogBoxMultibutton(orig_CreateDialogBoxMultibutton orig, string s, string[] strings, global::System.Action[] actions);
+        public delegate void orig_CreateDialogBoxYesNo(string s, global::System.Action action, global::System.Action action2);
+        public delegate void hook_CreateDialogBoxYesNo(orig_CreateDialogBoxYesNo orig, string s, global::System.Action action, global::System.Action action2);
+        public delegate void orig_CreateDialogBoxAsyncWait(string s);
+        public delegate void hook_CreateDialogBoxAsyncWait(orig_CreateDialogBoxAsyncWait orig, string s);
+        public delegate void orig_UpdateDialogBoxAsyncWait(string s);
+        public delegate void hook_UpdateDialogBoxAsyncWait(orig_UpdateDialogBoxAsyncWait orig, string s);
+        public delegate void orig_CloseDialogBox();
+        public delegate void hook_CloseDialogBox(orig_CloseDialogBox orig);
+    }
+}

@@ -13,7 +13,6 @@ using UnityEngine;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using RWCustom;
-using Steamworks;
 
 /// <summary>
 /// Provides IL hooks for <see cref="Menu.Remix.MenuModList"/> and its subclasses.

@@ -133,3 +133,23 @@ namespace IL.Menu.Remix.MixedUI
         }
     }
 }
+namespace On.Menu.Remix.MixedUI
+{
+    public static class ListItem
+    {
+        public delegate void orig_ctor_string_int(global::Menu.Remix.MixedUI.ListItem self, string s, int i);
+        public delegate void hook_ctor_string_int(orig_ctor_string_int orig, global::Menu.Remix.MixedUI.ListItem self, string s, int i);
+        public delegate void orig_ctor_string_string_int(global::Menu.Remix.MixedUI.ListItem self, string s, string s2, int i);
+        public delegate void hook_ctor_string_string_int(orig_ctor_string_string_int orig, global::Menu.Remix.MixedUI.ListItem self, string s, string s2, int i);
+        public delegate bool orig_Equals(global::Menu.Remix.MixedUI.ListItem self, object o);
+        public delegate bool hook_Equals(orig_Equals orig, global::Menu.Remix.MixedUI.ListItem self, object o);
+        public delegate int orig_GetHashCode(global::Menu.Remix.MixedUI.ListItem self);
+        public delegate int hook_GetHashCode(orig_GetHashCode orig, global::Menu.Remix.MixedUI.ListItem self);
+        public delegate int orig_Comparer(global::Menu.Remix.MixedUI.ListItem listItem, global::Menu.Remix.MixedUI.ListItem listItem2);
+        public delegate int hook_Comparer(orig_Comparer orig, global::Menu.Remix.MixedUI.ListItem listItem, global::Menu.Remix.MixedUI.ListItem listItem2);
+        public delegate string orig_GetRealName(string s);
+        public delegate string hook_GetRealName(orig_GetRealName orig, string s);
+        public delegate bool orig_SearchMatch(string s, string s2);
+        public delegate bool hook_SearchMatch(orig_SearchMatch orig, string s, string s2);
+    }
+}

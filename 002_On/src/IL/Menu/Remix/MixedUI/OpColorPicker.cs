@@ -6,7 +6,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
-using UnityEngine.Assertions;
 
 #pragma warning disable CS0169, CS0618, CS0649, IL2002
 namespace IL.Menu.Remix.MixedUI {

@@ -127,3 +127,38 @@ namespace IL.Menu.Remix.MixedUI
         }
     }
 }
+namespace On.Menu.Remix.MixedUI
+{
+    public static class OpFloatSlider
+    {
+        public delegate void orig_ctor_Configurable1_Vector2_int_byte_bool(global::Menu.Remix.MixedUI.OpFloatSlider self, global::Configurable<float> configurable, global::UnityEngine.Vector2 vector2, int i, byte by, bool b);
+        public delegate void hook_ctor_Configurable1_Vector2_int_byte_bool(orig_ctor_Configurable1_Vector2_int_byte_bool orig, global::Menu.Remix.MixedUI.OpFloatSlider self, global::Configurable<float> configurable, global::UnityEngine.Vector2 vector2, int i, byte by, bool b);
+        public delegate void orig_ctor_ConfigurableBase_Vector2_int_byte_bool(global::Menu.Remix.MixedUI.OpFloatSlider self, global::ConfigurableBase configurableBase, global::UnityEngine.Vector2 vector2, int i, byte by, bool b);
+        public delegate void hook_ctor_ConfigurableBase_Vector2_int_byte_bool(orig_ctor_ConfigurableBase_Vector2_int_byte_bool orig, global::Menu.Remix.MixedUI.OpFloatSlider self, global::ConfigurableBase configurableBase, global::UnityEngine.Vector2 vector2, int i, byte by, bool b);
+        public delegate void orig_DisplayDescription(global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void hook_DisplayDescription(orig_DisplayDescription orig, global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void orig_Initialize(global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void hook_Initialize(orig_Initialize orig, global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void orig_GrafUpdate(global::Menu.Remix.MixedUI.OpFloatSlider self, float f);
+        public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.MixedUI.OpFloatSlider self, float f);
+        public delegate void orig__LineVisibility(global::Menu.Remix.MixedUI.OpFloatSlider self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22);
+        public delegate void hook__LineVisibility(orig__LineVisibility orig, global::Menu.Remix.MixedUI.OpFloatSlider self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22);
+        public delegate void orig_Update(global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void hook_Update(orig_Update orig, global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate float orig_ClampValue(global::Menu.Remix.MixedUI.OpFloatSlider self, float f);
+        public delegate float hook_ClampValue(orig_ClampValue orig, global::Menu.Remix.MixedUI.OpFloatSlider self, float f);
+        public delegate void orig_Change(global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void hook_Change(orig_Change orig, global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void orig_Reactivate(global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void hook_Reactivate(orig_Reactivate orig, global::Menu.Remix.MixedUI.OpFloatSlider self);
+        public delegate void orig_CopyFromClipboard(global::Menu.Remix.MixedUI.OpFloatSlider self, string s);
+        public delegate void hook_CopyFromClipboard(orig_CopyFromClipboard orig, global::Menu.Remix.MixedUI.OpFloatSlider self, string s);
+        public static class Queue
+        {
+            public delegate void orig_ctor(global::Menu.Remix.MixedUI.OpFloatSlider.Queue self, global::ConfigurableBase configurableBase, object o);
+            public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpFloatSlider.Queue self, global::ConfigurableBase configurableBase, object o);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpFloatSlider.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, float f, ref float f2);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpFloatSlider.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, float f, ref float f2);
+        }
+    }
+}

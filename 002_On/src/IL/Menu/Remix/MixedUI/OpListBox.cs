@@ -124,3 +124,40 @@ namespace IL.Menu.Remix.MixedUI {
         }
     }
 }
+namespace On.Menu.Remix.MixedUI
+{
+    public static class OpListBox
+    {
+        public delegate void orig_ctor_Configurable1_Vector2_float_List1_ushort_bool(global::Menu.Remix.MixedUI.OpListBox self, global::Configurable<string> configurable, global::UnityEngine.Vector2 vector2, float f, global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.ListItem> list, ushort u, bool b);
+        public delegate void hook_ctor_Configurable1_Vector2_float_List1_ushort_bool(orig_ctor_Configurable1_Vector2_float_List1_ushort_bool orig, global::Menu.Remix.MixedUI.OpListBox self, global::Configurable<string> configurable, global::UnityEngine.Vector2 vector2, float f, global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.ListItem> list, ushort u, bool b);
+        public delegate void orig_ctor_Configurable1_Vector2_float_StringArray_ushort_bool(global::Menu.Remix.MixedUI.OpListBox self, global::Configurable<string> configurable, global::UnityEngine.Vector2 vector2, float f, string[] strings, ushort u, bool b);
+        public delegate void hook_ctor_Configurable1_Vector2_float_StringArray_ushort_bool(orig_ctor_Configurable1_Vector2_float_StringArray_ushort_bool orig, global::Menu.Remix.MixedUI.OpListBox self, global::Configurable<string> configurable, global::UnityEngine.Vector2 vector2, float f, string[] strings, ushort u, bool b);
+        public delegate void orig_ctor_ConfigurableBase_Vector2_float_List1_ushort_bool(global::Menu.Remix.MixedUI.OpListBox self, global::ConfigurableBase configurableBase, global::UnityEngine.Vector2 vector2, float f, global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.ListItem> list, ushort u, bool b);
+        public delegate void hook_ctor_ConfigurableBase_Vector2_float_List1_ushort_bool(orig_ctor_ConfigurableBase_Vector2_float_List1_ushort_bool orig, global::Menu.Remix.MixedUI.OpListBox self, global::ConfigurableBase configurableBase, global::UnityEngine.Vector2 vector2, float f, global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.ListItem> list, ushort u, bool b);
+        public delegate void orig_ctor_Configurable1_Vector2_float_ushort_bool(global::Menu.Remix.MixedUI.OpListBox self, global::Configurable<string> configurable, global::UnityEngine.Vector2 vector2, float f, ushort u, bool b);
+        public delegate void hook_ctor_Configurable1_Vector2_float_ushort_bool(orig_ctor_Configurable1_Vector2_float_ushort_bool orig, global::Menu.Remix.MixedUI.OpListBox self, global::Configurable<string> configurable, global::UnityEngine.Vector2 vector2, float f, ushort u, bool b);
+        public delegate void orig_DisplayDescription(global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void hook_DisplayDescription(orig_DisplayDescription orig, global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void orig_GrafUpdate(global::Menu.Remix.MixedUI.OpListBox self, float f);
+        public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.MixedUI.OpListBox self, float f);
+        public delegate void orig_Update(global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void hook_Update(orig_Update orig, global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void orig__MouseModeUpdate(global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void hook__MouseModeUpdate(orig__MouseModeUpdate orig, global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void orig__NonMouseModeUpdate(global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void hook__NonMouseModeUpdate(orig__NonMouseModeUpdate orig, global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void orig_NonMouseSetHeld(global::Menu.Remix.MixedUI.OpListBox self, bool b);
+        public delegate void hook_NonMouseSetHeld(orig_NonMouseSetHeld orig, global::Menu.Remix.MixedUI.OpListBox self, bool b);
+        public delegate int orig_GetLineCountFromHeight(float f);
+        public delegate int hook_GetLineCountFromHeight(orig_GetLineCountFromHeight orig, float f);
+        public delegate void orig__CenterPos(global::Menu.Remix.MixedUI.OpListBox self);
+        public delegate void hook__CenterPos(orig__CenterPos orig, global::Menu.Remix.MixedUI.OpListBox self);
+        public static class Queue
+        {
+            public delegate void orig_ctor(global::Menu.Remix.MixedUI.OpListBox.Queue self, global::Configurable<string> configurable, ushort u, bool b, object o);
+            public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpListBox.Queue self, global::Configurable<string> configurable, ushort u, bool b, object o);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpListBox.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, float f, ref float f2);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpListBox.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, float f, ref float f2);
+        }
+    }
+}

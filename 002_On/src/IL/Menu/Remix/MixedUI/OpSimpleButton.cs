@@ -146,3 +146,28 @@ namespace IL.Menu.Remix.MixedUI
         }
     }
 }
+namespace On.Menu.Remix.MixedUI
+{
+    public static class OpSimpleButton
+    {
+        public delegate void orig_ctor(global::Menu.Remix.MixedUI.OpSimpleButton self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22, string s);
+        public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpSimpleButton self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22, string s);
+        public delegate void orig_DisplayDescription(global::Menu.Remix.MixedUI.OpSimpleButton self);
+        public delegate void hook_DisplayDescription(orig_DisplayDescription orig, global::Menu.Remix.MixedUI.OpSimpleButton self);
+        public delegate void orig_Change(global::Menu.Remix.MixedUI.OpSimpleButton self);
+        public delegate void hook_Change(orig_Change orig, global::Menu.Remix.MixedUI.OpSimpleButton self);
+        public delegate void orig_GrafUpdate(global::Menu.Remix.MixedUI.OpSimpleButton self, float f);
+        public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.MixedUI.OpSimpleButton self, float f);
+        public delegate void orig_NonMouseSetHeld(global::Menu.Remix.MixedUI.OpSimpleButton self, bool b);
+        public delegate void hook_NonMouseSetHeld(orig_NonMouseSetHeld orig, global::Menu.Remix.MixedUI.OpSimpleButton self, bool b);
+        public delegate void orig_Update(global::Menu.Remix.MixedUI.OpSimpleButton self);
+        public delegate void hook_Update(orig_Update orig, global::Menu.Remix.MixedUI.OpSimpleButton self);
+        public static class Queue
+        {
+            public delegate void orig_ctor(global::Menu.Remix.MixedUI.OpSimpleButton.Queue self, string s, string s2, object o);
+            public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpSimpleButton.Queue self, string s, string s2, object o);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpSimpleButton.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, float f, ref float f2);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpSimpleButton.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, float f, ref float f2);
+        }
+    }
+}

@@ -270,3 +270,24 @@ namespace On.Menu.Remix.MixedUI
         public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpTab self, global::OptionInterface owner, String name);
     }
 }
+namespace On.Menu.Remix.MixedUI
+{
+    public static class OpSliderTick
+    {
+        public delegate void orig_ctor_Configurable1_Vector2_int_bool(global::Menu.Remix.MixedUI.OpSliderTick self, global::Configurable<int> configurable, global::UnityEngine.Vector2 vector2, System.Int32 i, System.Boolean b);
+        public delegate void hook_ctor_Configurable1_Vector2_int_bool(orig_ctor_Configurable1_Vector2_int_bool orig, global::Menu.Remix.MixedUI.OpSliderTick self, global::Configurable<int> configurable, global::UnityEngine.Vector2 vector2, System.Int32 i, System.Boolean b);
+        public delegate void orig_ctor_ConfigurableBase_Vector2_int_bool(global::Menu.Remix.MixedUI.OpSliderTick self, global::ConfigurableBase configurableBase, global::UnityEngine.Vector2 vector2, System.Int32 i, System.Boolean b);
+        public delegate void hook_ctor_ConfigurableBase_Vector2_int_bool(orig_ctor_ConfigurableBase_Vector2_int_bool orig, global::Menu.Remix.MixedUI.OpSliderTick self, global::ConfigurableBase configurableBase, global::UnityEngine.Vector2 vector2, System.Int32 i, System.Boolean b);
+        public delegate void orig_GrafUpdate(global::Menu.Remix.MixedUI.OpSliderTick self, System.Single f);
+        public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.MixedUI.OpSliderTick self, System.Single f);
+        public delegate void orig__LineVisibility(global::Menu.Remix.MixedUI.OpSliderTick self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22);
+        public delegate void hook__LineVisibility(orig__LineVisibility orig, global::Menu.Remix.MixedUI.OpSliderTick self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22);
+        public static class Queue
+        {
+            public delegate void orig_ctor(global::Menu.Remix.MixedUI.OpSliderTick.Queue self, global::ConfigurableBase configurableBase, System.Object o);
+            public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpSliderTick.Queue self, global::ConfigurableBase configurableBase, System.Object o);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpSliderTick.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, System.Single f, ref System.Single f2);
+            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpSliderTick.Queue self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, System.Single f, ref System.Single f2);
+        }
+    }
+}

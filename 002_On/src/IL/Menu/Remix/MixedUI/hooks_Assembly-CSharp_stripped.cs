@@ -507,3 +507,31 @@ namespace On.Menu.Remix.MixedUI
 		}
 	}
 }
+namespace On.Menu.Remix.MixedUI
+{
+	public static class BumpBehaviour
+	{
+		public delegate void orig_ctor(global::Menu.Remix.MixedUI.BumpBehaviour self, global::Menu.Remix.MixedUI.UIelement uIelement);
+		public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.BumpBehaviour self, global::Menu.Remix.MixedUI.UIelement uIelement);
+		public delegate global::UnityEngine.Color orig_GetColor(global::Menu.Remix.MixedUI.BumpBehaviour self, global::UnityEngine.Color color);
+		public delegate global::UnityEngine.Color hook_GetColor(orig_GetColor orig, global::Menu.Remix.MixedUI.BumpBehaviour self, global::UnityEngine.Color color);
+		public delegate void orig_Update(global::Menu.Remix.MixedUI.BumpBehaviour self);
+		public delegate void hook_Update(orig_Update orig, global::Menu.Remix.MixedUI.BumpBehaviour self);
+		public delegate float orig_Sin(global::Menu.Remix.MixedUI.BumpBehaviour self, float f);
+		public delegate float hook_Sin(orig_Sin orig, global::Menu.Remix.MixedUI.BumpBehaviour self, float f);
+		public delegate int orig_JoystickPress_IntVector2(global::Menu.Remix.MixedUI.BumpBehaviour self, global::RWCustom.IntVector2 intVector2);
+		public delegate int hook_JoystickPress_IntVector2(orig_JoystickPress_IntVector2 orig, global::Menu.Remix.MixedUI.BumpBehaviour self, global::RWCustom.IntVector2 intVector2);
+		public delegate int orig_JoystickPress_int_int(global::Menu.Remix.MixedUI.BumpBehaviour self, int i, int i2);
+		public delegate int hook_JoystickPress_int_int(orig_JoystickPress_int_int orig, global::Menu.Remix.MixedUI.BumpBehaviour self, int i, int i2);
+		public delegate int orig_JoystickPressAxis(global::Menu.Remix.MixedUI.BumpBehaviour self, bool b);
+		public delegate int hook_JoystickPressAxis(orig_JoystickPressAxis orig, global::Menu.Remix.MixedUI.BumpBehaviour self, bool b);
+		public delegate int orig_JoystickHeld_IntVector2_float(global::Menu.Remix.MixedUI.BumpBehaviour self, global::RWCustom.IntVector2 intVector2, float f);
+		public delegate int hook_JoystickHeld_IntVector2_float(orig_JoystickHeld_IntVector2_float orig, global::Menu.Remix.MixedUI.BumpBehaviour self, global::RWCustom.IntVector2 intVector2, float f);
+		public delegate int orig_JoystickHeld_int_int_float(global::Menu.Remix.MixedUI.BumpBehaviour self, int i, int i2, float f);
+		public delegate int hook_JoystickHeld_int_int_float(orig_JoystickHeld_int_int_float orig, global::Menu.Remix.MixedUI.BumpBehaviour self, int i, int i2, float f);
+		public delegate int orig_JoystickHeldAxis(global::Menu.Remix.MixedUI.BumpBehaviour self, bool b, float f);
+		public delegate int hook_JoystickHeldAxis(orig_JoystickHeldAxis orig, global::Menu.Remix.MixedUI.BumpBehaviour self, bool b, float f);
+		public delegate bool orig_ButtonPress(global::Menu.Remix.MixedUI.BumpBehaviour self, global::Menu.Remix.MixedUI.BumpBehaviour.ButtonType buttonType);
+		public delegate bool hook_ButtonPress(orig_ButtonPress orig, global::Menu.Remix.MixedUI.BumpBehaviour self, global::Menu.Remix.MixedUI.BumpBehaviour.ButtonType buttonType);
+	}
+}

@@ -58,17 +58,17 @@ namespace On.Menu.Remix.MixedUI
         /// return.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ListItem[] orig_GetEnumNames(UIconfig caller, Type enumType);
+        public delegate global::Menu.Remix.MixedUI.ListItem[] orig_GetEnumNames(global::Menu.Remix.MixedUI.UIconfig caller, Type enumType);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ListItem[] hook_GetEnumNames(orig_GetEnumNames orig, UIconfig caller, Type enumType);
+        public delegate global::Menu.Remix.MixedUI.ListItem[] hook_GetEnumNames(orig_GetEnumNames orig, global::Menu.Remix.MixedUI.UIconfig caller, Type enumType);
 
         public static event hook_GetEnumNames GetEnumNames
         {
             // BindingFlags.Static is required because GetEnumNames is looked up as a static
             // method; with Instance instead, GetMethod would find nothing.
-            add => HookEndpointManager.Add<hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(Type)], null), value);
-            remove => HookEndpointManager.Remove<hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(Type)], null), value);
+            add => HookEndpointManager.Add<hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(Type)], null), value);
+            remove => HookEndpointManager.Remove<hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(Type)], null), value);
         }
 
         /// <summary>
@@ -76,15 +76,15 @@ namespace On.Menu.Remix.MixedUI
         /// build its own list for the given listType.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ListItem[] orig_GetResources(UIconfig caller, global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum listType);
+        public delegate global::Menu.Remix.MixedUI.ListItem[] orig_GetResources(global::Menu.Remix.MixedUI.UIconfig caller, global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum listType);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ListItem[] hook_GetResources(orig_GetResources orig, UIconfig caller, global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum listType);
+        public delegate global::Menu.Remix.MixedUI.ListItem[] hook_GetResources(orig_GetResources orig, global::Menu.Remix.MixedUI.UIconfig caller, global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum listType);
 
         public static event hook_GetResources GetResources
         {
-            add => HookEndpointManager.Add<hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
-            remove => HookEndpointManager.Remove<hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
+            add => HookEndpointManager.Add<hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
+            remove => HookEndpointManager.Remove<hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
         }
 
         /// <summary>
@@ -112,10 +112,10 @@ namespace On.Menu.Remix.MixedUI
             /// changes the vertical offset the caller sees once the queue is laid out.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate List<UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpResourceSelector.QueueEnum self, IHoldUIelements holder, float posX, ref float offsetY);
+            public delegate List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpResourceSelector.QueueEnum self, IHoldUIelements holder, float posX, ref float offsetY);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate List<UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpResourceSelector.QueueEnum self, IHoldUIelements holder, float posX, ref float offsetY);
+            public delegate List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpResourceSelector.QueueEnum self, IHoldUIelements holder, float posX, ref float offsetY);
 
             public static event hook__InitializeThisQueue _InitializeThisQueue
             {
@@ -150,10 +150,10 @@ namespace On.Menu.Remix.MixedUI
             /// handler written for one type will not fit the other's delegate.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate List<UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpResourceSelector.QueueSpecial self, IHoldUIelements holder, float posX, ref float offsetY);
+            public delegate List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpResourceSelector.QueueSpecial self, IHoldUIelements holder, float posX, ref float offsetY);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate List<UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpResourceSelector.QueueSpecial self, IHoldUIelements holder, float posX, ref float offsetY);
+            public delegate List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpResourceSelector.QueueSpecial self, IHoldUIelements holder, float posX, ref float offsetY);
 
             public static event hook__InitializeThisQueue _InitializeThisQueue
             {
@@ -192,14 +192,14 @@ namespace IL.Menu.Remix.MixedUI
             // nameof(GetEnumNames) yields the event's own name, which is also the name of the
             // static target method; renaming this event without changing the string would break
             // the lookup.
-            add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(Type)], null), value);
-            remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(Type)], null), value);
+            add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(Type)], null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetEnumNames>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetEnumNames), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(Type)], null), value);
         }
 
         public static event ILContext.Manipulator GetResources
         {
-            add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
-            remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
+            add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpResourceSelector.hook_GetResources>(typeof(global::Menu.Remix.MixedUI.OpResourceSelector).GetMethod(nameof(GetResources), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, CallingConventions.Any, [typeof(global::Menu.Remix.MixedUI.UIconfig), typeof(global::Menu.Remix.MixedUI.OpResourceSelector.SpecialEnum)], null), value);
         }
 
         /// <summary>

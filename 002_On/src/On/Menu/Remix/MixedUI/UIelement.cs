@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Runtime.CompilerServices;
-using Unity;
 using UnityEngine;
 
 namespace On.Menu.Remix.MixedUI

@@ -13,7 +13,6 @@ using System.Runtime.CompilerServices;
 using System;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
-using MonoMod.RuntimeDetour.Platforms;
 namespace IL.Menu.Remix.MixedUI.ValueTypes{
   using On.Menu.Remix.MixedUI.ValueTypes;
   /// <summary>
