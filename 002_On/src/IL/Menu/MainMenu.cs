@@ -92,7 +92,7 @@ namespace IL.Menu
 				// Correcting the spelling here alone would make the lookup miss.
 				HookEndpointManager.Modify<On.Menu.MainMenu.hook_Singal>(typeof(global::Menu.MainMenu).GetMethod("Singal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(MenuObject),
+					typeof(global::Menu.MenuObject),
 					typeof(string)
 				}, null), value);
 			}
@@ -100,7 +100,7 @@ namespace IL.Menu
 			{
 				HookEndpointManager.Unmodify<On.Menu.MainMenu.hook_Singal>(typeof(global::Menu.MainMenu).GetMethod("Singal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(MenuObject),
+					typeof(global::Menu.MenuObject),
 					typeof(string)
 				}, null), value);
 			}
@@ -114,7 +114,7 @@ namespace IL.Menu
 				// no overload.
 				HookEndpointManager.Modify<On.Menu.MainMenu.hook_AddMainMenuButton>(typeof(global::Menu.MainMenu).GetMethod("AddMainMenuButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SimpleButton),
+					typeof(global::Menu.SimpleButton),
 					typeof(Action),
 					typeof(int)
 				}, null), value);
@@ -123,7 +123,7 @@ namespace IL.Menu
 			{
 				HookEndpointManager.Unmodify<On.Menu.MainMenu.hook_AddMainMenuButton>(typeof(global::Menu.MainMenu).GetMethod("AddMainMenuButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SimpleButton),
+					typeof(global::Menu.SimpleButton),
 					typeof(Action),
 					typeof(int)
 				}, null), value);
