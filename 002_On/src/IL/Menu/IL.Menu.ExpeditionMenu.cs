@@ -22,8 +22,8 @@ namespace IL.Menu
         {
             // Remove must find the same MethodBase and the same delegate instance that add used.
             // Unsubscribing with a different lambda leaves the original manipulator in place.
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_ctor>(typeof(global::Menu.ExpeditionMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_ctor>(typeof(global::Menu.ExpeditionMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
         }
         /// <summary>
         /// An empty Type array matches only the parameterless overload, so other overloads of
@@ -31,8 +31,8 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ExpeditionSetup
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_ExpeditionSetup>(typeof(global::Menu.ExpeditionMenu).GetMethod("ExpeditionSetup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_ExpeditionSetup>(typeof(global::Menu.ExpeditionMenu).GetMethod("ExpeditionSetup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("ExpeditionSetup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("ExpeditionSetup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Binding to Update with no parameters. NonPublic and Public are both set so the lookup
@@ -40,13 +40,13 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_Update>(typeof(global::Menu.ExpeditionMenu).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_Update>(typeof(global::Menu.ExpeditionMenu).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator InitMenuPages
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_InitMenuPages>(typeof(global::Menu.ExpeditionMenu).GetMethod("InitMenuPages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_InitMenuPages>(typeof(global::Menu.ExpeditionMenu).GetMethod("InitMenuPages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("InitMenuPages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("InitMenuPages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Binding to the overload with a single float parameter. Any other GrafUpdate overload is
@@ -54,8 +54,8 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GrafUpdate
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_GrafUpdate>(typeof(global::Menu.ExpeditionMenu).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_GrafUpdate>(typeof(global::Menu.ExpeditionMenu).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// "Singal" is the method name as it appears on the game type, and it is matched exactly.
@@ -63,8 +63,8 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Singal
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_Singal>(typeof(global::Menu.ExpeditionMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_Singal>(typeof(global::Menu.ExpeditionMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
         }
         /// <summary>
         /// Binding to the overload taking a Slider followed by a float. The parameter order in the
@@ -72,8 +72,8 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SliderSetValue
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_SliderSetValue>(typeof(global::Menu.ExpeditionMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider), typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_SliderSetValue>(typeof(global::Menu.ExpeditionMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider), typeof(float) }, null), value);
         }
         /// <summary>
         /// Binding to the overload that takes only a Slider. It does not resolve to the
@@ -81,13 +81,13 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ValueOfSlider
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_ValueOfSlider>(typeof(global::Menu.ExpeditionMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_ValueOfSlider>(typeof(global::Menu.ExpeditionMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Slider) }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator SwitchBackground
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_SwitchBackground>(typeof(global::Menu.ExpeditionMenu).GetMethod("SwitchBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_SwitchBackground>(typeof(global::Menu.ExpeditionMenu).GetMethod("SwitchBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("SwitchBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("SwitchBackground", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// The parameter is matched by the exact type UnityEngine.Vector2, and implicit conversions
@@ -95,26 +95,26 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator MovePage
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_MovePage>(typeof(global::Menu.ExpeditionMenu).GetMethod("MovePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_MovePage>(typeof(global::Menu.ExpeditionMenu).GetMethod("MovePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("MovePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("MovePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
         }
         /// <summary>
         /// Binding to the overload taking a single int.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator UpdatePage
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_UpdatePage>(typeof(global::Menu.ExpeditionMenu).GetMethod("UpdatePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_UpdatePage>(typeof(global::Menu.ExpeditionMenu).GetMethod("UpdatePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("UpdatePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("UpdatePage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator PreLoadMenuScenes
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_PreLoadMenuScenes>(typeof(global::Menu.ExpeditionMenu).GetMethod("PreLoadMenuScenes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_PreLoadMenuScenes>(typeof(global::Menu.ExpeditionMenu).GetMethod("PreLoadMenuScenes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("PreLoadMenuScenes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("PreLoadMenuScenes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator ValidateQuestRewards
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_ValidateQuestRewards>(typeof(global::Menu.ExpeditionMenu).GetMethod("ValidateQuestRewards", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_ValidateQuestRewards>(typeof(global::Menu.ExpeditionMenu).GetMethod("ValidateQuestRewards", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("ValidateQuestRewards", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("ValidateQuestRewards", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Binding to the overload with one string parameter. Its setter counterpart below takes a
@@ -122,13 +122,13 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetCurrentlySelectedOfSeries
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_GetCurrentlySelectedOfSeries>(typeof(global::Menu.ExpeditionMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_GetCurrentlySelectedOfSeries>(typeof(global::Menu.ExpeditionMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator SetCurrentlySelectedOfSeries
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_SetCurrentlySelectedOfSeries>(typeof(global::Menu.ExpeditionMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_SetCurrentlySelectedOfSeries>(typeof(global::Menu.ExpeditionMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
         }
         /// <summary>
         /// The parameter type must be exactly MainLoopProcess. An overload that takes a subclass
@@ -136,8 +136,8 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CommunicateWithUpcomingProcess
         {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionMenu.hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.ExpeditionMenu).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionMenu.hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.ExpeditionMenu).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionMenu).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionMenu).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
         }
     }
 }

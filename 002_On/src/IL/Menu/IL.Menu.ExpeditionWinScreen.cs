@@ -12,8 +12,8 @@ namespace IL.Menu {
         /// Removal needs the same delegate instance that was added.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionWinScreen.hook_ctor>(typeof(global::Menu.ExpeditionWinScreen).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionWinScreen.hook_ctor>(typeof(global::Menu.ExpeditionWinScreen).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionWinScreen).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionWinScreen).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
         }
 
         /// <summary>
@@ -21,8 +21,8 @@ namespace IL.Menu {
         /// gains a parameter.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionWinScreen.hook_Update>(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionWinScreen.hook_Update>(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
 
         /// <summary>
@@ -30,8 +30,8 @@ namespace IL.Menu {
         /// string.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Singal {
-            add => HookEndpointManager.Modify<global::On.Menu.ExpeditionWinScreen.hook_Singal>(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.ExpeditionWinScreen.hook_Singal>(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.ExpeditionWinScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace IL.Menu.Remix.MixedUI
         {
             // Public, non-public and instance flags together let private constructors match too;
             // static members are excluded.
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_ctor>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
             {
                 typeof (FContainer),
                 typeof (Vector2),
@@ -30,7 +30,7 @@ namespace IL.Menu.Remix.MixedUI
             }, null), (Delegate) value);
             // Removal has to repeat the identical lookup so it resolves to the same constructor
             // the manipulator was attached to.
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_ctor>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
             {
                 typeof (FContainer),
                 typeof (Vector2),
@@ -45,11 +45,11 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator SideSprite
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_SideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_SideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
@@ -57,11 +57,11 @@ namespace IL.Menu.Remix.MixedUI
 
         public static event ILContext.Manipulator CornerSprite
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_CornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_CornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
@@ -69,11 +69,11 @@ namespace IL.Menu.Remix.MixedUI
 
         public static event ILContext.Manipulator FillSideSprite
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_FillSideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_FillSideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
@@ -81,11 +81,11 @@ namespace IL.Menu.Remix.MixedUI
 
         public static event ILContext.Manipulator FillCornerSprite
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_FillCornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_FillCornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
             }, null), (Delegate) value);
@@ -97,9 +97,9 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_Update>(typeof(global::Menu.Remix.MixedUI.DyeableRect)
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
                 .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_Update>(typeof(global::Menu.Remix.MixedUI.DyeableRect)
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
                 .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
         }
 
@@ -108,10 +108,10 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator SideSprites
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_SideSprites>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites",
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
                 (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_SideSprites>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites",
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
                 (Delegate) value);
         }
@@ -122,9 +122,9 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator GrafUpdate
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod(nameof(GrafUpdate),
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod(nameof(GrafUpdate),
                 BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod(nameof(GrafUpdate),
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod(nameof(GrafUpdate),
                 BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(float)}, null), (Delegate) value);
         }
 
@@ -133,17 +133,17 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator Hide
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_Hide>(typeof(global::Menu.Remix.MixedUI.DyeableRect)
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
                 .GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_Hide>(typeof(global::Menu.Remix.MixedUI.DyeableRect)
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
                 .GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
         }
 
         public static event ILContext.Manipulator Show
         {
-            add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_Show>(typeof(global::Menu.Remix.MixedUI.DyeableRect)
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
                 .GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.DyeableRect.hook_Show>(typeof(global::Menu.Remix.MixedUI.DyeableRect)
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
                 .GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
         }
     }

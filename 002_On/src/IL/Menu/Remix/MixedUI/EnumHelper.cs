@@ -14,12 +14,12 @@ namespace IL.Menu.Remix.MixedUI
 		{
 			// Binding flags and the single Enum parameter must match the On variant so both reach
 			// one method.
-			add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.EnumHelper.hook_GetEnumDesc>(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
+			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
 			{
 				typeof(Enum)
 			}, null), (Delegate)value);
 			
-			remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.EnumHelper.hook_GetEnumDesc>(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
+			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
 			{
 				typeof(Enum)
 			}, null), (Delegate)value);

@@ -16,13 +16,13 @@ namespace IL.Menu.Remix.MixedUI
 		/// </summary>
 		public static event ILContext.Manipulator ctor
 		{
-			add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
 			}, null), (Delegate)value);
 			
-			remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
@@ -34,8 +34,8 @@ namespace IL.Menu.Remix.MixedUI
 		/// </summary>
 		public static event ILContext.Manipulator Invoke
 		{
-			add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -44,13 +44,13 @@ namespace IL.Menu.Remix.MixedUI
 		/// </summary>
 		public static event ILContext.Manipulator BeginInvoke
 		{
-			add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_BeginInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(AsyncCallback),
 				typeof(object)
 			}, null), (Delegate)value);
 			
-			remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_BeginInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(AsyncCallback),
 				typeof(object)
@@ -62,12 +62,12 @@ namespace IL.Menu.Remix.MixedUI
 		/// </summary>
 		public static event ILContext.Manipulator EndInvoke
 		{
-			add => HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_EndInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
+			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
 			}, null), (Delegate)value);
 			
-			remove => HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OnEventHandler.hook_EndInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
+			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
 			}, null), (Delegate)value);

@@ -23,13 +23,13 @@ namespace IL.Menu.Remix.MixedUI
                 // parameter list, so this names the constructor taking (Vector2, float, string,
                 // float). If the game changes that signature, GetConstructor returns null and the
                 // cast passes null on to Modify.
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_ctor_Vector2_float_string_float>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
             }
             remove
             {
                 // Removal repeats the same lookup and must pass the very delegate that was added;
                 // a different delegate instance with the same body is not the one registered.
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_ctor_Vector2_float_string_float>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
             }
         }
 
@@ -41,11 +41,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_ctor_Vector2_Vector2_string_float>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_ctor_Vector2_Vector2_string_float>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
             }
         }
 
@@ -55,11 +55,11 @@ namespace IL.Menu.Remix.MixedUI
             {
                 // An empty Type array matches only the overload with no parameters, so an overload
                 // of DisplayDescription that takes arguments is never selected here.
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_DisplayDescription>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_DisplayDescription>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -67,11 +67,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Reset>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Reset>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Unload>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Unload>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -91,11 +91,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Change>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Change>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -107,11 +107,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_GrafUpdate>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_GrafUpdate>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
         }
 
@@ -119,11 +119,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Update>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Update>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -135,11 +135,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_SetProgress>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_SetProgress>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
         }
 
@@ -147,11 +147,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Deactivate>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Deactivate>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -159,11 +159,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_SoundLoopKill>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_SoundLoopKill>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -171,11 +171,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Freeze>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.hook_Freeze>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -194,11 +194,11 @@ namespace IL.Menu.Remix.MixedUI
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueCircular.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueCircular.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
             }
 
@@ -213,11 +213,11 @@ namespace IL.Menu.Remix.MixedUI
                     // GetMethod is handed both the name and the full parameter list, so even a
                     // private _InitializeThisQueue is found as long as its signature still
                     // matches.
-                    HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueCircular.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueCircular.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
             }
         }
@@ -232,11 +232,11 @@ namespace IL.Menu.Remix.MixedUI
             {
                 add
                 {
-                    HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueRectangular.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueRectangular.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
             }
 
@@ -247,58 +247,14 @@ namespace IL.Menu.Remix.MixedUI
                     // As with the circular queue, the trailing float parameter is passed by
                     // reference and has to be described with MakeByRefType for the lookup to
                     // succeed.
-                    HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueRectangular.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpHoldButton.QueueRectangular.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
             }
         }
 
-    }
-}
-namespace On.Menu.Remix.MixedUI
-{
-    public static class OpHoldButton
-    {
-        public delegate void orig_ctor_Vector2_float_string_float(global::Menu.Remix.MixedUI.OpHoldButton self, global::UnityEngine.Vector2 vector2, global::System.Single f, global::System.String s, global::System.Single f2);
-        public delegate void hook_ctor_Vector2_float_string_float(orig_ctor_Vector2_float_string_float orig, global::Menu.Remix.MixedUI.OpHoldButton self, global::UnityEngine.Vector2 vector2, global::System.Single f, global::System.String s, global::System.Single f2);
-        public delegate void orig_ctor_Vector2_Vector2_string_float(global::Menu.Remix.MixedUI.OpHoldButton self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22, global::System.String s, global::System.Single f);
-        public delegate void hook_ctor_Vector2_Vector2_string_float(orig_ctor_Vector2_Vector2_string_float orig, global::Menu.Remix.MixedUI.OpHoldButton self, global::UnityEngine.Vector2 vector2, global::UnityEngine.Vector2 vector22, global::System.String s, global::System.Single f);
-        public delegate void orig_DisplayDescription(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_DisplayDescription(orig_DisplayDescription orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void orig_Reset(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_Reset(orig_Reset orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void orig_Unload(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_Unload(orig_Unload orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void orig_Change(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_Change(orig_Change orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void orig_GrafUpdate(global::Menu.Remix.MixedUI.OpHoldButton self, global::System.Single f);
-        public delegate void hook_GrafUpdate(orig_GrafUpdate orig, global::Menu.Remix.MixedUI.OpHoldButton self, global::System.Single f);
-        public delegate void orig_Update(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_Update(orig_Update orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void orig_SetProgress(global::Menu.Remix.MixedUI.OpHoldButton self, global::System.Single f);
-        public delegate void hook_SetProgress(orig_SetProgress orig, global::Menu.Remix.MixedUI.OpHoldButton self, global::System.Single f);
-        public delegate void orig_Deactivate(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_Deactivate(orig_Deactivate orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void orig_SoundLoopKill(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_SoundLoopKill(orig_SoundLoopKill orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void orig_Freeze(global::Menu.Remix.MixedUI.OpHoldButton self);
-        public delegate void hook_Freeze(orig_Freeze orig, global::Menu.Remix.MixedUI.OpHoldButton self);
-        public static class QueueCircular
-        {
-            public delegate void orig_ctor(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular self, global::System.String s, global::System.String s2, global::System.Single f, global::System.Object o);
-            public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular self, global::System.String s, global::System.String s2, global::System.Single f, global::System.Object o);
-            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, global::System.Single f, ref global::System.Single f2);
-            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, global::System.Single f, ref global::System.Single f2);
-        }
-        public static class QueueRectangular
-        {
-            public delegate void orig_ctor(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular self, global::System.String s, global::System.String s2, global::System.Single f, global::System.Object o);
-            public delegate void hook_ctor(orig_ctor orig, global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular self, global::System.String s, global::System.String s2, global::System.Single f, global::System.Object o);
-            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> orig__InitializeThisQueue(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, global::System.Single f, ref global::System.Single f2);
-            public delegate global::System.Collections.Generic.List<global::Menu.Remix.MixedUI.UIelement> hook__InitializeThisQueue(orig__InitializeThisQueue orig, global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular self, global::Menu.Remix.MixedUI.IHoldUIelements iHoldUIelements, global::System.Single f, ref global::System.Single f2);
-        }
     }
 }

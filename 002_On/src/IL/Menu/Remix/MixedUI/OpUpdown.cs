@@ -26,7 +26,7 @@ namespace IL.Menu.Remix.MixedUI
       add
       {
         // The flags include NonPublic, so the constructor is found whether or not it is public.
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ctor_Configurable1_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(Configurable<int>),
           typeof(Vector2),
@@ -35,7 +35,7 @@ namespace IL.Menu.Remix.MixedUI
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ctor_Configurable1_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(Configurable<int>),
           typeof(Vector2),
@@ -55,7 +55,7 @@ namespace IL.Menu.Remix.MixedUI
         // The global:: prefix is needed because this class sits in the IL.Menu.Remix.MixedUI
         // namespace and is also called OpUpdown. Without it, typeof(OpUpdown) would resolve to
         // this hook class rather than to the game control.
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ctor_bool_ConfigurableBase_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(bool),
           typeof(global::ConfigurableBase),
@@ -65,7 +65,7 @@ namespace IL.Menu.Remix.MixedUI
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ctor_bool_ConfigurableBase_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(bool),
           typeof(global::ConfigurableBase),
@@ -85,7 +85,7 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ctor_Configurable1_Vector2_float_byte>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(Configurable<float>),
           typeof(Vector2),
@@ -95,7 +95,7 @@ namespace IL.Menu.Remix.MixedUI
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ctor_Configurable1_Vector2_float_byte>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(Configurable<float>),
           typeof(Vector2),
@@ -113,11 +113,11 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook__Initialize>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook__Initialize>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -125,11 +125,11 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -137,11 +137,11 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -152,14 +152,14 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(float)
         }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(float)
         }, null), value);
@@ -170,11 +170,11 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -185,14 +185,14 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(bool)
         }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(bool)
         }, null), value);
@@ -203,11 +203,11 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook__UpdateArrowX>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_UpdateArrowX", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_UpdateArrowX", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook__UpdateArrowX>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_UpdateArrowX", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_UpdateArrowX", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -220,14 +220,14 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ClampValue_int>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(int)
         }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ClampValue_int>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(int)
         }, null), value);
@@ -242,14 +242,14 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ClampValue_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(float)
         }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_ClampValue_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(float)
         }, null), value);
@@ -264,14 +264,14 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_SetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(float)
         }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_SetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(float)
         }, null), value);
@@ -282,11 +282,11 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_GetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_GetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -294,14 +294,14 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_SetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(int)
         }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_SetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
         {
           typeof(int)
         }, null), value);
@@ -312,11 +312,11 @@ namespace IL.Menu.Remix.MixedUI
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_GetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.hook_GetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueInt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -333,7 +333,7 @@ namespace IL.Menu.Remix.MixedUI
       {
         add
         {
-          HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueInt.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(Configurable<int>),
             typeof(object)
@@ -341,7 +341,7 @@ namespace IL.Menu.Remix.MixedUI
         }
         remove
         {
-          HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueInt.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(Configurable<int>),
             typeof(object)
@@ -357,7 +357,7 @@ namespace IL.Menu.Remix.MixedUI
       {
         add
         {
-          HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueInt.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(IHoldUIelements),
             typeof(float),
@@ -366,7 +366,7 @@ namespace IL.Menu.Remix.MixedUI
         }
         remove
         {
-          HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueInt.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(IHoldUIelements),
             typeof(float),
@@ -390,7 +390,7 @@ namespace IL.Menu.Remix.MixedUI
       {
         add
         {
-          HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueFloat.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(Configurable<float>),
             typeof(byte),
@@ -399,7 +399,7 @@ namespace IL.Menu.Remix.MixedUI
         }
         remove
         {
-          HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueFloat.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(Configurable<float>),
             typeof(byte),
@@ -416,7 +416,7 @@ namespace IL.Menu.Remix.MixedUI
       {
         add
         {
-          HookEndpointManager.Modify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueFloat.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(IHoldUIelements),
             typeof(float),
@@ -425,7 +425,7 @@ namespace IL.Menu.Remix.MixedUI
         }
         remove
         {
-          HookEndpointManager.Unmodify<global::On.Menu.Remix.MixedUI.OpUpdown.QueueFloat.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+          HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
           {
             typeof(IHoldUIelements),
             typeof(float),

@@ -40,7 +40,7 @@ namespace On.Menu.Remix.MixedUI
 			public static event hook_ctor ctor
 			{
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<int>), typeof(object)}, null), value);
-				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<int>), typeof(object)}, null), value);
+				remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<int>), typeof(object)}, null), value);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -58,7 +58,7 @@ namespace On.Menu.Remix.MixedUI
 				// Public and NonPublic are both given, so the method is found whatever its access
 				// level. Instance excludes any static overload of the same name.
 				add => HookEndpointManager.Add<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
-				remove => HookEndpointManager.Remove<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
+				remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueInt).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
 			}
 		}
 		/// <summary>
@@ -79,7 +79,7 @@ namespace On.Menu.Remix.MixedUI
 				// constructor and the delegate exactly, because GetConstructor matches by
 				// position.
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<float>), typeof(byte),typeof(object)}, null), value);
-				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<float>),typeof(byte), typeof(object)}, null), value);
+				remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<float>),typeof(byte), typeof(object)}, null), value);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -93,7 +93,7 @@ namespace On.Menu.Remix.MixedUI
 				// The lookup is the same as QueueInt._InitializeThisQueue but on a different
 				// declaring type. A handler attached here runs only for decimal queues.
 				add => HookEndpointManager.Add<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
-				remove => HookEndpointManager.Remove<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
+				remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown.QueueFloat).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_ctor_Configurable1_Vector2_float ctor_Configurable1_Vector2_float
 		{
 			add => HookEndpointManager.Add<hook_ctor_Configurable1_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<int>), typeof(UnityEngine.Vector2), typeof(float)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor_Configurable1_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<int>), typeof(UnityEngine.Vector2), typeof(float)}, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<int>), typeof(UnityEngine.Vector2), typeof(float)}, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -126,7 +126,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_ctor_bool_ConfigurableBase_Vector2_float ctor_bool_ConfigurableBase_Vector2_float
 		{
 			add => HookEndpointManager.Add<hook_ctor_bool_ConfigurableBase_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(global::ConfigurableBase), typeof(UnityEngine.Vector2), typeof(float)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor_bool_ConfigurableBase_Vector2_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(global::ConfigurableBase), typeof(UnityEngine.Vector2), typeof(float)}, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(global::ConfigurableBase), typeof(UnityEngine.Vector2), typeof(float)}, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -142,7 +142,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_ctor_Configurable1_Vector2_float_byte ctor_Configurable1_Vector2_float_byte
 		{
 			add => HookEndpointManager.Add<hook_ctor_Configurable1_Vector2_float_byte>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<float>), typeof(UnityEngine.Vector2), typeof(float), typeof(byte) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor_Configurable1_Vector2_float_byte>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<float>), typeof(UnityEngine.Vector2), typeof(float), typeof(byte) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Configurable<float>), typeof(UnityEngine.Vector2), typeof(float), typeof(byte) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -158,7 +158,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook__Initialize _Initialize
 		{
 			add => HookEndpointManager.Add<hook__Initialize>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook__Initialize>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -174,7 +174,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_DisplayDescription DisplayDescription
 		{
 			add => HookEndpointManager.Add<hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -190,7 +190,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_Change Change
 		{
 			add => HookEndpointManager.Add<hook_Change>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_Change>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -206,7 +206,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_GrafUpdate GrafUpdate
 		{
 			add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -222,7 +222,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_Update Update
 		{
 			add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -237,7 +237,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook_NonMouseSetHeld NonMouseSetHeld
 		{
 			add => HookEndpointManager.Add<hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("NonMouseSetHeld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-			remove => HookEndpointManager.Remove<hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("NonMouseSetHeld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("NonMouseSetHeld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -253,7 +253,7 @@ namespace On.Menu.Remix.MixedUI
 		public static event hook__UpdateArrowX _UpdateArrowX
 		{
 			add => HookEndpointManager.Add<hook__UpdateArrowX>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_UpdateArrowX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook__UpdateArrowX>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_UpdateArrowX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("_UpdateArrowX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -272,7 +272,7 @@ namespace On.Menu.Remix.MixedUI
 			// If this handler returns a value outside the control's range, the clamp is bypassed
 			// for every caller of this overload.
 			add => HookEndpointManager.Add<hook_ClampValue_int>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ClampValue_int>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -286,7 +286,7 @@ namespace On.Menu.Remix.MixedUI
 			// This is the float overload of ClampValue. A handler on ClampValue_int never sees
 			// decimal values.
 			add => HookEndpointManager.Add<hook_ClampValue_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ClampValue_float>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("ClampValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -300,7 +300,7 @@ namespace On.Menu.Remix.MixedUI
 			// The float setter is hooked separately from SetValueInt. Hooking one of them does not
 			// intercept writes made through the other.
 			add => HookEndpointManager.Add<hook_SetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Remove<hook_SetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -314,7 +314,7 @@ namespace On.Menu.Remix.MixedUI
 			// The float getter's return value reaches callers exactly as the handler returns it.
 			// No rounding to decimalNum is applied by this hook.
 			add => HookEndpointManager.Add<hook_GetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_GetValueFloat>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -329,7 +329,7 @@ namespace On.Menu.Remix.MixedUI
 			// accessor is shadowed by the accessor's own value keyword only in name; the lookup
 			// uses types, so the two do not conflict.
 			add => HookEndpointManager.Add<hook_SetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-			remove => HookEndpointManager.Remove<hook_SetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("SetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -343,7 +343,7 @@ namespace On.Menu.Remix.MixedUI
 			// The integer getter is matched with no parameters. Like the other events here, remove
 			// must be given the same delegate instance that was added, or nothing is detached.
 			add => HookEndpointManager.Add<hook_GetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_GetValueInt>(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Menu.Remix.MixedUI.OpUpdown).GetMethod("GetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 }
