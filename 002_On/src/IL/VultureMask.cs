@@ -29,7 +29,7 @@ public static class VultureMask
 			// serves as the key that ties this IL hook to the matching On hook definition.
 			HookEndpointManager.Modify<On.VultureMask.hook_ctor>(typeof(global::VultureMask).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 			{
-				typeof(AbstractPhysicalObject),
+				typeof(global::AbstractPhysicalObject),
 				typeof(World)
 			}, null), (Delegate)value);
 		}
@@ -40,7 +40,7 @@ public static class VultureMask
 			// attached.
 			HookEndpointManager.Unmodify<On.VultureMask.hook_ctor>(typeof(global::VultureMask).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 			{
-				typeof(AbstractPhysicalObject),
+				typeof(global::AbstractPhysicalObject),
 				typeof(World)
 			}, null), (Delegate)value);
 		}
@@ -146,16 +146,16 @@ public static class VultureMask
 		{
 			HookEndpointManager.Modify<On.VultureMask.hook_InitiateSprites>(typeof(global::VultureMask).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera)
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera)
 			}, null), (Delegate)value);
 		}
 		remove
 		{
 			HookEndpointManager.Unmodify<On.VultureMask.hook_InitiateSprites>(typeof(global::VultureMask).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera)
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera)
 			}, null), (Delegate)value);
 		}
 	}
@@ -170,8 +170,8 @@ public static class VultureMask
 		{
 			HookEndpointManager.Modify<On.VultureMask.hook_DrawSprites>(typeof(global::VultureMask).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera),
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(Vector2)
 			}, null), (Delegate)value);
@@ -180,8 +180,8 @@ public static class VultureMask
 		{
 			HookEndpointManager.Unmodify<On.VultureMask.hook_DrawSprites>(typeof(global::VultureMask).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera),
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(Vector2)
 			}, null), (Delegate)value);
@@ -194,8 +194,8 @@ public static class VultureMask
 		{
 			HookEndpointManager.Modify<On.VultureMask.hook_ApplyPalette>(typeof(global::VultureMask).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera),
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera),
 				typeof(RoomPalette)
 			}, null), (Delegate)value);
 		}
@@ -203,8 +203,8 @@ public static class VultureMask
 		{
 			HookEndpointManager.Unmodify<On.VultureMask.hook_ApplyPalette>(typeof(global::VultureMask).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera),
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera),
 				typeof(RoomPalette)
 			}, null), (Delegate)value);
 		}
@@ -216,8 +216,8 @@ public static class VultureMask
 		{
 			HookEndpointManager.Modify<On.VultureMask.hook_AddToContainer>(typeof(global::VultureMask).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera),
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera),
 				typeof(FContainer)
 			}, null), (Delegate)value);
 		}
@@ -225,8 +225,8 @@ public static class VultureMask
 		{
 			HookEndpointManager.Unmodify<On.VultureMask.hook_AddToContainer>(typeof(global::VultureMask).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 			{
-				typeof(RoomCamera.SpriteLeaser),
-				typeof(RoomCamera),
+				typeof(global::RoomCamera.SpriteLeaser),
+				typeof(global::RoomCamera),
 				typeof(FContainer)
 			}, null), (Delegate)value);
 		}

@@ -23,7 +23,7 @@ public static class VulturePather
 			{
 				typeof(ArtificialIntelligence),
 				typeof(World),
-				typeof(AbstractCreature)
+				typeof(global::AbstractCreature)
 			}, null), (Delegate)value);
 		}
 		remove
@@ -32,7 +32,7 @@ public static class VulturePather
 			{
 				typeof(ArtificialIntelligence),
 				typeof(World),
-				typeof(AbstractCreature)
+				typeof(global::AbstractCreature)
 			}, null), (Delegate)value);
 		}
 	}

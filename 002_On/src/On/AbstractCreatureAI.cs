@@ -180,10 +180,10 @@ namespace On {
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
-		public delegate RWCustom.IntVector2[] orig_PlaceInRealizedRoom(global::AbstractCreatureAI self);
+		public delegate global::RWCustom.IntVector2[] orig_PlaceInRealizedRoom(global::AbstractCreatureAI self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
-		public delegate RWCustom.IntVector2[] hook_PlaceInRealizedRoom(orig_PlaceInRealizedRoom orig, global::AbstractCreatureAI self);
+		public delegate global::RWCustom.IntVector2[] hook_PlaceInRealizedRoom(orig_PlaceInRealizedRoom orig, global::AbstractCreatureAI self);
 		public static event hook_PlaceInRealizedRoom PlaceInRealizedRoom {
 			add {
 				// The array the handler returns is what the game receives. A wrapper that changes

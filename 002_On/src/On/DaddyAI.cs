@@ -175,6 +175,10 @@ namespace On {
 		}
 
 		public static partial class Behavior {
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::DaddyAI.Behavior self, string value, bool register);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(global::On.DaddyAI.Behavior.orig_ctor orig, global::DaddyAI.Behavior self, string value, bool register);
 
 			public static event global::On.DaddyAI.Behavior.hook_ctor ctor {
 				add {

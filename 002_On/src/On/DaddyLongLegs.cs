@@ -28,13 +28,13 @@ namespace On
                 // The signature is looked up by exact parameter types, so if the target
                 // constructor's parameter list changes, GetConstructor returns no match and
                 // attaching cannot succeed.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::DaddyLongLegs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AbstractCreature), typeof(World) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::DaddyLongLegs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(World) }, null), value);
             }
             remove
             {
                 // Removal repeats the same lookup so the same target is found; detaching works
                 // only with the same delegate instance that was attached.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::DaddyLongLegs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AbstractCreature), typeof(World) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::DaddyLongLegs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(World) }, null), value);
             }
         }
 
@@ -306,13 +306,13 @@ namespace On
         /// hidden from editor completion because mods use it only through the hook's orig argument.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::DaddyLongLegs self, AbstractCreature abstractCreature, World world);
+        public delegate void orig_ctor(global::DaddyLongLegs self, global::AbstractCreature abstractCreature, World world);
         /// <summary>
         /// Each hook delegate takes orig first, then the same arguments; these signatures must stay
         /// in step with the lookups in the event accessors.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::DaddyLongLegs self, AbstractCreature abstractCreature, World world);
+        public delegate void hook_ctor(orig_ctor orig, global::DaddyLongLegs self, global::AbstractCreature abstractCreature, World world);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_InitiateGraphicsModule(global::DaddyLongLegs self);
         [EditorBrowsable(EditorBrowsableState.Never)]

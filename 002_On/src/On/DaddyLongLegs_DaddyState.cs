@@ -5,7 +5,6 @@ namespace On
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using AbstractCreature = global::AbstractCreature;
     using Random = global::UnityEngine.Random;
 
     public static partial class DaddyLongLegs
@@ -22,11 +21,11 @@ namespace On
                 {
                     // Looks up the DaddyState constructor taking one AbstractCreature; a change to
                     // its parameters makes the lookup find nothing.
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::DaddyLongLegs.DaddyState).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AbstractCreature) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::DaddyLongLegs.DaddyState).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::DaddyLongLegs.DaddyState).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AbstractCreature) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::DaddyLongLegs.DaddyState).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value);
                 }
             }
 
@@ -34,9 +33,9 @@ namespace On
             /// The original constructor, with the state being built passed as self.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::DaddyLongLegs.DaddyState self, AbstractCreature creature);
+            public delegate void orig_ctor(global::DaddyLongLegs.DaddyState self, global::AbstractCreature creature);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::DaddyLongLegs.DaddyState self, AbstractCreature creature);
+            public delegate void hook_ctor(orig_ctor orig, global::DaddyLongLegs.DaddyState self, global::AbstractCreature creature);
         }
     }
 }

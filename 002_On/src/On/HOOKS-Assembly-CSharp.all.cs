@@ -62,7 +62,7 @@ namespace On
 				HookEndpointManager.Add<AbstractRoomNode.hook_ConnectionCost>(typeof(global::AbstractRoomNode).GetMethod("ConnectionCost", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 			remove
@@ -70,7 +70,7 @@ namespace On
 				HookEndpointManager.Remove<AbstractRoomNode.hook_ConnectionCost>(typeof(global::AbstractRoomNode).GetMethod("ConnectionCost", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 		}
@@ -86,7 +86,7 @@ namespace On
 				HookEndpointManager.Add<AbstractRoomNode.hook_ConnectionLength>(typeof(global::AbstractRoomNode).GetMethod("ConnectionLength", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 			remove
@@ -94,7 +94,7 @@ namespace On
 				HookEndpointManager.Remove<AbstractRoomNode.hook_ConnectionLength>(typeof(global::AbstractRoomNode).GetMethod("ConnectionLength", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 		}
@@ -148,10 +148,10 @@ namespace On
 		/// before this one. It returns the int that callers will see.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_ConnectionCost(AbstractRoomNode.orig_ConnectionCost orig, ref global::AbstractRoomNode self, int otherNode, CreatureTemplate creatureType);
+		public delegate int hook_ConnectionCost(AbstractRoomNode.orig_ConnectionCost orig, ref global::AbstractRoomNode self, int otherNode, global::CreatureTemplate creatureType);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_ConnectionLength(AbstractRoomNode.orig_ConnectionLength orig, ref global::AbstractRoomNode self, int otherNode, CreatureTemplate creatureType);
+		public delegate int hook_ConnectionLength(AbstractRoomNode.orig_ConnectionLength orig, ref global::AbstractRoomNode self, int otherNode, global::CreatureTemplate creatureType);
 
 		/// <summary>
 		/// The hook replaces the node constructor. If it skips orig, the fields set by the original
@@ -161,10 +161,10 @@ namespace On
 		public delegate void hook_ctor(AbstractRoomNode.orig_ctor orig, ref global::AbstractRoomNode self, global::AbstractRoomNode.Type type, int shortCutLength, int totalNumberOfNodes, bool submerged, int viewedByCamera, int entranceWidth);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_ConnectionCost(ref global::AbstractRoomNode self, int otherNode, CreatureTemplate creatureType);
+		public delegate int orig_ConnectionCost(ref global::AbstractRoomNode self, int otherNode, global::CreatureTemplate creatureType);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_ConnectionLength(ref global::AbstractRoomNode self, int otherNode, CreatureTemplate creatureType);
+		public delegate int orig_ConnectionLength(ref global::AbstractRoomNode self, int otherNode, global::CreatureTemplate creatureType);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(ref global::AbstractRoomNode self, global::AbstractRoomNode.Type type, int shortCutLength, int totalNumberOfNodes, bool submerged, int viewedByCamera, int entranceWidth);
@@ -219,7 +219,7 @@ namespace IL
 				HookEndpointManager.Modify<On.AbstractRoomNode.hook_ConnectionCost>(typeof(global::AbstractRoomNode).GetMethod("ConnectionCost", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 			remove
@@ -227,7 +227,7 @@ namespace IL
 				HookEndpointManager.Unmodify<On.AbstractRoomNode.hook_ConnectionCost>(typeof(global::AbstractRoomNode).GetMethod("ConnectionCost", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 		}
@@ -239,7 +239,7 @@ namespace IL
 				HookEndpointManager.Modify<On.AbstractRoomNode.hook_ConnectionLength>(typeof(global::AbstractRoomNode).GetMethod("ConnectionLength", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 			remove
@@ -247,7 +247,7 @@ namespace IL
 				HookEndpointManager.Unmodify<On.AbstractRoomNode.hook_ConnectionLength>(typeof(global::AbstractRoomNode).GetMethod("ConnectionLength", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
-					typeof(CreatureTemplate)
+					typeof(global::CreatureTemplate)
 				}, null), value);
 			}
 		}

@@ -28,11 +28,11 @@ namespace On {
             // reachable through this event, which is why hook_cctor has no matching event. If no
             // constructor has this exact signature, GetConstructor returns null and nothing names
             // the target.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RainWorld) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld) }, null), value);
             // Removal repeats the add lookup exactly so that it resolves the same ConstructorInfo.
             // Any change to the flags or parameter types on one side must be made on the other
             // too, or a hook added here can no longer be detached.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RainWorld) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld) }, null), value);
         }
         /// <summary>
         /// Add a manual hook to Options.Load().
@@ -944,7 +944,7 @@ namespace On {
         /// Add a manual hook to Options.ctor(RainWorld rainWorld).
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Options self, RainWorld rainWorld);
+        public delegate void hook_ctor(orig_ctor orig, global::Options self, global::RainWorld rainWorld);
 
         /// <summary>
         /// Original method signature for Options.ApplyOption(string[] splt2).
@@ -1150,7 +1150,7 @@ namespace On {
         /// Original method signature for Options.ctor(RainWorld rainWorld).
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Options self, RainWorld rainWorld);
+        public delegate void orig_ctor(global::Options self, global::RainWorld rainWorld);
 
     }
 }

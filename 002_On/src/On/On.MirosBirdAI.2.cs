@@ -3,7 +3,7 @@ namespace On{
     /// <summary>
     /// Provides generated hooks for the <see cref="global::MirosBirdAI"/> class.
     /// </summary>
-    public static class MirosBirdAI
+    public static partial class MirosBirdAI
     {
         /// <summary>
         /// Represents the delegate type for the original                 method that the <see cref="On.MirosBirdAI.ctor"/> hook can intercept.
@@ -44,7 +44,7 @@ namespace On{
         /// <param name="lookPos"></param>
         /// <param name="speed"></param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_VisualScore(global::MirosBirdAI self, global::UnityEngine.Vector2 lookPos, float speed);
+        public delegate float orig_VisualScore(global::MirosBirdAI self, global::UnityEngine.Vector2 lookPos, float speed);
 
         /// <summary>
         /// Represents the delegate type for the original                 method that the <see cref="On.MirosBirdAI.DoIWantToBiteCreature"/> hook can intercept.
@@ -55,7 +55,7 @@ namespace On{
         /// <param name="targetCrit"></param>
         /// <returns></returns>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Int32 orig_DoIWantToBiteCreature(global::MirosBirdAI self, global::AbstractCreature targetCrit);
+        public delegate global::System.Boolean orig_DoIWantToBiteCreature(global::MirosBirdAI self, global::AbstractCreature targetCrit);
 
         /// <summary>
         /// Represents the delegate type for the original                 method that the <see cref="On.MirosBirdAI.WantToStayInDenUntilEndOfCycle"/> hook can intercept.
@@ -99,7 +99,7 @@ namespace On{
         /// <param name="cost"></param>
         /// <returns></returns>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::MovementConnection orig_TravelPreference(global::MirosBirdAI self, global::MovementConnection coord, global::PathCost cost);
+        public delegate global::PathCost orig_TravelPreference(global::MirosBirdAI self, global::MovementConnection coord, global::PathCost cost);
 
         /// <summary>
         /// Represents the delegate type for the original                 method that the <see cref="On.MirosBirdAI.IUseARelationshipTracker_ModuleToTrackRelationship"/> hook can intercept.
@@ -109,7 +109,7 @@ namespace On{
         /// </param>
         /// <param name="otherCreature"></param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_IUseARelationshipTracker_ModuleToTrackRelationship(global::MirosBirdAI self, global::CreatureTemplate.Relationship otherCreature);
+        public delegate global::AIModule orig_IUseARelationshipTracker_ModuleToTrackRelationship(global::MirosBirdAI self, global::CreatureTemplate.Relationship otherCreature);
 
         /// <summary>
         /// Represents the delegate type for the original                 method that the <see cref="On.MirosBirdAI.IUseARelationshipTracker_CreateTrackedCreatureState"/> hook can intercept.
@@ -120,7 +120,7 @@ namespace On{
         /// <param name="relationship"></param>
         /// <returns></returns>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::MirosBirdAI.TrackedCreatureState orig_IUseARelationshipTracker_CreateTrackedCreatureState(global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship relationship);
+        public delegate global::RelationshipTracker.TrackedCreatureState orig_IUseARelationshipTracker_CreateTrackedCreatureState(global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship relationship);
 
         /// <summary>
         /// Represents the delegate type for the original                 method that the <see cref="On.MirosBirdAI.IUseARelationshipTracker_UpdateDynamicRelationship"/> hook can intercept.
@@ -130,7 +130,7 @@ namespace On{
         /// </param>
         /// <param name="dRelation"></param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_IUseARelationshipTracker_UpdateDynamicRelationship(global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship dRelation);
+        public delegate global::CreatureTemplate.Relationship orig_IUseARelationshipTracker_UpdateDynamicRelationship(global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship dRelation);
 
         /// <summary>
         /// Represents the delegate type for the original                 method that the <see cref="On.MirosBirdAI.CreatureInterestBonus"/> hook can intercept.
@@ -218,7 +218,7 @@ namespace On{
         /// <param name="lookPos"></param>
         /// <param name="speed"></param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_VisualScore(orig_VisualScore orig, global::MirosBirdAI self, global::UnityEngine.Vector2 lookPos, float speed);
+        public delegate float hook_VisualScore(orig_VisualScore orig, global::MirosBirdAI self, global::UnityEngine.Vector2 lookPos, float speed);
 
         /// <summary>
         /// Represents the event handler type used when a method is hooked with the <see cref="On.MirosBirdAI.DoIWantToBiteCreature"/> hook.
@@ -233,7 +233,7 @@ namespace On{
         /// <param name="targetCrit"></param>
         /// <returns></returns>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Int32 hook_DoIWantToBiteCreature(orig_DoIWantToBiteCreature orig, global::MirosBirdAI self, global::AbstractCreature targetCrit);
+        public delegate global::System.Boolean hook_DoIWantToBiteCreature(orig_DoIWantToBiteCreature orig, global::MirosBirdAI self, global::AbstractCreature targetCrit);
 
         /// <summary>
         /// Represents the event handler type used when a method is hooked with the <see cref="On.MirosBirdAI.WantToStayInDenUntilEndOfCycle"/> hook.
@@ -293,7 +293,7 @@ namespace On{
         /// <param name="cost"></param>
         /// <returns></returns>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::MovementConnection hook_TravelPreference(orig_TravelPreference orig, global::MirosBirdAI self, global::MovementConnection coord, global::PathCost cost);
+        public delegate global::PathCost hook_TravelPreference(orig_TravelPreference orig, global::MirosBirdAI self, global::MovementConnection coord, global::PathCost cost);
 
         /// <summary>
         /// Represents the event handler type used when a method is hooked with the <see cref="On.MirosBirdAI.IUseARelationshipTracker_ModuleToTrackRelationship"/> hook.
@@ -307,7 +307,7 @@ namespace On{
         /// </param>
         /// <param name="otherCreature"></param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_IUseARelationshipTracker_ModuleToTrackRelationship(orig_IUseARelationshipTracker_ModuleToTrackRelationship orig, global::MirosBirdAI self, global::CreatureTemplate.Relationship otherCreature);
+        public delegate global::AIModule hook_IUseARelationshipTracker_ModuleToTrackRelationship(orig_IUseARelationshipTracker_ModuleToTrackRelationship orig, global::MirosBirdAI self, global::CreatureTemplate.Relationship otherCreature);
 
         /// <summary>
         /// Represents the event handler type used when a method is hooked with the <see cref="On.MirosBirdAI.IUseARelationshipTracker_CreateTrackedCreatureState"/> hook.
@@ -322,7 +322,7 @@ namespace On{
         /// <param name="relationship"></param>
         /// <returns></returns>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::MirosBirdAI.TrackedCreatureState hook_IUseARelationshipTracker_CreateTrackedCreatureState(orig_IUseARelationshipTracker_CreateTrackedCreatureState orig, global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship relationship);
+        public delegate global::RelationshipTracker.TrackedCreatureState hook_IUseARelationshipTracker_CreateTrackedCreatureState(orig_IUseARelationshipTracker_CreateTrackedCreatureState orig, global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship relationship);
 
         /// <summary>
         /// Represents the event handler type used when a method is hooked with the <see cref="On.MirosBirdAI.IUseARelationshipTracker_UpdateDynamicRelationship"/> hook.
@@ -336,7 +336,7 @@ namespace On{
         /// </param>
         /// <param name="dRelation"></param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_IUseARelationshipTracker_UpdateDynamicRelationship(orig_IUseARelationshipTracker_UpdateDynamicRelationship orig, global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship dRelation);
+        public delegate global::CreatureTemplate.Relationship hook_IUseARelationshipTracker_UpdateDynamicRelationship(orig_IUseARelationshipTracker_UpdateDynamicRelationship orig, global::MirosBirdAI self, global::RelationshipTracker.DynamicRelationship dRelation);
 
         /// <summary>
         /// Represents the event handler type used when a method is hooked with the <see cref="On.MirosBirdAI.CreatureInterestBonus"/> hook.
@@ -439,7 +439,7 @@ namespace On{
         {
             add
             {
-                // UnityEngine.Vector2 and Single must match exactly. The handler returns nothing,
+                // UnityEngine.Vector2 and Single must match exactly. The handler returns the score,
                 // following hook_VisualScore.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_VisualScore>((typeof(global::MirosBirdAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Vector2),typeof(global::System.Single)}, null)), value);
             }
@@ -456,7 +456,7 @@ namespace On{
         {
             add
             {
-                // The handler must return an Int32 because the delegate declares that return type.
+                // The handler must return a Boolean because the delegate declares that return type.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoIWantToBiteCreature>((typeof(global::MirosBirdAI).GetMethod("DoIWantToBiteCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::AbstractCreature)}, null)), value);
             }
             remove
@@ -644,7 +644,7 @@ namespace On{
         /// <summary>
         /// Provides generated hooks for the <see cref="global::MirosBirdAI.Behavior"/> nested class.
         /// </summary>
-        public static class Behavior
+        public static partial class Behavior
         {
             /// <summary>
             /// Represents the delegate type for the original constructor that the <see cref="On.MirosBirdAI.Behavior.ctor"/> hook can intercept.

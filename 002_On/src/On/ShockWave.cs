@@ -1,4 +1,3 @@
-using GoKit;
 using Menu.Remix.MixedUI;
 using MonoMod.RuntimeDetour.HookGen;
 using MoreSlugcats;

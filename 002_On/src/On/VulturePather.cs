@@ -16,10 +16,10 @@ public static class VulturePather
 	/// orig skips the original body and any hooks registered after it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::VulturePather self, ArtificialIntelligence AI, World world, AbstractCreature creature);
+	public delegate void orig_ctor(global::VulturePather self, ArtificialIntelligence AI, World world, global::AbstractCreature creature);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::VulturePather self, ArtificialIntelligence AI, World world, AbstractCreature creature);
+	public delegate void hook_ctor(orig_ctor orig, global::VulturePather self, ArtificialIntelligence AI, World world, global::AbstractCreature creature);
 
 	/// <summary>
 	/// CheckConnectionCost returns a PathCost, so a hook must return a value of its own, either the
@@ -66,7 +66,7 @@ public static class VulturePather
 			{
 				typeof(ArtificialIntelligence),
 				typeof(World),
-				typeof(AbstractCreature)
+				typeof(global::AbstractCreature)
 			}, null), (Delegate)value);
 		}
 		remove
@@ -75,7 +75,7 @@ public static class VulturePather
 			{
 				typeof(ArtificialIntelligence),
 				typeof(World),
-				typeof(AbstractCreature)
+				typeof(global::AbstractCreature)
 			}, null), (Delegate)value);
 		}
 	}

@@ -29,7 +29,7 @@ namespace IL.MoreSlugcats
                 typeof (DevUI),
                 typeof (string),
                 typeof (DevUINode),
-                typeof (PlacedObject),
+                typeof (global::PlacedObject),
                 typeof (string)
             }, (ParameterModifier[])null), value); }
             // Unmodify looks the manipulator up by the same constructor and delegate, so this
@@ -40,7 +40,7 @@ namespace IL.MoreSlugcats
                 typeof (DevUI),
                 typeof (string),
                 typeof (DevUINode),
-                typeof (PlacedObject),
+                typeof (global::PlacedObject),
                 typeof (string)
             }, (ParameterModifier[])null), value); }
         }

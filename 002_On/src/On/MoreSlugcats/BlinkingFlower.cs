@@ -24,7 +24,7 @@ namespace On.MoreSlugcats {
 				// attached.
 				HookEndpointManager.Add<BlinkingFlower.hook_ctor>(typeof(global::MoreSlugcats.BlinkingFlower).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(AbstractPhysicalObject)
+					typeof(global::AbstractPhysicalObject)
 				}, null), value);
 			}
 			remove {
@@ -32,7 +32,7 @@ namespace On.MoreSlugcats {
 				// has to match the one used in add, or the registered detour will not be found.
 				HookEndpointManager.Remove<BlinkingFlower.hook_ctor>(typeof(global::MoreSlugcats.BlinkingFlower).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]
 				{
-					typeof(AbstractPhysicalObject)
+					typeof(global::AbstractPhysicalObject)
 				}, null), value);
 			}
 		}
@@ -455,7 +455,7 @@ namespace On.MoreSlugcats {
 		/// initialisers have set, if any.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::MoreSlugcats.BlinkingFlower self, AbstractPhysicalObject abstractPhysicalObject);
+		public delegate void orig_ctor(global::MoreSlugcats.BlinkingFlower self, global::AbstractPhysicalObject abstractPhysicalObject);
 
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddToContainer(BlinkingFlower.orig_AddToContainer orig, global::MoreSlugcats.BlinkingFlower self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, FContainer newContatiner);
@@ -498,6 +498,6 @@ namespace On.MoreSlugcats {
 		/// own code.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(BlinkingFlower.orig_ctor orig, global::MoreSlugcats.BlinkingFlower self, AbstractPhysicalObject abstractPhysicalObject);
+		public delegate void hook_ctor(BlinkingFlower.orig_ctor orig, global::MoreSlugcats.BlinkingFlower self, global::AbstractPhysicalObject abstractPhysicalObject);
 	}
 }

@@ -19,10 +19,10 @@ public static class FireEgg
         // The lookup asks for the constructor taking exactly one AbstractPhysicalObject, and
         // BindingFlags include NonPublic, so the match holds whatever the constructor's
         // visibility.
-        add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.FireEgg).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(AbstractPhysicalObject) }, null), value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.FireEgg).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(global::AbstractPhysicalObject) }, null), value);
         // Removal repeats the same lookup as add; the two must stay identical, or a handler cannot
         // be found again and stays attached.
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.FireEgg).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(AbstractPhysicalObject) }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.FireEgg).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(global::AbstractPhysicalObject) }, null), value);
     }
     public static event hook_PlaceInRoom PlaceInRoom
     {
@@ -295,13 +295,13 @@ public static class FireEgg
     /// method's parameters.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::MoreSlugcats.FireEgg self, AbstractPhysicalObject abstractPhysicalObject);
+    public delegate void orig_ctor(global::MoreSlugcats.FireEgg self, global::AbstractPhysicalObject abstractPhysicalObject);
     /// <summary>
     /// A hook that never calls orig replaces construction; fields the original constructor would
     /// set stay at their defaults.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::MoreSlugcats.FireEgg self, AbstractPhysicalObject abstractPhysicalObject);
+    public delegate void hook_ctor(orig_ctor orig, global::MoreSlugcats.FireEgg self, global::AbstractPhysicalObject abstractPhysicalObject);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_PlaceInRoom(global::MoreSlugcats.FireEgg self, Room placeRoom);
     [EditorBrowsable(EditorBrowsableState.Never)]

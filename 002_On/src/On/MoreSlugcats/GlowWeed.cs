@@ -23,12 +23,12 @@ namespace On.MoreSlugcats {
         add {
             // Public | NonPublic | Instance lets the lookup match a constructor of any visibility
             // but never a static one. The cast to MethodBase is what the endpoint manager keys on.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AbstractPhysicalObject) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractPhysicalObject) }, null), value);
         }
         remove {
             // Remove must resolve the same MethodBase as add, with identical flags and types, so
             // the handler is found under the same key it was stored under.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(AbstractPhysicalObject) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractPhysicalObject) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
