@@ -1930,3 +1930,10 @@ namespace VoidSea
         public partial class VoidWormBehavior { }
     }
 }
+
+// Named by hook files without global:: (found by the build, not by the generator).
+public partial interface ILookingAtCreatures { }
+public partial class LizardGraphics
+{
+    public partial struct LizardSpineData { }
+}

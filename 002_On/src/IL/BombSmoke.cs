@@ -216,11 +216,11 @@ namespace IL
 						// The palette overload is selected by all three parameter types;
 						// RoomCamera.SpriteLeaser is a nested type and must be written with its
 						// outer class.
-						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)}, null), (Delegate)value);
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)}, null), (Delegate)value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)}, null), (Delegate)value);
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette)}, null), (Delegate)value);
 					}
 				}
 				public static event ILContext.Manipulator InitiateSprites
@@ -229,11 +229,11 @@ namespace IL
 					{
 						// InitiateSprites is matched by its two parameters, SpriteLeaser then
 						// RoomCamera.
-						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)}, null), (Delegate)value);
+						HookEndpointManager.Modify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), (Delegate)value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)}, null), (Delegate)value);
+						HookEndpointManager.Unmodify<On.Smoke.BombSmoke.ThickSmokeSegment.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Smoke.BombSmoke.ThickSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), (Delegate)value);
 					}
 				}
 			}

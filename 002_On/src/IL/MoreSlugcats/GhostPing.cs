@@ -51,16 +51,16 @@ namespace IL.MoreSlugcats
                 // keeps the IL rewrite and the On hook keyed to matching signatures.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera)
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera)
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -73,8 +73,8 @@ namespace IL.MoreSlugcats
                 // camera, timeStacker, then camera position.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
                 }, (ParameterModifier[])null), (Delegate)value);
@@ -83,8 +83,8 @@ namespace IL.MoreSlugcats
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
                 }, (ParameterModifier[])null), (Delegate)value);
@@ -99,8 +99,8 @@ namespace IL.MoreSlugcats
                 // order.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_ApplyPalette>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (RoomPalette)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -108,8 +108,8 @@ namespace IL.MoreSlugcats
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_ApplyPalette>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (RoomPalette)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -123,8 +123,8 @@ namespace IL.MoreSlugcats
                 // sprites are moved into.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_AddToContainer>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (FContainer)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -132,8 +132,8 @@ namespace IL.MoreSlugcats
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_AddToContainer>((MethodBase)typeof(global::MoreSlugcats.GhostPing).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (FContainer)
                 }, (ParameterModifier[])null), (Delegate)value);
             }

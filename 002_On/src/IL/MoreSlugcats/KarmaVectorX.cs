@@ -47,16 +47,16 @@ namespace IL.MoreSlugcats
                 // other must be kept in step.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera)
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera)
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -67,8 +67,8 @@ namespace IL.MoreSlugcats
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
                 }, (ParameterModifier[])null), (Delegate)value);
@@ -77,8 +77,8 @@ namespace IL.MoreSlugcats
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
-                    typeof (RoomCamera),
+                    typeof (global::RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
                 }, (ParameterModifier[])null), (Delegate)value);
@@ -93,7 +93,7 @@ namespace IL.MoreSlugcats
                 // therefore sprite leaser, float, Vector2.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (Vector2)
                 }, (ParameterModifier[])null), (Delegate)value);
@@ -102,7 +102,7 @@ namespace IL.MoreSlugcats
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
-                    typeof (RoomCamera.SpriteLeaser),
+                    typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (Vector2)
                 }, (ParameterModifier[])null), (Delegate)value);
