@@ -229,6 +229,22 @@ namespace On
 		}
 
 		/// <summary>
+		/// Update is matched by its single bool parameter. An Update overload with a different
+		/// signature would not be hooked by this event.
+		/// </summary>
+		public static event hook_Update Update
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_Update>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_Update>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+			}
+		}
+
+		/// <summary>
 		/// The two bools must be given in declaration order. Both have the same type, so a handler
 		/// has to rely on position to tell them apart.
 		/// </summary>
@@ -374,6 +390,22 @@ namespace On
 					typeof(float),
 					typeof(bool)
 				}, null), (Delegate)value);
+			}
+		}
+
+		/// <summary>
+		/// Die is matched as the parameterless instance overload. Handlers wrap every death of a
+		/// Player that goes through this method.
+		/// </summary>
+		public static event hook_Die Die
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_Die>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_Die>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 

@@ -109,18 +109,6 @@ namespace On
             remove => HookEndpointManager.Remove<hook_SwallowObject>(typeof(global::Player).GetMethod("SwallowObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
 
-        public static event hook_Update Update
-        {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-        }
-
-        public static event hook_Die Die
-        {
-            add => HookEndpointManager.Add<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        }
-
         public static event hook_Regurgitate Regurgitate
         {
             // An empty Type array selects only the parameterless overload. Any Regurgitate
