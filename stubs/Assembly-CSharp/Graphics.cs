@@ -21,25 +21,14 @@ public partial class RoomCamera
     }
 }
 
-public partial class RoomPalette
-{
-    public Color blackColor = Color.black;
-}
-
-public partial class GraphicsModule
-{
-    public PhysicalObject owner;
-    public GraphicsModule(PhysicalObject owner) { this.owner = owner; }
-}
-
-public partial class PlayerGraphics : GraphicsModule
+public partial class PlayerGraphics
 {
     public Player player;
     public Gown gown;
     public AxolotlGills gills;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public PlayerGraphics(PhysicalObject ow) : base(ow)
+    public PlayerGraphics(PhysicalObject ow)
     {
         player = ow as Player;
         gown = new Gown(this);

@@ -7,9 +7,7 @@ using UnityEngine;
 public partial class UpdatableAndDeletable
 {
     public Room room;
-    public bool slatedForDeletetion;
     public virtual void Update(bool eu) { }
-    public void Destroy() { slatedForDeletetion = true; }
 }
 
 public partial struct WorldCoordinate
@@ -24,10 +22,7 @@ public partial class AbstractPhysicalObject
     public WorldCoordinate pos => realizedObject == null ? default : realizedObject.room.GetWorldCoordinate(realizedObject.firstChunk.pos);
 }
 
-public partial class AbstractCreature : AbstractPhysicalObject
-{
-    public Creature realizedCreature => realizedObject as Creature;
-}
+public partial class AbstractCreature : AbstractPhysicalObject { }
 
 public partial class BodyChunk
 {
@@ -40,7 +35,6 @@ public partial class PhysicalObject : UpdatableAndDeletable
 {
     public BodyChunk[] bodyChunks;
     public AbstractPhysicalObject abstractPhysicalObject;
-    public Creature.Grasp[] grabbedBy = new Creature.Grasp[0];
     public BodyChunk firstChunk => bodyChunks[0];
 
     public PhysicalObject(AbstractPhysicalObject abstractPhysicalObject, Vector2 pos, int chunks)

@@ -44,7 +44,6 @@ public partial class Room
 
     public void ScreenMovement(Vector2? pos, Vector2 bump, float shake) { }
 
-    public FContainer ReturnFContainer(string layerName) => null;
 }
 
 public partial class SocialEventRecognizer

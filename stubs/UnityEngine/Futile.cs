@@ -5,7 +5,7 @@ using UnityEngine;
 
 public class FNode
 {
-    public float x, y, alpha = 1f, scale = 1f, rotation;
+    public float x, y, alpha = 1f, scale = 1f;
     public FContainer container;
     public void RemoveFromContainer() { container?.RemoveChild(this); }
 }
