@@ -202,37 +202,3 @@ namespace IL.DevInterface
         }
     }
 }
-
-namespace On.DevInterface
-{
-    /// <summary>
-    /// The orig_/hook_ delegate pairs the IL events above are keyed on; no other file declares
-    /// them. Each hook_ takes orig first, then self for instance members, then the parameters.
-    /// </summary>
-    public static class Slider
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::DevInterface.Slider self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, global::UnityEngine.Vector2 pos, string title, bool flag, float width);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::DevInterface.Slider self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, global::UnityEngine.Vector2 pos, string title, bool flag, float width);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::DevInterface.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::DevInterface.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Refresh(global::DevInterface.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Refresh(orig_Refresh orig, global::DevInterface.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Signal(global::DevInterface.Slider self, global::DevInterface.DevUISignalType type, global::DevInterface.DevUINode sender, string message);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Signal(orig_Signal orig, global::DevInterface.Slider self, global::DevInterface.DevUISignalType type, global::DevInterface.DevUINode sender, string message);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ClickedResetToInherent(global::DevInterface.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ClickedResetToInherent(orig_ClickedResetToInherent orig, global::DevInterface.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_NubDragged(global::DevInterface.Slider self, float nubPos);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_NubDragged(orig_NubDragged orig, global::DevInterface.Slider self, float nubPos);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_RefreshNubPos(global::DevInterface.Slider self, float nubPos);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RefreshNubPos(orig_RefreshNubPos orig, global::DevInterface.Slider self, float nubPos);
-        public static class SliderNub
-        {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::DevInterface.Slider.SliderNub self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::DevInterface.Slider.SliderNub self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::DevInterface.Slider.SliderNub self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::DevInterface.Slider.SliderNub self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Refresh(global::DevInterface.Slider.SliderNub self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Refresh(orig_Refresh orig, global::DevInterface.Slider.SliderNub self);
-        }
-    }
-}

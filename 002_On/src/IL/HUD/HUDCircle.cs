@@ -262,29 +262,3 @@ namespace IL.HUD
 		}
 	}
 }
-
-namespace On.HUD
-{
-	/// <summary>
-	/// The orig_/hook_ delegate pairs the IL events above are keyed on; no other file declares
-	/// them. Each hook_ takes orig first, then self for instance members, then the parameters.
-	/// </summary>
-	public static class HUDCircle
-	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HUD.HUDCircle self, global::HUD.HUD hud, global::HUD.HUDCircle.SnapToGraphic snapGraphic, global::FContainer container, int color);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HUD.HUDCircle self, global::HUD.HUD hud, global::HUD.HUDCircle.SnapToGraphic snapGraphic, global::FContainer container, int color);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_SetToSnap(global::HUD.HUDCircle self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetToSnap(orig_SetToSnap orig, global::HUD.HUDCircle self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Update(global::HUD.HUDCircle self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::HUD.HUDCircle self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Draw(global::HUD.HUDCircle self, float timeStacker);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Draw(orig_Draw orig, global::HUD.HUDCircle self, float timeStacker);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ClearSprite(global::HUD.HUDCircle self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ClearSprite(orig_ClearSprite orig, global::HUD.HUDCircle self);
-		public static class SnapToGraphic
-		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HUD.HUDCircle.SnapToGraphic self, string value, bool register);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HUD.HUDCircle.SnapToGraphic self, string value, bool register);
-		}
-	}
-}
