@@ -508,12 +508,12 @@ namespace IL
 		{
 			add
 			{
-				// The Ralleno.Framework20 types are written fully qualified, and this file needs
+				// The Kittehface.Framework20 types are written fully qualified, and this file needs
 				// that assembly referenced to compile. The pair Profile, int is in declaration
 				// order.
 				HookEndpointManager.Modify<On.Options.hook_UserInput_OnControllerConnected>(typeof(global::Options).GetMethod("UserInput_OnControllerConnected", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.Profiles.Profile),
+					typeof(Kittehface.Framework20.Profiles.Profile),
 					typeof(int)
 				}, null), value);
             }
@@ -521,7 +521,7 @@ namespace IL
 			{
                 HookEndpointManager.Unmodify<On.Options.hook_UserInput_OnControllerConnected>(typeof(global::Options).GetMethod("UserInput_OnControllerConnected", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.Profiles.Profile),
+					typeof(Kittehface.Framework20.Profiles.Profile),
 					typeof(int)
 				}, null), value);
             }
@@ -535,14 +535,14 @@ namespace IL
 				// which also takes an int.
 				HookEndpointManager.Modify<On.Options.hook_UserInput_AfterControllersConnected>(typeof(global::Options).GetMethod("UserInput_AfterControllersConnected", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.Profiles.Profile)
+					typeof(Kittehface.Framework20.Profiles.Profile)
 				}, null), value);
             }
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Options.hook_UserInput_AfterControllersConnected>(typeof(global::Options).GetMethod("UserInput_AfterControllersConnected", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.Profiles.Profile)
+					typeof(Kittehface.Framework20.Profiles.Profile)
 				}, null), value);
             }
 		}
@@ -576,16 +576,16 @@ namespace IL
 				// swapped name picks another handler or none at all.
 				HookEndpointManager.Modify<On.Options.hook_UserData_OnFileMounted>(typeof(global::Options).GetMethod("UserData_OnFileMounted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Options.hook_UserData_OnFileMounted>(typeof(global::Options).GetMethod("UserData_OnFileMounted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 		}
@@ -596,16 +596,16 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.Options.hook_OptionsFile_OnReadCompleted>(typeof(global::Options).GetMethod("OptionsFile_OnReadCompleted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Options.hook_OptionsFile_OnReadCompleted>(typeof(global::Options).GetMethod("OptionsFile_OnReadCompleted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 		}
@@ -616,16 +616,16 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.Options.hook_OptionsFile_OnDeleteCompleted>(typeof(global::Options).GetMethod("OptionsFile_OnDeleteCompleted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Options.hook_OptionsFile_OnDeleteCompleted>(typeof(global::Options).GetMethod("OptionsFile_OnDeleteCompleted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 		}
@@ -636,16 +636,16 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.Options.hook_OptionsFile_OnWriteCompleted_NewFile>(typeof(global::Options).GetMethod("OptionsFile_OnWriteCompleted_NewFile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Options.hook_OptionsFile_OnWriteCompleted_NewFile>(typeof(global::Options).GetMethod("OptionsFile_OnWriteCompleted_NewFile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 		}
@@ -672,16 +672,16 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.Options.hook_UserData_OnOldPS4FileMounted>(typeof(global::Options).GetMethod("UserData_OnOldPS4FileMounted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Options.hook_UserData_OnOldPS4FileMounted>(typeof(global::Options).GetMethod("UserData_OnOldPS4FileMounted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 		}
@@ -692,16 +692,16 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.Options.hook_OldPS4SaveFile_OnReadCompleted>(typeof(global::Options).GetMethod("OldPS4SaveFile_OnReadCompleted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Options.hook_OldPS4SaveFile_OnReadCompleted>(typeof(global::Options).GetMethod("OldPS4SaveFile_OnReadCompleted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Ralleno.Framework20.UserData.File),
-					typeof(Ralleno.Framework20.UserData.Result)
+					typeof(Kittehface.Framework20.UserData.File),
+					typeof(Kittehface.Framework20.UserData.Result)
 				}, null), value);
             }
 		}

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using System.Reflection.Emit;
-using Ralleno.Framework20.Profiles;
+using Kittehface.Framework20.Profiles;
 using Menu;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
@@ -301,7 +301,7 @@ namespace IL.Menu
 			{
 				add
 				{
-					// The Profile type comes from the Ralleno.Framework20.Profiles import. If
+					// The Profile type comes from the Kittehface.Framework20.Profiles import. If
 					// that import changes, a different Profile type would make this lookup miss.
 					HookEndpointManager.Modify<On.Menu.MainMenu.UnlockCheatSequence.hook_HasDisallowedButtonActions>(typeof(global::Menu.MainMenu.UnlockCheatSequence).GetMethod("HasDisallowedButtonActions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
@@ -397,10 +397,10 @@ namespace On.Menu
 		{
 			public delegate void orig_Update(global::Menu.MainMenu.UnlockCheatSequence self, global::RainWorld rainWorld);
 			public delegate void hook_Update(orig_Update orig, global::Menu.MainMenu.UnlockCheatSequence self, global::RainWorld rainWorld);
-			public delegate bool orig_HasDisallowedButtonActions(global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, string[] strings);
-			public delegate bool hook_HasDisallowedButtonActions(orig_HasDisallowedButtonActions orig, global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, string[] strings);
-			public delegate bool orig_HasDisallowedAxisActions(global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, global::Menu.MainMenu.AxisAction[] axisActions);
-			public delegate bool hook_HasDisallowedAxisActions(orig_HasDisallowedAxisActions orig, global::Menu.MainMenu.UnlockCheatSequence self, global::Ralleno.Framework20.Profiles.Profile profile, global::Menu.MainMenu.AxisAction[] axisActions);
+			public delegate bool orig_HasDisallowedButtonActions(global::Menu.MainMenu.UnlockCheatSequence self, global::Kittehface.Framework20.Profiles.Profile profile, string[] strings);
+			public delegate bool hook_HasDisallowedButtonActions(orig_HasDisallowedButtonActions orig, global::Menu.MainMenu.UnlockCheatSequence self, global::Kittehface.Framework20.Profiles.Profile profile, string[] strings);
+			public delegate bool orig_HasDisallowedAxisActions(global::Menu.MainMenu.UnlockCheatSequence self, global::Kittehface.Framework20.Profiles.Profile profile, global::Menu.MainMenu.AxisAction[] axisActions);
+			public delegate bool hook_HasDisallowedAxisActions(orig_HasDisallowedAxisActions orig, global::Menu.MainMenu.UnlockCheatSequence self, global::Kittehface.Framework20.Profiles.Profile profile, global::Menu.MainMenu.AxisAction[] axisActions);
 			public delegate void orig_ctor(global::Menu.MainMenu.UnlockCheatSequence self);
 			public delegate void hook_ctor(orig_ctor orig, global::Menu.MainMenu.UnlockCheatSequence self);
 		}
