@@ -1,5 +1,5 @@
 namespace On {
-    // The events and the other delegates of On.MirosBirdAI stand in On.MirosBirdAI.2.cs; this part
+    // The events and the other delegates of On.MirosBirdAI stand in MirosBirdAI.cs; this part
     // adds what that one lacks.
     public static partial class MirosBirdAI {
         /// <summary>
