@@ -1,3 +1,4 @@
+// Game stand-in (Assembly-CSharp): DaddyRipple, the game class whose signatures the hook classes use.
 using MonoMod;
 using RWCustom;
 using UnityEngine;
