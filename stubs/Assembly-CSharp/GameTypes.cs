@@ -1,5 +1,6 @@
 // Game stand-in (Assembly-CSharp): every game type that the hook library or the plug-in names,
-// as empty partial declarations; the members that jobs need stand in the other files of this folder.
+// as empty partial declarations; the members that the plug-in, the start and the tests use, and the
+// methods the plug-in hooks, stand in the other files of this folder.
 #pragma warning disable
 public partial class AIModule { }
 public partial class AItile
@@ -1931,7 +1932,7 @@ namespace VoidSea
     }
 }
 
-// Named by hook files without global:: (found by the build, not by the generator).
+// Named by hook files without global::.
 public partial interface ILookingAtCreatures { }
 public partial class LizardGraphics
 {
