@@ -334,8 +334,8 @@ public static class SirenSkills
     {
         public static bool SirenSqueakConditions(Player player)
         {
-            bool isSqueaking = false;
-            bool isGrasping = false;
+            bool pickupPressed = false;
+            bool throwPressed = false;
 
             if (player.GetCat().SqueakForbidden > 0) return false;
 
@@ -345,18 +345,18 @@ public static class SirenSkills
             {
                 if (player.input[i].pckp)
                 {
-                    isSqueaking = i < 3;
+                    pickupPressed = i < 3;
                 }
                 if (player.input[i].thrw)
                 {
-                    isGrasping = i < 3;
+                    throwPressed = i < 3;
                 }
             }
             // Squeaking requires both hands full when using pickup, or both hands empty when using
             // throw, and the player must be out of water with breath left.
-            bool preSpearSqueak = isSqueaking && player.FreeHand() == -1 && !player.submerged && !player.lungsExhausted;
-            bool preStompSqueak = isGrasping && player.grasps[0] == null && player.grasps[1] == null && !player.submerged && !player.lungsExhausted;
-            if (player.Consious && (preSpearSqueak || preStompSqueak))
+            bool handsFullSqueak = pickupPressed && player.FreeHand() == -1 && !player.submerged && !player.lungsExhausted;
+            bool handsEmptySqueak = throwPressed && player.grasps[0] == null && player.grasps[1] == null && !player.submerged && !player.lungsExhausted;
+            if (player.Consious && (handsFullSqueak || handsEmptySqueak))
             {
                 return true;
             }
