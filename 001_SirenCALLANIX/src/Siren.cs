@@ -221,12 +221,12 @@ public static class SirenHooks
     public static void SwallowObject(On.Player.orig_SwallowObject orig, Player player, int grasp)
     {
         // The grasp has to be read before orig runs, because swallowing empties it.
-        bool leechEaten = player.grasps[grasp].grabbed is Leech || player.grasps[grasp].grabbed is Spider;
+        bool leechOrSpider = player.grasps[grasp].grabbed is Leech || player.grasps[grasp].grabbed is Spider;
         orig(player, grasp);
 
         if (player.SlugCatClass.value == "Siren")
         {
-            if (leechEaten)
+            if (leechOrSpider)
             {
                 // The leech or spider is consumed outright rather than kept in the stomach; there
                 // is a 15% chance of two quarter pips and otherwise one.
