@@ -392,8 +392,8 @@ public static class SirenSkills
                     jumpPressed = (i < inputFrames);
                 }
             }
-            bool superJumpInput = pickupPressed & jumpPressed;
-            if (player.Consious & superJumpInput && player.pyroParryCooldown <= 0f)
+            bool shockInput = pickupPressed & jumpPressed;
+            if (player.Consious & shockInput && player.pyroParryCooldown <= 0f)
             {
                 return true;
             }
@@ -408,7 +408,7 @@ public static class SirenSkills
             float radius = 300f;
             float stun = (float)360;
 
-            Vector2 vector = Custom.RNV();
+            Vector2 sparkDirection = Custom.RNV();
             Vector2 pos = player.firstChunk.pos;
             Color blue = Custom.HSL2RGB(Random.Range(0.55f, 0.7f), Random.Range(0.8f, 1f), Random.Range(0.3f, 0.6f));
 
@@ -459,7 +459,7 @@ public static class SirenSkills
             player.room.AddObject(new Explosion.ExplosionLight(pos, 160f, 1f, 3, blue));
             for (int k = 0; k < 10; k++)
             {
-                player.room.AddObject(new Spark(pos + vector * Random.value * 40f, vector * Mathf.Lerp(4f, 30f, Random.value), Color.white, null, 4, 18));
+                player.room.AddObject(new Spark(pos + sparkDirection * Random.value * 40f, sparkDirection * Mathf.Lerp(4f, 30f, Random.value), Color.white, null, 4, 18));
             }
             for (int l = 0; l < player.room.physicalObjects.Length; l++)
             {
@@ -470,8 +470,8 @@ public static class SirenSkills
                     // NPCs.
                     if (ModManager.CoopAvailable && !RWCustom.Custom.rainWorld.options.friendlyFire)
                     {
-                        Player player2 = player.room.physicalObjects[l][objIndex] as Player;
-                        canHit = (player2 == null || player2.isNPC);
+                        Player otherPlayer = player.room.physicalObjects[l][objIndex] as Player;
+                        canHit = (otherPlayer == null || otherPlayer.isNPC);
                     }
                     else
                     {
