@@ -406,7 +406,7 @@ public static class SirenSkills
             int sparkLimit = Mathf.Max(1, shockJumpLimit - 5);
 
             float radius = 300f;
-            float stun = (float)360;
+            float stun = 360f;
 
             Vector2 sparkDirection = Custom.RNV();
             Vector2 pos = player.firstChunk.pos;
@@ -489,7 +489,7 @@ public static class SirenSkills
                             // Stun falls off linearly with distance; at 150 units the base stun of
                             // 360 gives 180, which is then scaled by the halfway point between the
                             // creature's stun resistance and 1.
-                            creature.Violence(player.firstChunk, new Vector2?(Custom.DegToVec(Custom.AimFromOneVectorToAnother(pos, creature.firstChunk.pos)) * 30f), creature.firstChunk, null, Creature.DamageType.Electric, 0.1f, stun * (1f - Custom.Dist(pos, creature.firstChunk.pos) / radius) * Mathf.Lerp(creature.Template.baseStunResistance, 1f, 0.5f));
+                            creature.Violence(player.firstChunk, Custom.DegToVec(Custom.AimFromOneVectorToAnother(pos, creature.firstChunk.pos)) * 30f, creature.firstChunk, null, Creature.DamageType.Electric, 0.1f, stun * (1f - Custom.Dist(pos, creature.firstChunk.pos) / radius) * Mathf.Lerp(creature.Template.baseStunResistance, 1f, 0.5f));
                             player.room.AddObject(new CreatureSpasmer(creature, false, creature.stun));
 
                             if (creature is TentaclePlant)
@@ -532,7 +532,7 @@ public static class SirenSkills
                 player.room.AddObject(new Explosion(player.room, player, player.mainBodyChunk.pos, 7, 250f, 6.2f, 2f, 280f, 0.25f, player, 0.7f, 160f, 1f));
                 player.room.AddObject(new ExplosionSpikes(player.room, player.mainBodyChunk.pos, 14, 30f, 9f, 7f, 170f, blue));
                 player.room.PlaySound(SoundID.Bomb_Explode, pos);
-                player.room.ScreenMovement(new Vector2?(player.mainBodyChunk.pos), default(Vector2), 1f);
+                player.room.ScreenMovement(player.mainBodyChunk.pos, default(Vector2), 1f);
                 player.Die();
             }
 
