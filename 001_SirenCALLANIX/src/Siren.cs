@@ -47,9 +47,9 @@ internal static class Extras
 public static class SirenGraphicsHooks
 {
     // Modifica PlayerGraphics_ctor y agrega gills a la creatura
-    public static void PlayerGraphics_ctor(On.PlayerGraphics.orig_ctor orig, PlayerGraphics self, PhysicalObject ow)
+    public static void PlayerGraphics_ctor(On.PlayerGraphics.orig_ctor orig, PlayerGraphics self, PhysicalObject owner)
     {
-        orig(self, ow);
+        orig(self, owner);
 
         if (self.player.SlugCatClass.value != "Siren") return;
 
@@ -607,17 +607,17 @@ public static class SirenOracle
             {
 
                 // Changing the MoonFirstPostMarkConversation
-                i("Hello, little creature!");
-                i("I do not know what exactly you are, but I have certainly met your kind.");
-                i("You are free to stay as long as you would like. My companion, Ruffles, likes to visit me here sometimes.<LINE>But more company is always appreciated!");
-                i("You possess many of the adaptations that they do, even if they are much more agile than you are.");
-                i("You also possess the mark of communication, though no iterator in this facility could have given it to you.");
-                i("You must have made a long journey to get here. I am sorry to say, that I have nothing for you. Not even my memories.");
-                i("Or did I say that already?");
+                AddLine("Hello, little creature!");
+                AddLine("I do not know what exactly you are, but I have certainly met your kind.");
+                AddLine("You are free to stay as long as you would like. My companion, Ruffles, likes to visit me here sometimes.<LINE>But more company is always appreciated!");
+                AddLine("You possess many of the adaptations that they do, even if they are much more agile than you are.");
+                AddLine("You also possess the mark of communication, though no iterator in this facility could have given it to you.");
+                AddLine("You must have made a long journey to get here. I am sorry to say, that I have nothing for you. Not even my memories.");
+                AddLine("Or did I say that already?");
             }
         }
 
-        void i(string text)
+        void AddLine(string text)
         {
             self.events.Add(new Conversation.TextEvent(self, 0, text, 0));
         }
