@@ -18,13 +18,13 @@ public static class Ant
         {
             // The constructor lookup must list Room then Vector2 exactly as On.Ant does. Otherwise
             // the IL edit and the On hook would target different constructors, or none.
-            HookEndpointManager.Modify<On.Ant.hook_ctor>((System.Reflection.MethodBase)typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Modify<On.Ant.hook_ctor>(typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
         }
 
         remove
         {
             // Unmodify needs the same delegate instance that was passed to Modify.
-            HookEndpointManager.Unmodify<On.Ant.hook_ctor>((System.Reflection.MethodBase)typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Unmodify<On.Ant.hook_ctor>(typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
         }
     }
 
@@ -33,12 +33,12 @@ public static class Ant
         add
         {
             // Update is matched with its bool parameter, the same signature used by On.Ant.Update.
-            HookEndpointManager.Modify<On.Ant.hook_Update>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
+            HookEndpointManager.Modify<On.Ant.hook_Update>(typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Unmodify<On.Ant.hook_Update>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
+            HookEndpointManager.Unmodify<On.Ant.hook_Update>(typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
         }
     }
 
@@ -47,12 +47,12 @@ public static class Ant
         add
         {
             // The empty Type array restricts the match to the parameterless Act overload.
-            HookEndpointManager.Modify<On.Ant.hook_Act>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            HookEndpointManager.Modify<On.Ant.hook_Act>(typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         remove
         {
-            HookEndpointManager.Unmodify<On.Ant.hook_Act>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            HookEndpointManager.Unmodify<On.Ant.hook_Act>(typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 
@@ -61,12 +61,12 @@ public static class Ant
         add
         {
             // EmergeFromGround is resolved by its single Vector2 parameter.
-            HookEndpointManager.Modify<On.Ant.hook_EmergeFromGround>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Modify<On.Ant.hook_EmergeFromGround>(typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Unmodify<On.Ant.hook_EmergeFromGround>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Unmodify<On.Ant.hook_EmergeFromGround>(typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
         }
     }
 
@@ -76,12 +76,12 @@ public static class Ant
         {
             // The SpriteLeaser and RoomCamera types must keep this order to resolve to the same
             // method the On hook wraps.
-            HookEndpointManager.Modify<On.Ant.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            HookEndpointManager.Modify<On.Ant.hook_InitiateSprites>(typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Unmodify<On.Ant.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            HookEndpointManager.Unmodify<On.Ant.hook_InitiateSprites>(typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
     }
 
@@ -91,12 +91,12 @@ public static class Ant
         {
             // The four parameter types match On.Ant.hook_DrawSprites minus the orig and self
             // arguments.
-            HookEndpointManager.Modify<On.Ant.hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Modify<On.Ant.hook_DrawSprites>(typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Unmodify<On.Ant.hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Unmodify<On.Ant.hook_DrawSprites>(typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
     }
 
@@ -106,12 +106,12 @@ public static class Ant
         {
             // ApplyPalette is matched on leaser, camera and palette. A signature change must be
             // mirrored here and in On.Ant.
-            HookEndpointManager.Modify<On.Ant.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            HookEndpointManager.Modify<On.Ant.hook_ApplyPalette>(typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Unmodify<On.Ant.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            HookEndpointManager.Unmodify<On.Ant.hook_ApplyPalette>(typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace IL
             {
                 // The cast to MethodBase matches the Modify parameter type. Lookup types and order
                 // must equal the On.ctor event's.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CreatureSpasmer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CreatureSpasmer.hook_ctor>(typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::Creature),
                     typeof(bool),
@@ -25,7 +25,7 @@ namespace IL
             remove
             {
                 // Passing a manipulator that was never added to Unmodify detaches nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CreatureSpasmer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CreatureSpasmer.hook_ctor>(typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::Creature),
                     typeof(bool),
@@ -40,14 +40,14 @@ namespace IL
             add
             {
                 // Targets the same Update(bool) overload as On.CreatureSpasmer.Update.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CreatureSpasmer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CreatureSpasmer.hook_Update>(typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CreatureSpasmer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CreatureSpasmer.hook_Update>(typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);

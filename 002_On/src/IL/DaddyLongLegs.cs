@@ -21,7 +21,7 @@ namespace IL
                 // The Type array must match the constructor's parameter list exactly, in order; if
                 // the game changes the signature, GetConstructor returns null and the subscription
                 // fails instead of binding to another overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_ctor>((MethodBase)typeof(global::DaddyLongLegs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_ctor>(typeof(global::DaddyLongLegs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::AbstractCreature),
             typeof(global::World),
@@ -33,7 +33,7 @@ namespace IL
                 // Removal resolves the member again with the same flags and parameter types as the
                 // add accessor, so both must be kept identical or Unmodify will not find the
                 // change it is meant to undo.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_ctor>((MethodBase)typeof(global::DaddyLongLegs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_ctor>(typeof(global::DaddyLongLegs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::AbstractCreature),
             typeof(global::World),
@@ -50,14 +50,14 @@ namespace IL
             {
                 // An empty Type array selects only the parameterless overload, so a lookup by name
                 // alone cannot turn ambiguous if another InitiateGraphicsModule overload exists.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_InitiateGraphicsModule>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_InitiateGraphicsModule>(typeof(global::DaddyLongLegs).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_InitiateGraphicsModule>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_InitiateGraphicsModule>(typeof(global::DaddyLongLegs).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
@@ -71,7 +71,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_NewRoom>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_NewRoom>(typeof(global::DaddyLongLegs).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::Room),
                 }, null), value);
@@ -79,7 +79,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_NewRoom>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_NewRoom>(typeof(global::DaddyLongLegs).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::Room),
                 }, null), value);
@@ -93,7 +93,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_PlaceInRoom>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_PlaceInRoom>(typeof(global::DaddyLongLegs).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::Room),
                 }, null), value);
@@ -101,7 +101,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_PlaceInRoom>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_PlaceInRoom>(typeof(global::DaddyLongLegs).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::Room),
                 }, null), value);
@@ -115,14 +115,14 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Die>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Die>(typeof(global::DaddyLongLegs).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Die>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Die>(typeof(global::DaddyLongLegs).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
@@ -136,7 +136,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Update>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Update>(typeof(global::DaddyLongLegs).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Boolean),
                 }, null), value);
@@ -144,7 +144,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Update>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Update>(typeof(global::DaddyLongLegs).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Boolean),
                 }, null), value);
@@ -158,7 +158,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Act>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Act>(typeof(global::DaddyLongLegs).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
                 }, null), value);
@@ -166,7 +166,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Act>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Act>(typeof(global::DaddyLongLegs).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
                 }, null), value);
@@ -180,14 +180,14 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_CheckTentaclesForAccessibleTerrain>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("CheckTentaclesForAccessibleTerrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_CheckTentaclesForAccessibleTerrain>(typeof(global::DaddyLongLegs).GetMethod("CheckTentaclesForAccessibleTerrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_CheckTentaclesForAccessibleTerrain>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("CheckTentaclesForAccessibleTerrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_CheckTentaclesForAccessibleTerrain>(typeof(global::DaddyLongLegs).GetMethod("CheckTentaclesForAccessibleTerrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
@@ -200,7 +200,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Eat>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Eat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Eat>(typeof(global::DaddyLongLegs).GetMethod("Eat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Boolean),
                 }, null), value);
@@ -208,7 +208,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Eat>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Eat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Eat>(typeof(global::DaddyLongLegs).GetMethod("Eat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Boolean),
                 }, null), value);
@@ -223,7 +223,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Collide>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Collide>(typeof(global::DaddyLongLegs).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::PhysicalObject),
             typeof(global::System.Int32),
@@ -233,7 +233,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Collide>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Collide>(typeof(global::DaddyLongLegs).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::PhysicalObject),
             typeof(global::System.Int32),
@@ -250,7 +250,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_TerrainImpact>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("TerrainImpact", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_TerrainImpact>(typeof(global::DaddyLongLegs).GetMethod("TerrainImpact", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
             typeof(global::RWCustom.IntVector2),
@@ -261,7 +261,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_TerrainImpact>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("TerrainImpact", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_TerrainImpact>(typeof(global::DaddyLongLegs).GetMethod("TerrainImpact", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
             typeof(global::RWCustom.IntVector2),
@@ -281,7 +281,7 @@ namespace IL
             {
                 // Any change to the order or the types in this list, such as a Vector2 in place of
                 // the nullable one, makes GetMethod return null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Violence>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Violence>(typeof(global::DaddyLongLegs).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::BodyChunk),
             typeof(global::System.Nullable<global::UnityEngine.Vector2>),
@@ -295,7 +295,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Violence>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Violence>(typeof(global::DaddyLongLegs).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::BodyChunk),
             typeof(global::System.Nullable<global::UnityEngine.Vector2>),
@@ -315,7 +315,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Stun>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_Stun>(typeof(global::DaddyLongLegs).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
                 }, null), value);
@@ -323,7 +323,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Stun>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_Stun>(typeof(global::DaddyLongLegs).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
                 }, null), value);
@@ -337,7 +337,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_SpitOutOfShortCut>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_SpitOutOfShortCut>(typeof(global::DaddyLongLegs).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::RWCustom.IntVector2),
             typeof(global::Room),
@@ -347,7 +347,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_SpitOutOfShortCut>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_SpitOutOfShortCut>(typeof(global::DaddyLongLegs).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::RWCustom.IntVector2),
             typeof(global::Room),
@@ -363,7 +363,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_AppendagePosition>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("AppendagePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_AppendagePosition>(typeof(global::DaddyLongLegs).GetMethod("AppendagePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
             typeof(global::System.Int32),
@@ -372,7 +372,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_AppendagePosition>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("AppendagePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_AppendagePosition>(typeof(global::DaddyLongLegs).GetMethod("AppendagePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::System.Int32),
             typeof(global::System.Int32),
@@ -388,7 +388,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_ApplyForceOnAppendage>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("ApplyForceOnAppendage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_ApplyForceOnAppendage>(typeof(global::DaddyLongLegs).GetMethod("ApplyForceOnAppendage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::PhysicalObject.Appendage.Pos),
             typeof(global::UnityEngine.Vector2),
@@ -397,7 +397,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_ApplyForceOnAppendage>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("ApplyForceOnAppendage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_ApplyForceOnAppendage>(typeof(global::DaddyLongLegs).GetMethod("ApplyForceOnAppendage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::PhysicalObject.Appendage.Pos),
             typeof(global::UnityEngine.Vector2),
@@ -412,7 +412,7 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_CheckDaddyConsumption>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("CheckDaddyConsumption", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_CheckDaddyConsumption>(typeof(global::DaddyLongLegs).GetMethod("CheckDaddyConsumption", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::PhysicalObject),
                 }, null), value);
@@ -420,7 +420,7 @@ namespace IL
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_CheckDaddyConsumption>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("CheckDaddyConsumption", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_CheckDaddyConsumption>(typeof(global::DaddyLongLegs).GetMethod("CheckDaddyConsumption", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
             typeof(global::PhysicalObject),
                 }, null), value);
@@ -434,14 +434,14 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_ShortCutColor>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.hook_ShortCutColor>(typeof(global::DaddyLongLegs).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_ShortCutColor>((MethodBase)typeof(global::DaddyLongLegs).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.hook_ShortCutColor>(typeof(global::DaddyLongLegs).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 }, null), value);
             }
@@ -463,7 +463,7 @@ namespace IL
                     // Resolves against global::DaddyLongLegs.EatObject, not this static class of
                     // the same name; without the global:: prefix the typeof would bind to the
                     // enclosing class.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.EatObject.hook_ctor>((MethodBase)typeof(global::DaddyLongLegs.EatObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.EatObject.hook_ctor>(typeof(global::DaddyLongLegs.EatObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                 typeof(global::BodyChunk),
                 typeof(global::System.Single),
@@ -472,7 +472,7 @@ namespace IL
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.EatObject.hook_ctor>((MethodBase)typeof(global::DaddyLongLegs.EatObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.EatObject.hook_ctor>(typeof(global::DaddyLongLegs.EatObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                 typeof(global::BodyChunk),
                 typeof(global::System.Single),
@@ -495,7 +495,7 @@ namespace IL
                 {
                     // The global:: prefix is needed here for the same reason as in EatObject,
                     // since this static class shares the nested type's name.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.DaddyState.hook_ctor>((MethodBase)typeof(global::DaddyLongLegs.DaddyState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DaddyLongLegs.DaddyState.hook_ctor>(typeof(global::DaddyLongLegs.DaddyState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                 typeof(global::AbstractCreature),
                     }, null), value);
@@ -503,7 +503,7 @@ namespace IL
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.DaddyState.hook_ctor>((MethodBase)typeof(global::DaddyLongLegs.DaddyState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DaddyLongLegs.DaddyState.hook_ctor>(typeof(global::DaddyLongLegs.DaddyState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                 typeof(global::AbstractCreature),
                     }, null), value);

@@ -22,7 +22,7 @@ namespace IL {
                 // The manager is told which hook family the manipulator belongs to, so the type
                 // argument and the reflected member must describe the same method.
                 HookEndpointManager.Modify<global::On.Water.hook_ctor>(
-                    (MethodBase)typeof(global::Water).GetConstructor(
+                    typeof(global::Water).GetConstructor(
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::Room), typeof(int)}, null
                     ),
@@ -36,7 +36,7 @@ namespace IL {
                 // Pass the very delegate instance that was added. A fresh lambda with the same
                 // body is a different delegate in C#, so it would not match the attached one.
                 HookEndpointManager.Unmodify<global::On.Water.hook_ctor>(
-                    (MethodBase)typeof(global::Water).GetConstructor(
+                    typeof(global::Water).GetConstructor(
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::Room), typeof(int)}, null
                     ),
@@ -56,7 +56,7 @@ namespace IL {
                 // level. Instance excludes static methods, so a static Update would not be found
                 // here.
                 HookEndpointManager.Modify<global::On.Water.hook_Update>(
-                    (MethodBase)typeof(global::Water).GetMethod("Update",
+                    typeof(global::Water).GetMethod("Update",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {}, null
                     ),
@@ -67,7 +67,7 @@ namespace IL {
             // parameter list in step with the add accessor above.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_Update>(
-                    (MethodBase)typeof(global::Water).GetMethod("Update",
+                    typeof(global::Water).GetMethod("Update",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {}, null
                     ),
@@ -84,7 +84,7 @@ namespace IL {
             // parameters would not be picked up by this lookup.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_ThroughSurfaceSound>(
-                    (MethodBase)typeof(global::Water).GetMethod("ThroughSurfaceSound",
+                    typeof(global::Water).GetMethod("ThroughSurfaceSound",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::BodyChunk)}, null
                     ),
@@ -94,7 +94,7 @@ namespace IL {
             // Detach with the same manipulator instance that was attached to ThroughSurfaceSound.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_ThroughSurfaceSound>(
-                    (MethodBase)typeof(global::Water).GetMethod("ThroughSurfaceSound",
+                    typeof(global::Water).GetMethod("ThroughSurfaceSound",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::BodyChunk)}, null
                     ),
@@ -111,7 +111,7 @@ namespace IL {
             // Correcting the string here would stop the lookup from finding the method.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_SurfaceLeftAndRightBoundries>(
-                    (MethodBase)typeof(global::Water).GetMethod("SurfaceLeftAndRightBoundries",
+                    typeof(global::Water).GetMethod("SurfaceLeftAndRightBoundries",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {}, null
                     ),
@@ -122,7 +122,7 @@ namespace IL {
             // is resolved.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_SurfaceLeftAndRightBoundries>(
-                    (MethodBase)typeof(global::Water).GetMethod("SurfaceLeftAndRightBoundries",
+                    typeof(global::Water).GetMethod("SurfaceLeftAndRightBoundries",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {}, null
                     ),
@@ -139,7 +139,7 @@ namespace IL {
             // selected.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_PreviousSurfacePoint>(
-                    (MethodBase)typeof(global::Water).GetMethod("PreviousSurfacePoint",
+                    typeof(global::Water).GetMethod("PreviousSurfacePoint",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -150,7 +150,7 @@ namespace IL {
             // before detaching.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_PreviousSurfacePoint>(
-                    (MethodBase)typeof(global::Water).GetMethod("PreviousSurfacePoint",
+                    typeof(global::Water).GetMethod("PreviousSurfacePoint",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -166,7 +166,7 @@ namespace IL {
             // The signature is a single float, matched exactly, as for PreviousSurfacePoint above.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_ClosestSurfacePoint>(
-                    (MethodBase)typeof(global::Water).GetMethod("ClosestSurfacePoint",
+                    typeof(global::Water).GetMethod("ClosestSurfacePoint",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -176,7 +176,7 @@ namespace IL {
             // Detaching needs the same delegate instance and the same resolved method.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_ClosestSurfacePoint>(
-                    (MethodBase)typeof(global::Water).GetMethod("ClosestSurfacePoint",
+                    typeof(global::Water).GetMethod("ClosestSurfacePoint",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -192,7 +192,7 @@ namespace IL {
             // Exact parameter types pick DetailedWaterLevel(float) out of any overloads.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_DetailedWaterLevel>(
-                    (MethodBase)typeof(global::Water).GetMethod("DetailedWaterLevel",
+                    typeof(global::Water).GetMethod("DetailedWaterLevel",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -202,7 +202,7 @@ namespace IL {
             // This lookup mirrors the add accessor, so both sides agree on the member.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_DetailedWaterLevel>(
-                    (MethodBase)typeof(global::Water).GetMethod("DetailedWaterLevel",
+                    typeof(global::Water).GetMethod("DetailedWaterLevel",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -220,7 +220,7 @@ namespace IL {
             // parameters for the lookup to match.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_IsTileAccessible>(
-                    (MethodBase)typeof(global::Water).GetMethod("IsTileAccessible",
+                    typeof(global::Water).GetMethod("IsTileAccessible",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RWCustom.IntVector2), typeof(CreatureTemplate)}, null
                     ),
@@ -231,7 +231,7 @@ namespace IL {
             // must equal the order used in the add accessor.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_IsTileAccessible>(
-                    (MethodBase)typeof(global::Water).GetMethod("IsTileAccessible",
+                    typeof(global::Water).GetMethod("IsTileAccessible",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RWCustom.IntVector2), typeof(CreatureTemplate)}, null
                     ),
@@ -248,7 +248,7 @@ namespace IL {
             // case-sensitive with these flags, so changing the case breaks the lookup.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_shiftWithInversion>(
-                    (MethodBase)typeof(global::Water).GetMethod("shiftWithInversion",
+                    typeof(global::Water).GetMethod("shiftWithInversion",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(UnityEngine.Vector2)}, null
                     ),
@@ -259,7 +259,7 @@ namespace IL {
             // match.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_shiftWithInversion>(
-                    (MethodBase)typeof(global::Water).GetMethod("shiftWithInversion",
+                    typeof(global::Water).GetMethod("shiftWithInversion",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(UnityEngine.Vector2)}, null
                     ),
@@ -275,7 +275,7 @@ namespace IL {
             // A single RoomCamera argument selects this method.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_FindFirstVisibleTriangle>(
-                    (MethodBase)typeof(global::Water).GetMethod("FindFirstVisibleTriangle",
+                    typeof(global::Water).GetMethod("FindFirstVisibleTriangle",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera)}, null
                     ),
@@ -285,7 +285,7 @@ namespace IL {
             // Detach through the same resolved method and the same delegate instance.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_FindFirstVisibleTriangle>(
-                    (MethodBase)typeof(global::Water).GetMethod("FindFirstVisibleTriangle",
+                    typeof(global::Water).GetMethod("FindFirstVisibleTriangle",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera)}, null
                     ),
@@ -302,7 +302,7 @@ namespace IL {
             // all three being float.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_WaterfallHitSurface>(
-                    (MethodBase)typeof(global::Water).GetMethod("WaterfallHitSurface",
+                    typeof(global::Water).GetMethod("WaterfallHitSurface",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float), typeof(float), typeof(float)}, null
                     ),
@@ -312,7 +312,7 @@ namespace IL {
             // The parameter list must stay identical to the add accessor's three floats.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_WaterfallHitSurface>(
-                    (MethodBase)typeof(global::Water).GetMethod("WaterfallHitSurface",
+                    typeof(global::Water).GetMethod("WaterfallHitSurface",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float), typeof(float), typeof(float)}, null
                     ),
@@ -328,7 +328,7 @@ namespace IL {
             // A single float parameter identifies GeneralUpsetSurface.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_GeneralUpsetSurface>(
-                    (MethodBase)typeof(global::Water).GetMethod("GeneralUpsetSurface",
+                    typeof(global::Water).GetMethod("GeneralUpsetSurface",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -338,7 +338,7 @@ namespace IL {
             // This accessor mirrors the add accessor for detaching.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_GeneralUpsetSurface>(
-                    (MethodBase)typeof(global::Water).GetMethod("GeneralUpsetSurface",
+                    typeof(global::Water).GetMethod("GeneralUpsetSurface",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(float)}, null
                     ),
@@ -356,7 +356,7 @@ namespace IL {
             // Explosion(Explosion). A wrong array would attach to the other overload or to none.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_Explosion_Vector2_float_float>(
-                    (MethodBase)typeof(global::Water).GetMethod("Explosion",
+                    typeof(global::Water).GetMethod("Explosion",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(UnityEngine.Vector2), typeof(float), typeof(float)}, null
                     ),
@@ -367,7 +367,7 @@ namespace IL {
             // overload and not Explosion(Explosion).
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_Explosion_Vector2_float_float>(
-                    (MethodBase)typeof(global::Water).GetMethod("Explosion",
+                    typeof(global::Water).GetMethod("Explosion",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(UnityEngine.Vector2), typeof(float), typeof(float)}, null
                     ),
@@ -385,7 +385,7 @@ namespace IL {
             // with the nested IL and On names.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_Explosion_Explosion>(
-                    (MethodBase)typeof(global::Water).GetMethod("Explosion",
+                    typeof(global::Water).GetMethod("Explosion",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::Explosion)}, null
                     ),
@@ -395,7 +395,7 @@ namespace IL {
             // Remove through the same overload that was resolved when the manipulator was added.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_Explosion_Explosion>(
-                    (MethodBase)typeof(global::Water).GetMethod("Explosion",
+                    typeof(global::Water).GetMethod("Explosion",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::Explosion)}, null
                     ),
@@ -412,7 +412,7 @@ namespace IL {
             // This is not the RippleWave hook class declared further down in this file.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_Ripple>(
-                    (MethodBase)typeof(global::Water).GetMethod("Ripple",
+                    typeof(global::Water).GetMethod("Ripple",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::Water.RippleWave)}, null
                     ),
@@ -422,7 +422,7 @@ namespace IL {
             // The same nested parameter type must be used here for the lookup to match.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_Ripple>(
-                    (MethodBase)typeof(global::Water).GetMethod("Ripple",
+                    typeof(global::Water).GetMethod("Ripple",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::Water.RippleWave)}, null
                     ),
@@ -439,7 +439,7 @@ namespace IL {
             // in that order.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_InitiateSprites>(
-                    (MethodBase)typeof(global::Water).GetMethod("InitiateSprites",
+                    typeof(global::Water).GetMethod("InitiateSprites",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null
                     ),
@@ -449,7 +449,7 @@ namespace IL {
             // Detaching needs the same two-type signature as the add accessor.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_InitiateSprites>(
-                    (MethodBase)typeof(global::Water).GetMethod("InitiateSprites",
+                    typeof(global::Water).GetMethod("InitiateSprites",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null
                     ),
@@ -466,7 +466,7 @@ namespace IL {
             // UnityEngine.Vector2. All four must match in type and order.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_DrawSprites>(
-                    (MethodBase)typeof(global::Water).GetMethod("DrawSprites",
+                    typeof(global::Water).GetMethod("DrawSprites",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2)}, null
                     ),
@@ -476,7 +476,7 @@ namespace IL {
             // This accessor mirrors the four-type lookup of the add accessor.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_DrawSprites>(
-                    (MethodBase)typeof(global::Water).GetMethod("DrawSprites",
+                    typeof(global::Water).GetMethod("DrawSprites",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2)}, null
                     ),
@@ -492,7 +492,7 @@ namespace IL {
             // RoomPalette is the third parameter and is included in the match.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_ApplyPalette>(
-                    (MethodBase)typeof(global::Water).GetMethod("ApplyPalette",
+                    typeof(global::Water).GetMethod("ApplyPalette",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null
                     ),
@@ -502,7 +502,7 @@ namespace IL {
             // The lookup stays identical to the add accessor for ApplyPalette.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_ApplyPalette>(
-                    (MethodBase)typeof(global::Water).GetMethod("ApplyPalette",
+                    typeof(global::Water).GetMethod("ApplyPalette",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null
                     ),
@@ -518,7 +518,7 @@ namespace IL {
             // FContainer is resolved through global::, as the third parameter of AddToContainer.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_AddToContainer>(
-                    (MethodBase)typeof(global::Water).GetMethod("AddToContainer",
+                    typeof(global::Water).GetMethod("AddToContainer",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null
                     ),
@@ -528,7 +528,7 @@ namespace IL {
             // Detach using the same resolved AddToContainer and delegate.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_AddToContainer>(
-                    (MethodBase)typeof(global::Water).GetMethod("AddToContainer",
+                    typeof(global::Water).GetMethod("AddToContainer",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null
                     ),
@@ -544,7 +544,7 @@ namespace IL {
             // An empty Type array selects only a parameterless Destroy.
             add {
                 HookEndpointManager.Modify<global::On.Water.hook_Destroy>(
-                    (MethodBase)typeof(global::Water).GetMethod("Destroy",
+                    typeof(global::Water).GetMethod("Destroy",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {}, null
                     ),
@@ -554,7 +554,7 @@ namespace IL {
             // This accessor mirrors the add accessor's parameterless lookup.
             remove {
                 HookEndpointManager.Unmodify<global::On.Water.hook_Destroy>(
-                    (MethodBase)typeof(global::Water).GetMethod("Destroy",
+                    typeof(global::Water).GetMethod("Destroy",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] {}, null
                     ),
@@ -576,7 +576,7 @@ namespace IL {
                 // excludes the static type initializer.
                 add {
                     HookEndpointManager.Modify<global::On.Water.WaterSoundObject.hook_ctor>(
-                        (MethodBase)typeof(global::Water.WaterSoundObject).GetConstructor(
+                        typeof(global::Water.WaterSoundObject).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {}, null
                         ),
@@ -586,7 +586,7 @@ namespace IL {
                 // Removal resolves the same parameterless constructor.
                 remove {
                     HookEndpointManager.Unmodify<global::On.Water.WaterSoundObject.hook_ctor>(
-                        (MethodBase)typeof(global::Water.WaterSoundObject).GetConstructor(
+                        typeof(global::Water.WaterSoundObject).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {}, null
                         ),
@@ -608,7 +608,7 @@ namespace IL {
                 // The nested SurfacePoint constructor is matched on a single UnityEngine.Vector2.
                 add {
                     HookEndpointManager.Modify<global::On.Water.SurfacePoint.hook_ctor>(
-                        (MethodBase)typeof(global::Water.SurfacePoint).GetConstructor(
+                        typeof(global::Water.SurfacePoint).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {typeof(UnityEngine.Vector2)}, null
                         ),
@@ -618,7 +618,7 @@ namespace IL {
                 // The lookup mirrors the add accessor for the SurfacePoint constructor.
                 remove {
                     HookEndpointManager.Unmodify<global::On.Water.SurfacePoint.hook_ctor>(
-                        (MethodBase)typeof(global::Water.SurfacePoint).GetConstructor(
+                        typeof(global::Water.SurfacePoint).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {typeof(UnityEngine.Vector2)}, null
                         ),
@@ -641,7 +641,7 @@ namespace IL {
                 // order matters for the match.
                 add {
                     HookEndpointManager.Modify<global::On.Water.BubbleEmitter.hook_ctor>(
-                        (MethodBase)typeof(global::Water.BubbleEmitter).GetConstructor(
+                        typeof(global::Water.BubbleEmitter).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {typeof(global::Water), typeof(global::BodyChunk), typeof(float), typeof(float)}, null
                         ),
@@ -651,7 +651,7 @@ namespace IL {
                 // The same four-type signature is used for removal.
                 remove {
                     HookEndpointManager.Unmodify<global::On.Water.BubbleEmitter.hook_ctor>(
-                        (MethodBase)typeof(global::Water.BubbleEmitter).GetConstructor(
+                        typeof(global::Water.BubbleEmitter).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {typeof(global::Water), typeof(global::BodyChunk), typeof(float), typeof(float)}, null
                         ),
@@ -668,7 +668,7 @@ namespace IL {
                 // Water.Update above.
                 add {
                     HookEndpointManager.Modify<global::On.Water.BubbleEmitter.hook_Update>(
-                        (MethodBase)typeof(global::Water.BubbleEmitter).GetMethod("Update",
+                        typeof(global::Water.BubbleEmitter).GetMethod("Update",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {}, null
                         ),
@@ -678,7 +678,7 @@ namespace IL {
                 // Detaching resolves BubbleEmitter.Update the same way as the add accessor.
                 remove {
                     HookEndpointManager.Unmodify<global::On.Water.BubbleEmitter.hook_Update>(
-                        (MethodBase)typeof(global::Water.BubbleEmitter).GetMethod("Update",
+                        typeof(global::Water.BubbleEmitter).GetMethod("Update",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {}, null
                         ),
@@ -701,7 +701,7 @@ namespace IL {
                 // must match exactly.
                 add {
                     HookEndpointManager.Modify<global::On.Water.RippleWave.hook_ctor>(
-                        (MethodBase)typeof(global::Water.RippleWave).GetConstructor(
+                        typeof(global::Water.RippleWave).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {typeof(global::Water), typeof(UnityEngine.Vector2), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float)}, null
                         ),
@@ -711,7 +711,7 @@ namespace IL {
                 // The seven-type list here must equal the one in the add accessor.
                 remove {
                     HookEndpointManager.Unmodify<global::On.Water.RippleWave.hook_ctor>(
-                        (MethodBase)typeof(global::Water.RippleWave).GetConstructor(
+                        typeof(global::Water.RippleWave).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {typeof(global::Water), typeof(UnityEngine.Vector2), typeof(float), typeof(float), typeof(float), typeof(float), typeof(float)}, null
                         ),
@@ -728,7 +728,7 @@ namespace IL {
                 // hooks in this file.
                 add {
                     HookEndpointManager.Modify<global::On.Water.RippleWave.hook_Update>(
-                        (MethodBase)typeof(global::Water.RippleWave).GetMethod("Update",
+                        typeof(global::Water.RippleWave).GetMethod("Update",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {}, null
                         ),
@@ -738,7 +738,7 @@ namespace IL {
                 // Removal mirrors the add accessor's lookup for RippleWave.Update.
                 remove {
                     HookEndpointManager.Unmodify<global::On.Water.RippleWave.hook_Update>(
-                        (MethodBase)typeof(global::Water.RippleWave).GetMethod("Update",
+                        typeof(global::Water.RippleWave).GetMethod("Update",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {}, null
                         ),

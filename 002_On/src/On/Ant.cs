@@ -29,14 +29,14 @@ public static class Ant
             // The Type array holding Room and Vector2 selects the two-argument constructor. It
             // must list the same types as orig_ctor, or the detour will not match the target's
             // signature.
-            HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Add<hook_ctor>(typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
         }
 
         remove
         {
             // Removal only detaches a handler when given the same delegate instance that was
             // added. A fresh lambda leaves the original hook in place.
-            HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Remove<hook_ctor>(typeof(global::Ant).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
         }
     }
 
@@ -52,12 +52,12 @@ public static class Ant
         {
             // Update is resolved by name plus its bool parameter. An unrelated overload with a
             // different signature is not affected.
-            HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
+            HookEndpointManager.Add<hook_Update>(typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
+            HookEndpointManager.Remove<hook_Update>(typeof(global::Ant).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
         }
     }
 
@@ -73,12 +73,12 @@ public static class Ant
         {
             // Both Public and NonPublic are searched so that private members are hookable. Static
             // methods are excluded because only Instance is set.
-            HookEndpointManager.Add<hook_Act>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            HookEndpointManager.Add<hook_Act>(typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         remove
         {
-            HookEndpointManager.Remove<hook_Act>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            HookEndpointManager.Remove<hook_Act>(typeof(global::Ant).GetMethod("Act", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 
@@ -92,12 +92,12 @@ public static class Ant
     {
         add
         {
-            HookEndpointManager.Add<hook_EmergeFromGround>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Add<hook_EmergeFromGround>(typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Remove<hook_EmergeFromGround>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Remove<hook_EmergeFromGround>(typeof(global::Ant).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(UnityEngine.Vector2) }, null), value);
         }
     }
 
@@ -111,12 +111,12 @@ public static class Ant
     {
         add
         {
-            HookEndpointManager.Add<hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Remove<hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Ant).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
     }
 
@@ -130,12 +130,12 @@ public static class Ant
     {
         add
         {
-            HookEndpointManager.Add<hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Add<hook_DrawSprites>(typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Remove<hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::Ant).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
     }
 
@@ -151,12 +151,12 @@ public static class Ant
         {
             // A null MethodBase from a renamed or re-signed method cannot be hooked. The add
             // accessor does no check of its own before passing it on.
-            HookEndpointManager.Add<hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
 
         remove
         {
-            HookEndpointManager.Remove<hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::Ant).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
     }
 }

@@ -20,11 +20,11 @@ namespace On
 			{
 				// An empty Type array matches only the parameterless overload. Without it, the
 				// lookup would not accept just any overload with this name.
-				HookEndpointManager.Add<hook_ClassMechanicsSpearmaster>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ClassMechanicsSpearmaster>(typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ClassMechanicsSpearmaster>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ClassMechanicsSpearmaster>(typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -36,11 +36,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_InitChatLog>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_InitChatLog>(typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_InitChatLog>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_InitChatLog>(typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), (Delegate)value);
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ProcessChatLog>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ProcessChatLog>(typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ProcessChatLog>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ProcessChatLog>(typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_CanBeGrabbed>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_CanBeGrabbed>(typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_CanBeGrabbed>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_CanBeGrabbed>(typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), (Delegate)value);
 			}
 		}
 
@@ -76,11 +76,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_SetMalnourished>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_SetMalnourished>(typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_SetMalnourished>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_SetMalnourished>(typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_AddFood>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_AddFood>(typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_AddFood>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_AddFood>(typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_FoodInRoom_bool>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_FoodInRoom_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_FoodInRoom_bool>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_FoodInRoom_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_FoodInRoom_Room_bool>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Add<hook_FoodInRoom_Room_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(global::Room),
 					typeof(bool)
@@ -134,7 +134,7 @@ namespace On
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_FoodInRoom_Room_bool>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Remove<hook_FoodInRoom_Room_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(global::Room),
 					typeof(bool)
@@ -146,11 +146,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ObjectCountsAsFood>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_ObjectCountsAsFood>(typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ObjectCountsAsFood>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ObjectCountsAsFood>(typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), (Delegate)value);
 			}
 		}
 
@@ -158,11 +158,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_AerobicIncrease>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_AerobicIncrease>(typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_AerobicIncrease>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_AerobicIncrease>(typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace On
 			{
 				// The AbstractCreature, World order must match the constructor exactly. Otherwise
 				// the lookup returns null instead of a constructor.
-				HookEndpointManager.Add<hook_ctor>((MethodBase)(MethodBase)typeof(global::Player).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Add<hook_ctor>(typeof(global::Player).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -184,7 +184,7 @@ namespace On
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)(MethodBase)typeof(global::Player).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::Player).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -196,11 +196,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_InitiateGraphicsModule>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_InitiateGraphicsModule>(typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_InitiateGraphicsModule>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_InitiateGraphicsModule>(typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -208,11 +208,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RemoveGraphicsModule>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_RemoveGraphicsModule>(typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RemoveGraphicsModule>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_RemoveGraphicsModule>(typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -220,11 +220,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Deafen>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Deafen>(typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Deafen>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Deafen>(typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 		}
 
@@ -236,11 +236,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Update>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Update>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_GraphicsModuleUpdated>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Add<hook_GraphicsModuleUpdated>(typeof(global::Player).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(bool),
 					typeof(bool)
@@ -260,7 +260,7 @@ namespace On
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_GraphicsModuleUpdated>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Remove<hook_GraphicsModuleUpdated>(typeof(global::Player).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(bool),
 					typeof(bool)
@@ -276,11 +276,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_checkInput>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_checkInput>(typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_checkInput>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_checkInput>(typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -288,11 +288,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Blink>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Blink>(typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Blink>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Blink>(typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 		}
 
@@ -307,11 +307,11 @@ namespace On
 			{
 				// The RainWorldGame parameter is the whole signature of the static target.
 				// Handlers receive no Player instance.
-				HookEndpointManager.Add<hook_PyroDeathThreshold>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_PyroDeathThreshold>(typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_PyroDeathThreshold>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_PyroDeathThreshold>(typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), (Delegate)value);
 			}
 		}
 
@@ -319,11 +319,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_LungUpdate>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_LungUpdate>(typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_LungUpdate>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_LungUpdate>(typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -331,11 +331,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_DepleteSwarmRoom>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_DepleteSwarmRoom>(typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_DepleteSwarmRoom>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_DepleteSwarmRoom>(typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Collide>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Add<hook_Collide>(typeof(global::Player).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -356,7 +356,7 @@ namespace On
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Collide>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Remove<hook_Collide>(typeof(global::Player).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -373,7 +373,7 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_TerrainImpact>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("TerrainImpact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Add<hook_TerrainImpact>(typeof(global::Player).GetMethod("TerrainImpact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(int),
 					typeof(global::RWCustom.IntVector2),
@@ -383,7 +383,7 @@ namespace On
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_TerrainImpact>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("TerrainImpact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Remove<hook_TerrainImpact>(typeof(global::Player).GetMethod("TerrainImpact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(int),
 					typeof(global::RWCustom.IntVector2),
@@ -401,11 +401,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Die>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Die>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -415,11 +415,11 @@ namespace On
 			{
 				// Grasp is a type nested inside Creature, so it is referenced as Creature.Grasp
 				// rather than through a namespace.
-				HookEndpointManager.Add<hook_Grabbed>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Grabbed>(typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Grabbed>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Grabbed>(typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), (Delegate)value);
 			}
 		}
 
@@ -431,11 +431,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Stun>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Stun>(typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Stun>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Stun>(typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
 			}
 		}
 
@@ -447,11 +447,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_AddQuarterFood>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_AddQuarterFood>(typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_AddQuarterFood>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_AddQuarterFood>(typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -459,11 +459,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_SleepUpdate>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_SleepUpdate>(typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_SleepUpdate>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_SleepUpdate>(typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -471,11 +471,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ShortCutColor>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ShortCutColor>(typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ShortCutColor>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ShortCutColor>(typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -487,7 +487,7 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_SpitOutOfShortCut>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("SpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Add<hook_SpitOutOfShortCut>(typeof(global::Player).GetMethod("SpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
@@ -496,7 +496,7 @@ namespace On
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_SpitOutOfShortCut>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("SpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+				HookEndpointManager.Remove<hook_SpitOutOfShortCut>(typeof(global::Player).GetMethod("SpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
@@ -514,11 +514,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_GetOwnerType>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_GetOwnerType>(typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_GetOwnerType>((MethodBase)(MethodBase)typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_GetOwnerType>(typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace On
             {
                 // The constructor is matched on (Creature, bool, int), the order given in
                 // orig_ctor as crit, allowDead and duration.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CreatureSpasmer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CreatureSpasmer.hook_ctor>(typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::Creature),
                     typeof(bool),
@@ -22,7 +22,7 @@ namespace On
             remove
             {
                 // Removal repeats the add lookup so the detour is taken off the same constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CreatureSpasmer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CreatureSpasmer.hook_ctor>(typeof(global::CreatureSpasmer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::Creature),
                     typeof(bool),
@@ -38,14 +38,14 @@ namespace On
             {
                 // Update(bool) is resolved the same way as NeuronSpark's Update, by name plus a
                 // single bool parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CreatureSpasmer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CreatureSpasmer.hook_Update>(typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CreatureSpasmer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CreatureSpasmer.hook_Update>(typeof(global::CreatureSpasmer).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);

@@ -13,13 +13,13 @@ namespace On {
             add {
                 // Public, NonPublic and Instance are combined so the lookup finds the method
                 // whatever its access level, but never a static overload with the same parameters.
-                HookEndpointManager.Add<hook_SetDoubleReachUpConnectionParams>((MethodBase)typeof(global::CreatureTemplate).GetMethod("SetDoubleReachUpConnectionParams", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility) }, null), value);
+                HookEndpointManager.Add<hook_SetDoubleReachUpConnectionParams>(typeof(global::CreatureTemplate).GetMethod("SetDoubleReachUpConnectionParams", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility) }, null), value);
             }
             remove {
                 // Remove must resolve the same MethodBase as the matching add, with the same
                 // delegate instance, or the earlier hook stays attached; keep the type array
                 // identical to the one in add.
-                HookEndpointManager.Remove<hook_SetDoubleReachUpConnectionParams>((MethodBase)typeof(global::CreatureTemplate).GetMethod("SetDoubleReachUpConnectionParams", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility) }, null), value);
+                HookEndpointManager.Remove<hook_SetDoubleReachUpConnectionParams>(typeof(global::CreatureTemplate).GetMethod("SetDoubleReachUpConnectionParams", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility), typeof(global::AItile.Accessibility) }, null), value);
             }
         }
         
@@ -33,10 +33,10 @@ namespace On {
                 // The generic list types must be closed over TileTypeResistance and
                 // TileConnectionResistance exactly; an open List<> or a different element type
                 // would not match this constructor.
-                HookEndpointManager.Add<hook_ctor_Type_CreatureTemplate_List1_List1_Relationship>((MethodBase)typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Type), typeof(global::CreatureTemplate), typeof(global::System.Collections.Generic.List<global::TileTypeResistance>), typeof(global::System.Collections.Generic.List<global::TileConnectionResistance>), typeof(global::CreatureTemplate.Relationship) }, null), value);
+                HookEndpointManager.Add<hook_ctor_Type_CreatureTemplate_List1_List1_Relationship>(typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Type), typeof(global::CreatureTemplate), typeof(global::System.Collections.Generic.List<global::TileTypeResistance>), typeof(global::System.Collections.Generic.List<global::TileConnectionResistance>), typeof(global::CreatureTemplate.Relationship) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_Type_CreatureTemplate_List1_List1_Relationship>((MethodBase)typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Type), typeof(global::CreatureTemplate), typeof(global::System.Collections.Generic.List<global::TileTypeResistance>), typeof(global::System.Collections.Generic.List<global::TileConnectionResistance>), typeof(global::CreatureTemplate.Relationship) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_Type_CreatureTemplate_List1_List1_Relationship>(typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Type), typeof(global::CreatureTemplate), typeof(global::System.Collections.Generic.List<global::TileTypeResistance>), typeof(global::System.Collections.Generic.List<global::TileConnectionResistance>), typeof(global::CreatureTemplate.Relationship) }, null), value);
             }
         }
         
@@ -48,10 +48,10 @@ namespace On {
             add {
                 // Constructor hooks take the half-built instance as self; a hook that never calls
                 // orig leaves every field the original constructor would set unassigned.
-                HookEndpointManager.Add<hook_ctor_CreatureTemplate>((MethodBase)typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
+                HookEndpointManager.Add<hook_ctor_CreatureTemplate>(typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_CreatureTemplate>((MethodBase)typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_CreatureTemplate>(typeof(global::CreatureTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
             }
         }
         
@@ -61,10 +61,10 @@ namespace On {
         /// </summary>
         public static event hook_SetNodeType SetNodeType {
             add {
-                HookEndpointManager.Add<hook_SetNodeType>((MethodBase)typeof(global::CreatureTemplate).GetMethod("SetNodeType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractRoomNode.Type), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_SetNodeType>(typeof(global::CreatureTemplate).GetMethod("SetNodeType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractRoomNode.Type), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetNodeType>((MethodBase)typeof(global::CreatureTemplate).GetMethod("SetNodeType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractRoomNode.Type), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_SetNodeType>(typeof(global::CreatureTemplate).GetMethod("SetNodeType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractRoomNode.Type), typeof(bool) }, null), value);
             }
         }
         
@@ -74,37 +74,37 @@ namespace On {
         /// </summary>
         public static event hook_ConnectionResistance ConnectionResistance {
             add {
-                HookEndpointManager.Add<hook_ConnectionResistance>((MethodBase)typeof(global::CreatureTemplate).GetMethod("ConnectionResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection.MovementType) }, null), value);
+                HookEndpointManager.Add<hook_ConnectionResistance>(typeof(global::CreatureTemplate).GetMethod("ConnectionResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection.MovementType) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ConnectionResistance>((MethodBase)typeof(global::CreatureTemplate).GetMethod("ConnectionResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection.MovementType) }, null), value);
+                HookEndpointManager.Remove<hook_ConnectionResistance>(typeof(global::CreatureTemplate).GetMethod("ConnectionResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection.MovementType) }, null), value);
             }
         }
         
         public static event hook_AccessibilityResistance AccessibilityResistance {
             add {
-                HookEndpointManager.Add<hook_AccessibilityResistance>((MethodBase)typeof(global::CreatureTemplate).GetMethod("AccessibilityResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility) }, null), value);
+                HookEndpointManager.Add<hook_AccessibilityResistance>(typeof(global::CreatureTemplate).GetMethod("AccessibilityResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AccessibilityResistance>((MethodBase)typeof(global::CreatureTemplate).GetMethod("AccessibilityResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility) }, null), value);
+                HookEndpointManager.Remove<hook_AccessibilityResistance>(typeof(global::CreatureTemplate).GetMethod("AccessibilityResistance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AItile.Accessibility) }, null), value);
             }
         }
         
         public static event hook_MovementLegalInRelationToWater MovementLegalInRelationToWater {
             add {
-                HookEndpointManager.Add<hook_MovementLegalInRelationToWater>((MethodBase)typeof(global::CreatureTemplate).GetMethod("MovementLegalInRelationToWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_MovementLegalInRelationToWater>(typeof(global::CreatureTemplate).GetMethod("MovementLegalInRelationToWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_MovementLegalInRelationToWater>((MethodBase)typeof(global::CreatureTemplate).GetMethod("MovementLegalInRelationToWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_MovementLegalInRelationToWater>(typeof(global::CreatureTemplate).GetMethod("MovementLegalInRelationToWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
             }
         }
         
         public static event hook_AbstractSubmersionLegal AbstractSubmersionLegal {
             add {
-                HookEndpointManager.Add<hook_AbstractSubmersionLegal>((MethodBase)typeof(global::CreatureTemplate).GetMethod("AbstractSubmersionLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_AbstractSubmersionLegal>(typeof(global::CreatureTemplate).GetMethod("AbstractSubmersionLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AbstractSubmersionLegal>((MethodBase)typeof(global::CreatureTemplate).GetMethod("AbstractSubmersionLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_AbstractSubmersionLegal>(typeof(global::CreatureTemplate).GetMethod("AbstractSubmersionLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
         
@@ -114,10 +114,10 @@ namespace On {
         /// </summary>
         public static event hook_TopAncestor TopAncestor {
             add {
-                HookEndpointManager.Add<hook_TopAncestor>((MethodBase)typeof(global::CreatureTemplate).GetMethod("TopAncestor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_TopAncestor>(typeof(global::CreatureTemplate).GetMethod("TopAncestor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_TopAncestor>((MethodBase)typeof(global::CreatureTemplate).GetMethod("TopAncestor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_TopAncestor>(typeof(global::CreatureTemplate).GetMethod("TopAncestor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         
@@ -127,10 +127,10 @@ namespace On {
         /// </summary>
         public static event hook_CreatureRelationship_Creature CreatureRelationship_Creature {
             add {
-                HookEndpointManager.Add<hook_CreatureRelationship_Creature>((MethodBase)typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
+                HookEndpointManager.Add<hook_CreatureRelationship_Creature>(typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CreatureRelationship_Creature>((MethodBase)typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
+                HookEndpointManager.Remove<hook_CreatureRelationship_Creature>(typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
             }
         }
         
@@ -140,10 +140,10 @@ namespace On {
         /// </summary>
         public static event hook_CreatureRelationship_CreatureTemplate CreatureRelationship_CreatureTemplate {
             add {
-                HookEndpointManager.Add<hook_CreatureRelationship_CreatureTemplate>((MethodBase)typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
+                HookEndpointManager.Add<hook_CreatureRelationship_CreatureTemplate>(typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CreatureRelationship_CreatureTemplate>((MethodBase)typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
+                HookEndpointManager.Remove<hook_CreatureRelationship_CreatureTemplate>(typeof(global::CreatureTemplate).GetMethod("CreatureRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate) }, null), value);
             }
         }
         
@@ -212,10 +212,10 @@ namespace On {
                     // global::CreatureTemplate.WaterRelationship is spelled out because the nested
                     // static class here has the same simple name and would otherwise shadow the
                     // game type.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.WaterRelationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::CreatureTemplate.WaterRelationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.WaterRelationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::CreatureTemplate.WaterRelationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
                 }
             }
 
@@ -242,10 +242,10 @@ namespace On {
         public static class Type {
             public static event hook_ctor ctor {
                 add {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::CreatureTemplate.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::CreatureTemplate.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
                 }
             }
 
@@ -300,28 +300,28 @@ namespace On {
             /// </summary>
             public static event hook_Equals_object Equals_object {
                 add {
-                    HookEndpointManager.Add<hook_Equals_object>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+                    HookEndpointManager.Add<hook_Equals_object>(typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_Equals_object>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+                    HookEndpointManager.Remove<hook_Equals_object>(typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
                 }
             }
             
             public static event hook_Equals_Relationship Equals_Relationship {
                 add {
-                    HookEndpointManager.Add<hook_Equals_Relationship>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
+                    HookEndpointManager.Add<hook_Equals_Relationship>(typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_Equals_Relationship>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
+                    HookEndpointManager.Remove<hook_Equals_Relationship>(typeof(global::CreatureTemplate.Relationship).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
                 }
             }
             
             public static event hook_GetHashCode GetHashCode {
                 add {
-                    HookEndpointManager.Add<hook_GetHashCode>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                    HookEndpointManager.Add<hook_GetHashCode>(typeof(global::CreatureTemplate.Relationship).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_GetHashCode>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                    HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::CreatureTemplate.Relationship).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
             }
             
@@ -331,19 +331,19 @@ namespace On {
             /// </summary>
             public static event hook_Duplicate Duplicate {
                 add {
-                    HookEndpointManager.Add<hook_Duplicate>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("Duplicate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                    HookEndpointManager.Add<hook_Duplicate>(typeof(global::CreatureTemplate.Relationship).GetMethod("Duplicate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_Duplicate>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("Duplicate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                    HookEndpointManager.Remove<hook_Duplicate>(typeof(global::CreatureTemplate.Relationship).GetMethod("Duplicate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
             }
             
             public static event hook_ToString ToString {
                 add {
-                    HookEndpointManager.Add<hook_ToString>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                    HookEndpointManager.Add<hook_ToString>(typeof(global::CreatureTemplate.Relationship).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ToString>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                    HookEndpointManager.Remove<hook_ToString>(typeof(global::CreatureTemplate.Relationship).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
             }
             
@@ -353,10 +353,10 @@ namespace On {
             /// </summary>
             public static event hook_ctor ctor {
                 add {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship.Type), typeof(float) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::CreatureTemplate.Relationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship.Type), typeof(float) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.Relationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship.Type), typeof(float) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::CreatureTemplate.Relationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship.Type), typeof(float) }, null), value);
                 }
             }
             
@@ -383,10 +383,10 @@ namespace On {
                 /// </summary>
                 public static event hook_ctor ctor {
                     add {
-                        HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.Relationship.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
+                        HookEndpointManager.Add<hook_ctor>(typeof(global::CreatureTemplate.Relationship.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::CreatureTemplate.Relationship.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
+                        HookEndpointManager.Remove<hook_ctor>(typeof(global::CreatureTemplate.Relationship.Type).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
                     }
                 }
             }

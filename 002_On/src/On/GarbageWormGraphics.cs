@@ -32,13 +32,13 @@ namespace On
                 // The lookup asks for an instance constructor taking exactly one PhysicalObject,
                 // public or not. If the game's signature changes, GetConstructor returns null and
                 // that null is what reaches HookEndpointManager.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_ctor>(typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
             remove
             {
                 // Removal must resolve the same MethodBase with the same flags and types as the
                 // add, or the handler registered above will not be found.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_ctor>(typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
         }
 
@@ -52,13 +52,13 @@ namespace On
             {
                 // The empty Type array selects only the parameterless Reset overload, so an
                 // overload with parameters cannot make this lookup ambiguous.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_Reset>(typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // The lookup has to stay identical to the one in add so the same endpoint is
                 // targeted.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_Reset>(typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace On
             {
                 // Like Reset, this matches only the parameterless instance Update. A static Update
                 // is excluded because the flags name Instance but not Static.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_Update>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_Update>(typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_Update>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_Update>(typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -92,11 +92,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_InitiateSprites>(typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_InitiateSprites>(typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
         }
 
@@ -114,11 +114,11 @@ namespace On
             {
                 // The four Type entries have to list the parameter types in declaration order, and
                 // a mismatch makes GetMethod return null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_DrawSprites>(typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_DrawSprites>(typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -134,11 +134,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_ApplyPalette>(typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_ApplyPalette>(typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
         }
 
@@ -155,11 +155,11 @@ namespace On
             add
             {
                 // The FContainer type in the array is what picks this overload of AddToContainer.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormGraphics.hook_AddToContainer>(typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormGraphics.hook_AddToContainer>(typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
         }
     }
@@ -183,13 +183,13 @@ namespace IL
             {
                 // The generic argument is the On hook delegate type, which keys the endpoint. IL
                 // changes and On detours for one method therefore share one endpoint.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_ctor>(typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was passed to Modify, so a
                 // lambda created again at the point of removal does not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_ctor>(typeof(global::GarbageWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
         }
 
@@ -198,11 +198,11 @@ namespace IL
             add
             {
                 // The IL edit is applied to the method body that On detours wrap.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_Reset>(typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_Reset>(typeof(global::GarbageWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -210,11 +210,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_Update>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_Update>(typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_Update>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_Update>(typeof(global::GarbageWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -222,11 +222,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_InitiateSprites>(typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_InitiateSprites>(typeof(global::GarbageWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
         }
 
@@ -236,11 +236,11 @@ namespace IL
             {
                 // The Type array must match the one in On.GarbageWormGraphics.DrawSprites, or the
                 // IL rewrite and the detour would address different methods.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_DrawSprites>(typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_DrawSprites>(typeof(global::GarbageWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -248,11 +248,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_ApplyPalette>(typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_ApplyPalette>(typeof(global::GarbageWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
         }
 
@@ -260,11 +260,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormGraphics.hook_AddToContainer>(typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormGraphics.hook_AddToContainer>(typeof(global::GarbageWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
         }
     }

@@ -25,13 +25,13 @@ namespace On
             {
                 // The constructor is matched on exactly AbstractCreature followed by float. A
                 // float overload with the parameters in another order would not be selected.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GarbageWormState.hook_ctor>(typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
             }
             remove
             {
                 // This must use the same lookup as the add above for the registered handler to be
                 // found and removed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GarbageWormState.hook_ctor>(typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
             }
         }
     }
@@ -51,11 +51,11 @@ namespace IL
             {
                 // The hook_ctor type argument ties this IL change to the endpoint that the On
                 // event uses.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GarbageWormState.hook_ctor>(typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GarbageWormState.hook_ctor>(typeof(global::GarbageWormState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(float) }, null), value);
             }
         }
     }

@@ -3,69 +3,69 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 namespace On{public static class SuperStructureFuses{public static
-event hook_ctor ctor{add{HookEndpointManager.Add<hook_ctor>((MethodBase)
+event hook_ctor ctor{add{HookEndpointManager.Add<hook_ctor>(
 typeof(global::SuperStructureFuses).GetConstructor(
 global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|
 global::System.Reflection.BindingFlags.Instance,null,new Type[]{
 typeof(global::PlacedObject),typeof(global::RWCustom.IntRect),
-typeof(global::Room)},null),value);}remove{HookEndpointManager.Remove<hook_ctor>((MethodBase)
+typeof(global::Room)},null),value);}remove{HookEndpointManager.Remove<hook_ctor>(
 typeof(global::SuperStructureFuses).GetConstructor(
 global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|
 global::System.Reflection.BindingFlags.Instance,null,new Type[]{
 typeof(global::PlacedObject),typeof(global::RWCustom.IntRect),
 typeof(global::Room)},null),value);}}public static event hook_Update
-Update{add{HookEndpointManager.Add<hook_Update>((MethodBase)
+Update{add{HookEndpointManager.Add<hook_Update>(
 typeof(global::SuperStructureFuses).GetMethod("Update",global::System.
 Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.
 NonPublic|global::System.Reflection.BindingFlags.Instance,null,new Type[]
 {typeof(bool)},null),value);}remove{HookEndpointManager.Remove<
-hook_Update>((MethodBase)typeof(global::SuperStructureFuses).GetMethod(
+hook_Update>(typeof(global::SuperStructureFuses).GetMethod(
 "Update",global::System.Reflection.BindingFlags.Public|global::System.
 Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags
 .Instance,null,new Type[]{typeof(bool)},null),value);}}public static
 event hook_InitiateSprites InitiateSprites{add{HookEndpointManager.Add<
-hook_InitiateSprites>((MethodBase)typeof(global::SuperStructureFuses).
+hook_InitiateSprites>(typeof(global::SuperStructureFuses).
 GetMethod("InitiateSprites",global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection
 .BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),
 typeof(global::RoomCamera)},null),value);}remove{HookEndpointManager.
-Remove<hook_InitiateSprites>((MethodBase)typeof(global::SuperStructureFuses
+Remove<hook_InitiateSprites>(typeof(global::SuperStructureFuses
 ).GetMethod("InitiateSprites",global::System.Reflection.BindingFlags.
 Public|global::System.Reflection.BindingFlags.NonPublic|global::System.
 Reflection.BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera
 .SpriteLeaser),typeof(global::RoomCamera)},null),value);}}public static
 event hook_DrawSprites DrawSprites{add{HookEndpointManager.Add<
-hook_DrawSprites>((MethodBase)typeof(global::SuperStructureFuses).GetMethod
+hook_DrawSprites>(typeof(global::SuperStructureFuses).GetMethod
 ("DrawSprites",global::System.Reflection.BindingFlags.Public|global::System
 .Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags
 .Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(
 global::RoomCamera),typeof(float),typeof(global::UnityEngine.Vector2)},null),
-value);}remove{HookEndpointManager.Remove<hook_DrawSprites>((MethodBase)typeof(
+value);}remove{HookEndpointManager.Remove<hook_DrawSprites>(typeof(
 global::SuperStructureFuses).GetMethod("DrawSprites",global::System.Reflection
 .BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global
 ::System.Reflection.BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera
 .SpriteLeaser),typeof(global::RoomCamera),typeof(float),typeof(global::UnityEngine
 .Vector2)},null),value);}}public static event hook_ApplyPalette
-ApplyPalette{add{HookEndpointManager.Add<hook_ApplyPalette>((MethodBase)
+ApplyPalette{add{HookEndpointManager.Add<hook_ApplyPalette>(
 typeof(global::SuperStructureFuses).GetMethod("ApplyPalette",global::System
 .Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.
 NonPublic|global::System.Reflection.BindingFlags.Instance,null,new Type[]
 {typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),
 typeof(global::RoomPalette)},null),value);}remove{HookEndpointManager.
-Remove<hook_ApplyPalette>((MethodBase)typeof(global::SuperStructureFuses).
+Remove<hook_ApplyPalette>(typeof(global::SuperStructureFuses).
 GetMethod("ApplyPalette",global::System.Reflection.BindingFlags.Public|global
 ::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags
 .Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(
 global::RoomCamera),typeof(global::RoomPalette)},null),value);}}public
 static event hook_AddToContainer AddToContainer{add{HookEndpointManager.
-Add<hook_AddToContainer>((MethodBase)typeof(global::SuperStructureFuses
+Add<hook_AddToContainer>(typeof(global::SuperStructureFuses
 ).GetMethod("AddToContainer",global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection
 .BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),
 typeof(global::RoomCamera),typeof(global::FContainer)},null),value);}remove{HookEndpointManager
-.Remove<hook_AddToContainer>((MethodBase)typeof(global::SuperStructureFuses
+.Remove<hook_AddToContainer>(typeof(global::SuperStructureFuses
 ).GetMethod("AddToContainer",global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection
 .BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),
@@ -119,12 +119,12 @@ newContatiner);[global::System.ComponentModel.EditorBrowsable(global::System
 .SpriteLeaser sLeaser,global::RoomCamera rCam,global::FContainer newContatiner);}}
 namespace IL{public static class SuperStructureFuses{public static event
 ILContext.Manipulator ctor{add{HookEndpointManager.Modify<On.SuperStructureFuses.
-hook_ctor>((MethodBase)typeof(global::SuperStructureFuses).GetConstructor(
+hook_ctor>(typeof(global::SuperStructureFuses).GetConstructor(
 global::System.Reflection.BindingFlags.Public|global::System.Reflection.
 BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,
 null,new Type[]{typeof(global::PlacedObject),typeof(global::RWCustom.IntRect),
 typeof(global::Room)},null),value);}remove{HookEndpointManager.Unmodify<
-On.SuperStructureFuses.hook_ctor>((MethodBase)typeof(global::SuperStructureFuses).
+On.SuperStructureFuses.hook_ctor>(typeof(global::SuperStructureFuses).
 GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.
 Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.
 Instance,null,new Type[]{typeof(global::PlacedObject),typeof(global::RWCustom.
@@ -134,7 +134,7 @@ MethodBase)typeof(global::SuperStructureFuses).GetMethod("Update",global::System
 .Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.
 NonPublic|global::System.Reflection.BindingFlags.Instance,null,new Type[]
 {typeof(bool)},null),value);}remove{HookEndpointManager.Unmodify<On.SuperStructureFuses
-.hook_Update>((MethodBase)typeof(global::SuperStructureFuses).GetMethod("Update",
+.hook_Update>(typeof(global::SuperStructureFuses).GetMethod("Update",
 global::System.Reflection.BindingFlags.Public|global::System.Reflection.
 BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,
 new Type[]{typeof(bool)},null),value);}}public static event ILContext.Manipulator
@@ -144,7 +144,7 @@ global::System.Reflection.BindingFlags.Public|global::System.Reflection.
 BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,
 null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera)},
 null),value);}remove{HookEndpointManager.Unmodify<On.SuperStructureFuses
-.hook_InitiateSprites>((MethodBase)typeof(global::SuperStructureFuses).GetMethod
+.hook_InitiateSprites>(typeof(global::SuperStructureFuses).GetMethod
 ("InitiateSprites",global::System.Reflection.BindingFlags.Public|global::System
 .Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags
 .Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(
@@ -155,29 +155,29 @@ MethodBase)typeof(global::SuperStructureFuses).GetMethod("DrawSprites",global::S
 NonPublic|global::System.Reflection.BindingFlags.Instance,null,new Type[]
 {typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(
 float),typeof(global::UnityEngine.Vector2)},null),value);}remove{HookEndpointManager
-.Unmodify<On.SuperStructureFuses.hook_DrawSprites>((MethodBase)typeof(global::SuperStructureFuses
+.Unmodify<On.SuperStructureFuses.hook_DrawSprites>(typeof(global::SuperStructureFuses
 ).GetMethod("DrawSprites",global::System.Reflection.BindingFlags.Public|global::System
 .Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags
 .Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(
 global::RoomCamera),typeof(float),typeof(global::UnityEngine.Vector2)},null),
 value);}}public static event ILContext.Manipulator ApplyPalette{add{HookEndpointManager
-.Modify<On.SuperStructureFuses.hook_ApplyPalette>((MethodBase)typeof(global::SuperStructureFuses
+.Modify<On.SuperStructureFuses.hook_ApplyPalette>(typeof(global::SuperStructureFuses
 ).GetMethod("ApplyPalette",global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection
 .BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),
 typeof(global::RoomCamera),typeof(global::RoomPalette)},null),value);}remove{HookEndpointManager
-.Unmodify<On.SuperStructureFuses.hook_ApplyPalette>((MethodBase)typeof(global::SuperStructureFuses
+.Unmodify<On.SuperStructureFuses.hook_ApplyPalette>(typeof(global::SuperStructureFuses
 ).GetMethod("ApplyPalette",global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection
 .BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),
 typeof(global::RoomCamera),typeof(global::RoomPalette)},null),value);}}public
 static event ILContext.Manipulator AddToContainer{add{HookEndpointManager.Modify<On.
-SuperStructureFuses.hook_AddToContainer>((MethodBase)typeof(global::SuperStructureFuses
+SuperStructureFuses.hook_AddToContainer>(typeof(global::SuperStructureFuses
 ).GetMethod("AddToContainer",global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection
 .BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),
 typeof(global::RoomCamera),typeof(global::FContainer)},null),value);}remove{HookEndpointManager
-.Unmodify<On.SuperStructureFuses.hook_AddToContainer>((MethodBase)typeof(global::SuperStructureFuses
+.Unmodify<On.SuperStructureFuses.hook_AddToContainer>(typeof(global::SuperStructureFuses
 ).GetMethod("AddToContainer",global::System.Reflection.BindingFlags.Public|
 global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection
 .BindingFlags.Instance,null,new Type[]{typeof(global::RoomCamera.SpriteLeaser),

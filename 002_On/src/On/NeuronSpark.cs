@@ -14,7 +14,7 @@ namespace On
             {
                 // Subscribing installs a detour on the Vector2 constructor. Instance with both
                 // NonPublic and Public finds the constructor whatever its access level.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_ctor>(typeof(global::NeuronSpark).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::UnityEngine.Vector2)
                 }, null), value);
@@ -23,7 +23,7 @@ namespace On
             // the registered hook stays in place.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_ctor>(typeof(global::NeuronSpark).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::UnityEngine.Vector2)
                 }, null), value);
@@ -41,7 +41,7 @@ namespace On
             {
                 // Only the Update overload taking exactly one bool is chosen; an overload with
                 // other parameters is never hooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_Update>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_Update>(typeof(global::NeuronSpark).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -49,7 +49,7 @@ namespace On
             // The lookup here must match the add accessor exactly so the same method is unhooked.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_Update>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_Update>(typeof(global::NeuronSpark).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -67,7 +67,7 @@ namespace On
             {
                 // The parameter order in this array must match the declared method; swapping the
                 // two types finds no method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_InitiateSprites>(typeof(global::NeuronSpark).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera)
@@ -75,7 +75,7 @@ namespace On
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_InitiateSprites>(typeof(global::NeuronSpark).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera)
@@ -94,7 +94,7 @@ namespace On
             {
                 // The float and Vector2 entries must keep this order, mirroring orig_DrawSprites,
                 // or the lookup returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.NeuronSpark.hook_DrawSprites>(typeof(global::NeuronSpark).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),
@@ -104,7 +104,7 @@ namespace On
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::NeuronSpark).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.NeuronSpark.hook_DrawSprites>(typeof(global::NeuronSpark).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),

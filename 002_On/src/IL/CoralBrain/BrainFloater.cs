@@ -15,13 +15,13 @@ namespace IL.CoralBrain
 		public static event ILContext.Manipulator ctor
 		{
 			// Must resolve the same IntVector2 constructor as the On hook.
-			add => HookEndpointManager.Modify<On.CoralBrain.BrainFloater.hook_ctor>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetConstructor(
+			add => HookEndpointManager.Modify<On.CoralBrain.BrainFloater.hook_ctor>(typeof(global::CoralBrain.BrainFloater).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(IntVector2) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.CoralBrain.BrainFloater.hook_ctor>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetConstructor(
+			remove => HookEndpointManager.Unmodify<On.CoralBrain.BrainFloater.hook_ctor>(typeof(global::CoralBrain.BrainFloater).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(IntVector2) },
@@ -33,13 +33,13 @@ namespace IL.CoralBrain
 		/// </summary>
 		public static event ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<On.CoralBrain.BrainFloater.hook_Update>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
+			add => HookEndpointManager.Modify<On.CoralBrain.BrainFloater.hook_Update>(typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(bool) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.CoralBrain.BrainFloater.hook_Update>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
+			remove => HookEndpointManager.Unmodify<On.CoralBrain.BrainFloater.hook_Update>(typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(bool) },

@@ -20,7 +20,7 @@ namespace IL.CoralBrain
             // signature, and the subscribed manipulator is handed to HookEndpointManager. Public
             // and NonPublic are both set, so private members of the game type can be patched too.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
+                typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MeshColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                new[]
                                {
@@ -29,7 +29,7 @@ namespace IL.CoralBrain
             // To detach, pass the same delegate that was subscribed. The lookup runs again on
             // every add and remove, and the result is not cached.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
+                typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MeshColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                new[]
                                {
@@ -44,7 +44,7 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
+                typeof(global::CoralBrain.CoralNeuron)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                     new[]
                                     {
@@ -52,7 +52,7 @@ namespace IL.CoralBrain
                                         typeof(UnityEngine.Vector2?)
                                     }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetConstructor(
+                typeof(global::CoralBrain.CoralNeuron).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                     new[]
                     {
@@ -66,7 +66,7 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator MycLengthContour
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
+                typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MycLengthContour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                null,
                                new[]
@@ -74,7 +74,7 @@ namespace IL.CoralBrain
                                    typeof(int)
                                }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron)
+                typeof(global::CoralBrain.CoralNeuron)
                     .GetMethod("MycLengthContour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                null,
                                new[]
@@ -89,13 +89,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Update",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Update",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(bool)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Update",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Update",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(bool)
@@ -106,7 +106,7 @@ namespace IL.CoralBrain
             // An empty Type array asks for the overload with no parameters. Passing null instead
             // of the empty array would mean no signature filter at all.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
@@ -114,7 +114,7 @@ namespace IL.CoralBrain
             // two must stay identical, or Unmodify looks up a different method than the one that
             // was patched.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
@@ -125,13 +125,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Connect
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(int)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(int)
@@ -145,13 +145,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Pos_int
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
@@ -163,12 +163,12 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator TotalPositions
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
@@ -180,13 +180,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Rad_int
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
@@ -198,13 +198,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Mass
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
@@ -216,13 +216,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Push
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Push",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Push",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(UnityEngine.Vector2)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Push",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Push",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(UnityEngine.Vector2)
@@ -235,13 +235,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator BeingClimbedOn
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::Creature)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::Creature)
@@ -253,12 +253,12 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator CurrentlyClimbable
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
@@ -269,13 +269,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator SegmentOfMycelium
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
@@ -288,13 +288,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)
@@ -307,14 +307,14 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float),
                             typeof(UnityEngine.Vector2)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float),
@@ -328,13 +328,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Rad_float
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float)
@@ -346,13 +346,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Direction
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float), typeof(float)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float), typeof(float)
@@ -365,13 +365,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator Pos_float_float
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float), typeof(float)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(float), typeof(float)
@@ -383,13 +383,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator DirAtSegment
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
@@ -401,13 +401,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)
@@ -420,13 +420,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)
@@ -439,13 +439,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator ConnectionPos
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
@@ -457,13 +457,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator ResetDir
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int)
@@ -475,13 +475,13 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator CircleCenter
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                         {
                             typeof(int), typeof(float)
@@ -493,12 +493,12 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator HostingCircleFromRoom
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
@@ -510,12 +510,12 @@ namespace IL.CoralBrain
         public static event MonoMod.Cil.ILContext.Manipulator CanHostCircle
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle",
+                typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                         }, null), value);

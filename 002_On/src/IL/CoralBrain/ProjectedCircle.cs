@@ -15,32 +15,32 @@ namespace IL.CoralBrain {
 				// The parameter list (Room, IOwnProjectedCircles, int, float) must match the
 				// constructor exactly. If it drifts, GetConstructor returns null and the Modify
 				// call gets no target.
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_ctor>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(global::CoralBrain.IOwnProjectedCircles), typeof(System.Int32), typeof(System.Single) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_ctor>(typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(global::CoralBrain.IOwnProjectedCircles), typeof(System.Int32), typeof(System.Single) }, null), value);
 			}
 			remove {
 				// Remove must resolve the same MethodBase as add, so both lookups keep identical
 				// flags and types. The same delegate instance passed to add must be passed here.
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_ctor>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(global::CoralBrain.IOwnProjectedCircles), typeof(System.Int32), typeof(System.Single) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_ctor>(typeof(global::CoralBrain.ProjectedCircle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(global::CoralBrain.IOwnProjectedCircles), typeof(System.Int32), typeof(System.Single) }, null), value);
 			}
 		}
 		public static event ILContext.Manipulator Update {
 			add {
 				// The type array picks the Update(bool) overload. A lookup by name alone could be
 				// ambiguous if more overloads exist.
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_Update>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_Update>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_Update>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_Update>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
 			}
 		}
 		public static event ILContext.Manipulator UpdateDepth {
 			add {
 				// The RoomCamera parameter in the lookup ties this hook to the single-argument
 				// overload.
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_UpdateDepth>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("UpdateDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_UpdateDepth>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("UpdateDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_UpdateDepth>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("UpdateDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_UpdateDepth>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("UpdateDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera) }, null), value);
 			}
 		}
 		/// <summary>
@@ -49,10 +49,10 @@ namespace IL.CoralBrain {
 		/// </summary>
 		public static event ILContext.Manipulator InitiateSprites {
 			add {
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_InitiateSprites>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_InitiateSprites>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_InitiateSprites>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_InitiateSprites>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 		}
 		/// <summary>
@@ -61,18 +61,18 @@ namespace IL.CoralBrain {
 		/// </summary>
 		public static event ILContext.Manipulator Position {
 			add {
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_Position>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("Position", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_Position>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("Position", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_Position>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("Position", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_Position>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("Position", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 		}
 		public static event ILContext.Manipulator Rad {
 			add {
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_Rad>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_Rad>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_Rad>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_Rad>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 		}
 		/// <summary>
@@ -81,18 +81,18 @@ namespace IL.CoralBrain {
 		/// </summary>
 		public static event ILContext.Manipulator DrawSprites {
 			add {
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_DrawSprites>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_DrawSprites>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_DrawSprites>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_DrawSprites>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 		}
 		public static event ILContext.Manipulator SetBaseRad {
 			add {
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_SetBaseRad>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("SetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_SetBaseRad>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("SetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_SetBaseRad>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("SetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_SetBaseRad>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("SetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 		}
 		/// <summary>
@@ -101,10 +101,10 @@ namespace IL.CoralBrain {
 		/// </summary>
 		public static event ILContext.Manipulator GetBaseRad {
 			add {
-				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_GetBaseRad>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("GetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.ProjectedCircle.hook_GetBaseRad>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("GetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_GetBaseRad>((MethodBase)typeof(global::CoralBrain.ProjectedCircle).GetMethod("GetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.ProjectedCircle.hook_GetBaseRad>(typeof(global::CoralBrain.ProjectedCircle).GetMethod("GetBaseRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

@@ -13,29 +13,29 @@ namespace IL.CoralBrain {
 			add {
 				// The On.CoralBrain.SSMusicTrigger.hook_ctor type argument ties this edit to the
 				// matching On hook delegate. Both must describe the same constructor.
-				HookEndpointManager.Modify<On.CoralBrain.SSMusicTrigger.hook_ctor>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.SSMusicTrigger.hook_ctor>(typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
 			}
 			remove {
 				// Unmodify needs the same delegate instance given to add, or the edit stays in
 				// place.
-				HookEndpointManager.Unmodify<On.CoralBrain.SSMusicTrigger.hook_ctor>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.SSMusicTrigger.hook_ctor>(typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
 			}
 		}
 		public static event ILContext.Manipulator Update {
 			add {
-				HookEndpointManager.Modify<On.CoralBrain.SSMusicTrigger.hook_Update>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.SSMusicTrigger.hook_Update>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.SSMusicTrigger.hook_Update>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.SSMusicTrigger.hook_Update>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
 			}
 		}
 		public static event ILContext.Manipulator Trigger {
 			add {
 				// The empty type array restricts the lookup to the parameterless Trigger overload.
-				HookEndpointManager.Modify<On.CoralBrain.SSMusicTrigger.hook_Trigger>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify<On.CoralBrain.SSMusicTrigger.hook_Trigger>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CoralBrain.SSMusicTrigger.hook_Trigger>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify<On.CoralBrain.SSMusicTrigger.hook_Trigger>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

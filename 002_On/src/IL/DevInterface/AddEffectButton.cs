@@ -23,11 +23,11 @@ namespace IL.DevInterface
             {
                 // The manipulator edits the five-parameter constructor, found with any access
                 // level.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddEffectButton.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.AddEffectButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::RoomSettings.RoomEffect.Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddEffectButton.hook_ctor>(typeof(global::DevInterface.AddEffectButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::RoomSettings.RoomEffect.Type) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddEffectButton.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.AddEffectButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::RoomSettings.RoomEffect.Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddEffectButton.hook_ctor>(typeof(global::DevInterface.AddEffectButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::RoomSettings.RoomEffect.Type) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Clicked
@@ -35,12 +35,12 @@ namespace IL.DevInterface
             add
             {
                 // Rewrites the body of the parameterless Clicked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddEffectButton.hook_Clicked>((System.Reflection.MethodBase)typeof(global::DevInterface.AddEffectButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddEffectButton.hook_Clicked>(typeof(global::DevInterface.AddEffectButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was given to Modify.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddEffectButton.hook_Clicked>((System.Reflection.MethodBase)typeof(global::DevInterface.AddEffectButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddEffectButton.hook_Clicked>(typeof(global::DevInterface.AddEffectButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

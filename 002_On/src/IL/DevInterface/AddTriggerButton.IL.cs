@@ -19,11 +19,11 @@ namespace IL.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddTriggerButton.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddTriggerButton.hook_ctor>(typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddTriggerButton.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddTriggerButton.hook_ctor>(typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
             }
         }
 
@@ -35,12 +35,12 @@ namespace IL.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddTriggerButton.hook_Clicked>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.AddTriggerButton.hook_Clicked>(typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddTriggerButton.hook_Clicked>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.AddTriggerButton.hook_Clicked>(typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
     }

@@ -24,31 +24,31 @@ namespace IL.DevInterface {
             // The Vector2 parameter array makes the lookup pick the one Move overload taking a
             // single Vector2; if that signature changes, GetMethod returns null and the add fails
             // instead of binding some other overload.
-            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_Move>((MethodBase)typeof(global::DevInterface.RoomPanel).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_Move>(typeof(global::DevInterface.RoomPanel).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value); }
             // Removal looks the method up again with the same flags and types as add, so it must
             // match add exactly or the manipulator stays applied to the method it was added to.
-            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_Move>((MethodBase)typeof(global::DevInterface.RoomPanel).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_Move>(typeof(global::DevInterface.RoomPanel).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector2)}, null), value); }
         }
         public static event ILContext.Manipulator ctor
         {
             // The five parameter types must match the constructor's declared order; a reordered or
             // extra parameter makes GetConstructor return null.
-            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_ctor>((MethodBase)typeof(global::DevInterface.RoomPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_ctor>((MethodBase)typeof(global::DevInterface.RoomPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_ctor>(typeof(global::DevInterface.RoomPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_ctor>(typeof(global::DevInterface.RoomPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
         }
         public static event ILContext.Manipulator Update
         {
             // The empty Type array selects only the parameterless Update, so overloads with
             // parameters are never matched.
-            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_Update>((MethodBase)typeof(global::DevInterface.RoomPanel).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_Update>((MethodBase)typeof(global::DevInterface.RoomPanel).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_Update>(typeof(global::DevInterface.RoomPanel).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_Update>(typeof(global::DevInterface.RoomPanel).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
         }
         public static event ILContext.Manipulator Refresh
         {
             // Refresh is looked up with no parameters, same as Update; an overload with arguments
             // would not be touched.
-            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_Refresh>((MethodBase)typeof(global::DevInterface.RoomPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_Refresh>((MethodBase)typeof(global::DevInterface.RoomPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.RoomPanel.hook_Refresh>(typeof(global::DevInterface.RoomPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.RoomPanel.hook_Refresh>(typeof(global::DevInterface.RoomPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
         }
     }
 }
@@ -186,45 +186,45 @@ namespace IL.DevInterface {
         {
             // The lookup must stay identical to the On constructor event so IL and On hooks agree
             // on the target.
-            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_ctor>((MethodBase)typeof(global::DevInterface.MiniMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.MapPage), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_ctor>((MethodBase)typeof(global::DevInterface.MiniMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.MapPage), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_ctor>(typeof(global::DevInterface.MiniMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.MapPage), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_ctor>(typeof(global::DevInterface.MiniMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::DevInterface.DevUI), typeof(global::World), typeof(global::DevInterface.MapPage), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::DevInterface.MapObject.RoomRepresentation)}, null), value); }
         }
         /// <summary>
         /// The parameterless Update is chosen by the empty Type array.
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_Update>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_Update>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_Update>(typeof(global::DevInterface.MiniMap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_Update>(typeof(global::DevInterface.MiniMap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
         }
         public static event ILContext.Manipulator Refresh
         {
-            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_Refresh>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_Refresh>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_Refresh>(typeof(global::DevInterface.MiniMap).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_Refresh>(typeof(global::DevInterface.MiniMap).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
         }
         /// <summary>
         /// Manipulators added here change only RefreshOnlyConLines, not Refresh.
         /// </summary>
         public static event ILContext.Manipulator RefreshOnlyConLines
         {
-            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_RefreshOnlyConLines>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("RefreshOnlyConLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_RefreshOnlyConLines>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("RefreshOnlyConLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_RefreshOnlyConLines>(typeof(global::DevInterface.MiniMap).GetMethod("RefreshOnlyConLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_RefreshOnlyConLines>(typeof(global::DevInterface.MiniMap).GetMethod("RefreshOnlyConLines", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value); }
         }
         /// <summary>
         /// The int parameter type selects the one-argument GetNodeSquarePos.
         /// </summary>
         public static event ILContext.Manipulator GetNodeSquarePos
         {
-            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_GetNodeSquarePos>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("GetNodeSquarePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_GetNodeSquarePos>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("GetNodeSquarePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_GetNodeSquarePos>(typeof(global::DevInterface.MiniMap).GetMethod("GetNodeSquarePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_GetNodeSquarePos>(typeof(global::DevInterface.MiniMap).GetMethod("GetNodeSquarePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
         }
         /// <summary>
         /// Add and remove must resolve the same method for the manipulator to be undone.
         /// </summary>
         public static event ILContext.Manipulator GetExitVisPos
         {
-            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_GetExitVisPos>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("GetExitVisPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_GetExitVisPos>((MethodBase)typeof(global::DevInterface.MiniMap).GetMethod("GetExitVisPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
+            add { HookEndpointManager.Modify<On.DevInterface.MiniMap.hook_GetExitVisPos>(typeof(global::DevInterface.MiniMap).GetMethod("GetExitVisPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.DevInterface.MiniMap.hook_GetExitVisPos>(typeof(global::DevInterface.MiniMap).GetMethod("GetExitVisPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value); }
         }
     }
 }

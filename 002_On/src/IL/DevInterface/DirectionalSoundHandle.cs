@@ -21,11 +21,11 @@ public static class DirectionalSoundHandle
 		{
 			// OnCirclePos is matched by its single Vector2 parameter. If a second overload is
 			// added with different parameters, this hook still picks the Vector2 one.
-			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
 		}
 	}
 
@@ -36,7 +36,7 @@ public static class DirectionalSoundHandle
 			// The sound argument is typed as DirectionalSound. That is the only difference from
 			// the SpotSoundHandle constructor signature, so copying one lookup into the other must
 			// change that entry.
-			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_ctor>(typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -50,7 +50,7 @@ public static class DirectionalSoundHandle
 		{
 			// The removal lookup repeats the add lookup. Both Type arrays must be edited together,
 			// or remove will target a different method than add did.
-			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_ctor>(typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -66,11 +66,11 @@ public static class DirectionalSoundHandle
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -78,11 +78,11 @@ public static class DirectionalSoundHandle
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 }

@@ -15,14 +15,14 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.Handle.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
             }
             // Removal resolves the constructor again through reflection, so the add and remove
             // lookups must stay identical.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.Handle.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -35,12 +35,12 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.Handle.hook_Update>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.Handle.hook_Update>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -53,14 +53,14 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.Handle.hook_SetColor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
             }
             // Pass the same manipulator delegate that was added; a new lambda with the same body
             // is a different instance and removes nothing.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.Handle.hook_SetColor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
             }
         }
 
@@ -72,12 +72,12 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.Handle.hook_Refresh>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.Handle.hook_Refresh>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

@@ -20,7 +20,7 @@ namespace IL.DevInterface
 				// The parameter types must match the constructor's declared signature exactly; if
 				// the game changes it, GetConstructor returns null and the modification has no
 				// target.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -33,7 +33,7 @@ namespace IL.DevInterface
 			{
 				// Removal looks the constructor up again with the same five types, so add and
 				// remove stay paired only while both type arrays agree; keep them identical.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -54,11 +54,11 @@ namespace IL.DevInterface
 			{
 				// An empty Type array selects the parameterless Refresh overload only; without it,
 				// GetMethod by name alone could be ambiguous if an overload is ever added.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace IL.DevInterface
 					// The panel constructor takes a Vector2 position in place of the
 					// representation's PlacedObject and trailing string, so its type list has four
 					// entries, not five.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -85,7 +85,7 @@ namespace IL.DevInterface
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -103,11 +103,11 @@ namespace IL.DevInterface
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -115,11 +115,11 @@ namespace IL.DevInterface
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -133,7 +133,7 @@ namespace IL.DevInterface
 				{
 					// Swapping the order of these three types would make the lookup fail rather
 					// than pick another method.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Signal>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Signal>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 					{
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
@@ -142,7 +142,7 @@ namespace IL.DevInterface
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Signal>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Signal>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 					{
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
@@ -163,7 +163,7 @@ namespace IL.DevInterface
 					{
 						// The Vector2 sits fourth, between the parent node and the trailing
 						// string; order matters for the match.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -174,7 +174,7 @@ namespace IL.DevInterface
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -189,11 +189,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 					}
 				}
 
@@ -207,11 +207,11 @@ namespace IL.DevInterface
 					{
 						// The float type pins the one-argument overload; the value's range is set
 						// by the game, not by this hook.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
 					}
 				}
 			}
@@ -229,7 +229,7 @@ namespace IL.DevInterface
 						// Keyed by the rate slider's own hook_ctor type, so its endpoint is
 						// separate from the light slider's even though the signatures are
 						// identical.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -240,7 +240,7 @@ namespace IL.DevInterface
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_ctor>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 						{
 							typeof(global::DevInterface.DevUI),
 							typeof(string),
@@ -255,11 +255,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
 					}
 				}
 
@@ -271,11 +271,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
 					}
 				}
 			}

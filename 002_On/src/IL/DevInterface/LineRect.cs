@@ -16,14 +16,14 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.LineRect.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.LineRect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
+                    (typeof(global::DevInterface.LineRect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
             }
             // Unmodify must look up the same constructor as add, and must be given the same
             // delegate instance, or the manipulator stays attached.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.LineRect.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.LineRect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
+                    (typeof(global::DevInterface.LineRect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -35,12 +35,12 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.LineRect.hook_Refresh>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.LineRect).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.LineRect).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.LineRect.hook_Refresh>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.LineRect).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.LineRect).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

@@ -26,11 +26,11 @@ namespace IL.DevInterface
                 {
                     // The key is the nested Type's hook_ctor and not the slider's. Mixing the two
                     // up would point the manipulator at the wrong constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.Type.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider.Type).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.Type.hook_ctor>(typeof(global::DevInterface.RoomSettingSlider.Type).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.Type.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider.Type).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.Type.hook_ctor>(typeof(global::DevInterface.RoomSettingSlider.Type).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
                 }
             }
         }
@@ -44,11 +44,11 @@ namespace IL.DevInterface
             {
                 // The nested Type in the parameter list is the global game type, not the On or IL
                 // nested classes of the same name.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(string), typeof(global::DevInterface.RoomSettingSlider.Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_ctor>(typeof(global::DevInterface.RoomSettingSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(string), typeof(global::DevInterface.RoomSettingSlider.Type) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(string), typeof(global::DevInterface.RoomSettingSlider.Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_ctor>(typeof(global::DevInterface.RoomSettingSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(string), typeof(global::DevInterface.RoomSettingSlider.Type) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Refresh
@@ -57,11 +57,11 @@ namespace IL.DevInterface
             {
                 // This lookup must match the On Refresh event so both target the parameterless
                 // method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_Refresh>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_Refresh>(typeof(global::DevInterface.RoomSettingSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_Refresh>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_Refresh>(typeof(global::DevInterface.RoomSettingSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator NubDragged
@@ -69,11 +69,11 @@ namespace IL.DevInterface
             add
             {
                 // Matches only NubDragged(float).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_NubDragged>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_NubDragged>(typeof(global::DevInterface.RoomSettingSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_NubDragged>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_NubDragged>(typeof(global::DevInterface.RoomSettingSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ClickedResetToInherent
@@ -81,12 +81,12 @@ namespace IL.DevInterface
             add
             {
                 // Rewrites the body of the parameterless ClickedResetToInherent.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_ClickedResetToInherent>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetMethod("ClickedResetToInherent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.RoomSettingSlider.hook_ClickedResetToInherent>(typeof(global::DevInterface.RoomSettingSlider).GetMethod("ClickedResetToInherent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was given to Modify.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_ClickedResetToInherent>((System.Reflection.MethodBase)typeof(global::DevInterface.RoomSettingSlider).GetMethod("ClickedResetToInherent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.RoomSettingSlider.hook_ClickedResetToInherent>(typeof(global::DevInterface.RoomSettingSlider).GetMethod("ClickedResetToInherent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

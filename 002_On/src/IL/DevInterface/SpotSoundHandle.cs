@@ -22,7 +22,7 @@ public static class SpotSoundHandle
 			// The parameter list must match the constructor exactly. If the game changes it,
 			// GetConstructor returns null and the hook fails when it is attached, not at build
 			// time.
-			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_ctor>(typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -36,7 +36,7 @@ public static class SpotSoundHandle
 		// lambda with the same body is not found, and the rewrite stays in place.
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_ctor>(typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -54,11 +54,11 @@ public static class SpotSoundHandle
 		{
 			// An empty Type array selects the parameterless overload only. An Update overload that
 			// takes arguments would not be matched.
-			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -70,11 +70,11 @@ public static class SpotSoundHandle
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 }

@@ -14,13 +14,13 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SwitchPageButton.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
             }
             // Unmodify must reuse the lookup used when adding.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SwitchPageButton.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
             }
         }
 
@@ -32,13 +32,13 @@ namespace IL.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SwitchPageButton.hook_Clicked>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             // Pass the original manipulator instance to detach it.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SwitchPageButton.hook_Clicked>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

@@ -21,13 +21,13 @@ namespace IL.DevInterface
             {
                 // The Instance, Public and NonPublic flags let the lookup match the member
                 // whatever its access level.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_ctor>(typeof(global::DevInterface.TriggersPage).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
             remove
             {
                 // Removal repeats the same lookup and must pass the same manipulator instance
                 // given to add, or nothing is unregistered.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_ctor>(typeof(global::DevInterface.TriggersPage).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
         }
 
@@ -39,11 +39,11 @@ namespace IL.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Update>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Update>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -55,11 +55,11 @@ namespace IL.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Signal>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Signal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Signal>(typeof(global::DevInterface.TriggersPage).GetMethod("Signal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Signal>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Signal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Signal>(typeof(global::DevInterface.TriggersPage).GetMethod("Signal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
         }
 
@@ -70,11 +70,11 @@ namespace IL.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_RemoveObject>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_RemoveObject>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null), value);
             }
         }
 
@@ -85,11 +85,11 @@ namespace IL.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Refresh>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Refresh>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -101,11 +101,11 @@ namespace IL.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::EventTrigger.TriggerType) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::EventTrigger.TriggerType) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>((System.Reflection.MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::EventTrigger.TriggerType) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::EventTrigger.TriggerType) }, null), value);
             }
         }
     }

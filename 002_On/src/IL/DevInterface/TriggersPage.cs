@@ -21,7 +21,7 @@ public static class TriggersPage
 		{
 			// The TriggersPage constructor takes four arguments and has no sound parameter, unlike
 			// the handle constructors.
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_ctor>((MethodBase)typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_ctor>(typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -31,7 +31,7 @@ public static class TriggersPage
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_ctor>((MethodBase)typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_ctor>(typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -45,11 +45,11 @@ public static class TriggersPage
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Update>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Update>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -59,7 +59,7 @@ public static class TriggersPage
 		{
 			// Signal is matched on the signal type, the sender node and the message string, in
 			// that order. Reordering the array breaks the lookup.
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Signal>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Signal>(typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(global::DevInterface.DevUISignalType),
 				typeof(global::DevInterface.DevUINode),
@@ -68,7 +68,7 @@ public static class TriggersPage
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Signal>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Signal>(typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(global::DevInterface.DevUISignalType),
 				typeof(global::DevInterface.DevUINode),
@@ -83,11 +83,11 @@ public static class TriggersPage
 		{
 			// RemoveObject takes a DevUINode. A null result from GetMethod would only surface when
 			// a handler is attached.
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_RemoveObject>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_RemoveObject>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), (Delegate)value);
 		}
 	}
 
@@ -95,11 +95,11 @@ public static class TriggersPage
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Refresh>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Refresh>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -109,11 +109,11 @@ public static class TriggersPage
 		{
 			// CreateTriggerRep is keyed on the nested EventTrigger.TriggerType. The global::
 			// prefix keeps it from resolving to a same-named type under the IL or On namespaces.
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), (Delegate)value);
 		}
 	}
 }

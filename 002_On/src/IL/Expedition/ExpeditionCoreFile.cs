@@ -23,14 +23,14 @@ namespace IL.Expedition
 			// Constructors are found with GetConstructor rather than GetMethod. The single
 			// RainWorld parameter must match exactly, or the lookup finds nothing and the
 			// registration fails.
-			add => HookEndpointManager.Modify<On.Expedition.ExpeditionCoreFile.hook_ctor>((MethodBase)typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(
+			add => HookEndpointManager.Modify<On.Expedition.ExpeditionCoreFile.hook_ctor>(typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null, new Type[] { typeof(RainWorld) }, null), value);
 
 			// Unmodify looks the constructor up again with the same arguments as add. The two
 			// lookups must stay identical, or the handler is looked for on a different target and
 			// stays applied.
-			remove => HookEndpointManager.Unmodify<On.Expedition.ExpeditionCoreFile.hook_ctor>((MethodBase)typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(
+			remove => HookEndpointManager.Unmodify<On.Expedition.ExpeditionCoreFile.hook_ctor>(typeof(global::Expedition.ExpeditionCoreFile).GetConstructor(
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null, new Type[] { typeof(RainWorld) }, null), value);
 		}

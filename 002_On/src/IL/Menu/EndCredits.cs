@@ -12,12 +12,12 @@ namespace IL.Menu {
       add {
         // The constructor is resolved with the same ProcessManager parameter list as the
         // On.Menu.EndCredits.ctor event. If either list changes, the other must change too.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_ctor>(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
       }
       // Unmodify must get the same Manipulator instance that was given to Modify, or the IL change
       // stays applied.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_ctor>(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
       }
     }
     /// <summary>
@@ -26,26 +26,26 @@ namespace IL.Menu {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator NextStage {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_NextStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_NextStage>(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_NextStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_NextStage>(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator PreviousStage {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_PreviousStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_PreviousStage>(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_PreviousStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_PreviousStage>(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator DisposeCreditsObject {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_DisposeCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_DisposeCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_DisposeCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_DisposeCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -54,18 +54,18 @@ namespace IL.Menu {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator SpawnCreditsObject {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_SpawnCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_SpawnCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_SpawnCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_SpawnCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null), value);
       }
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator Update {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_Update>(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_Update>(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -74,10 +74,10 @@ namespace IL.Menu {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator RawUpdate {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_RawUpdate>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_RawUpdate>(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_RawUpdate>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_RawUpdate>(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null), value);
       }
     }
     /// <summary>
@@ -86,18 +86,18 @@ namespace IL.Menu {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CommunicateWithUpcomingProcess {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
       }
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator ExitCredits {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_ExitCredits>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.hook_ExitCredits>(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_ExitCredits>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.hook_ExitCredits>(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -109,10 +109,10 @@ namespace IL.Menu {
         add {
           // Keyed by On.Menu.EndCredits.Stage.hook_ctor, not the outer EndCredits.hook_ctor. The
           // two delegate types have the same name in different classes.
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.Stage.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null)), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.EndCredits.Stage.hook_ctor>(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
         }
         remove {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.Stage.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null)), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.EndCredits.Stage.hook_ctor>(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
         }
       }
     }

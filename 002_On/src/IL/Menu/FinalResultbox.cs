@@ -20,7 +20,7 @@ namespace IL.Menu
 			{
 				// Modify applies the manipulator to the constructor's IL. Unmodify undoes it only
 				// for the identical delegate instance.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_ctor>(typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::Menu.MultiplayerResults),
 				typeof(global::Menu.MenuObject),
@@ -30,7 +30,7 @@ namespace IL.Menu
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_ctor>(typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::Menu.MultiplayerResults),
 				typeof(global::Menu.MenuObject),
@@ -44,11 +44,11 @@ namespace IL.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_Update>(typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_Update>(typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -60,14 +60,14 @@ namespace IL.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_GrafUpdate>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_GrafUpdate>(typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_GrafUpdate>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_GrafUpdate>(typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(float)
 				}, null), value);
@@ -82,11 +82,11 @@ namespace IL.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_BumpAndReveal>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_BumpAndReveal>(typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_BumpAndReveal>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_BumpAndReveal>(typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -97,11 +97,11 @@ namespace IL.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_RemoveSprites>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.FinalResultbox.hook_RemoveSprites>(typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_RemoveSprites>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.FinalResultbox.hook_RemoveSprites>(typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 		}
 	}

@@ -19,11 +19,11 @@ namespace IL.Menu
         {
             // The constructor lookup has to match On.Menu.BigSimpleButton.ctor exactly for both
             // hook kinds to land on one method.
-            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_ctor>((MethodBase)typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_ctor>(typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string), typeof(Vector2), typeof(Vector2), typeof(FLabelAlignment), typeof(bool)
             }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_ctor>((MethodBase)typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_ctor>(typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string), typeof(Vector2), typeof(Vector2), typeof(FLabelAlignment), typeof(bool)
             }, null), value);
@@ -33,11 +33,11 @@ namespace IL.Menu
         {
             // A manipulator rewrites the body of SetSize(Vector2) itself, so it also applies when
             // On hooks call orig.
-            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_SetSize>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_SetSize>(typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Vector2)
             }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_SetSize>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_SetSize>(typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Vector2)
             }, null), value);
@@ -47,19 +47,19 @@ namespace IL.Menu
         {
             // The parameterless lookup must agree with the On.Update event, otherwise the rewrite
             // targets a different method.
-            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_Update>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_Update>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_Update>(typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_Update>(typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event ILContext.Manipulator GrafUpdate
         {
             // The float parameter list selects the same GrafUpdate overload that the On event
             // wraps.
-            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_GrafUpdate>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_GrafUpdate>(typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(float)
             }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_GrafUpdate>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_GrafUpdate>(typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(float)
             }, null), value);
@@ -69,8 +69,8 @@ namespace IL.Menu
         {
             // Removing needs the identical manipulator delegate; a new lambda with the same body
             // is not matched.
-            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_Clicked>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_Clicked>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify<On.Menu.BigSimpleButton.hook_Clicked>(typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.BigSimpleButton.hook_Clicked>(typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

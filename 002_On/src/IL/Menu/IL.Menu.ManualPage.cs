@@ -18,12 +18,12 @@ namespace IL.Menu
         {
             // The hook_ctor type argument ties this manipulator to the same endpoint that
             // On.Menu.ManualPage.ctor uses.
-            add => HookEndpointManager.Modify<On.Menu.ManualPage.hook_ctor>((MethodBase)typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.Menu.ManualPage.hook_ctor>(typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject)
             }, null), value);
             // Unmodify must be given the same manipulator instance that was added.
-            remove => HookEndpointManager.Unmodify<On.Menu.ManualPage.hook_ctor>((MethodBase)typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.Menu.ManualPage.hook_ctor>(typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject)
             }, null), value);

@@ -13,10 +13,10 @@ namespace IL.Menu
             // Subscribing adds an IL manipulator to the same (Menu, MenuObject) constructor that
             // On.Menu.MenuObject.ctor detours. The generic argument names the matching hook_ctor
             // type, so rewrites to the method body and On hooks coexist on that method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_ctor>(typeof(global::Menu.MenuObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), value);
             // Unmodify needs the same manipulator instance that was passed to add. After a
             // successful removal, the body is rebuilt without that rewrite.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_ctor>(typeof(global::Menu.MenuObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), value);
         }
     }
 }
@@ -30,8 +30,8 @@ namespace IL.Menu
         {
             // The manipulator receives the body of the parameterless Update declared on
             // MenuObject. Overrides in subclasses have their own bodies and are not edited by it.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_Update>(typeof(global::Menu.MenuObject).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_Update>(typeof(global::Menu.MenuObject).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 }
@@ -45,8 +45,8 @@ namespace IL.Menu
         {
             // The rewrite targets GrafUpdate(float). The lookup uses the same binding flags and
             // parameter types as the On event, so both resolve to one method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_GrafUpdate>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_GrafUpdate>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_GrafUpdate>(typeof(global::Menu.MenuObject).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_GrafUpdate>(typeof(global::Menu.MenuObject).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
     }
 }
@@ -60,8 +60,8 @@ namespace IL.Menu
         {
             // The spelling Singal and the (MenuObject, string) parameters must match the game's
             // method exactly, or the lookup finds nothing to modify.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_Singal>(typeof(global::Menu.MenuObject).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_Singal>(typeof(global::Menu.MenuObject).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
         }
     }
 }
@@ -74,8 +74,8 @@ namespace IL.Menu
         public static event global::MonoMod.Cil.ILContext.Manipulator RemoveSprites
         {
             // The manipulator edits only the parameterless RemoveSprites on MenuObject.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_RemoveSprites>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_RemoveSprites>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_RemoveSprites>(typeof(global::Menu.MenuObject).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_RemoveSprites>(typeof(global::Menu.MenuObject).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 }
@@ -89,8 +89,8 @@ namespace IL.Menu
         {
             // The manipulator edits RemoveSubObject(MenuObject). Its IL argument indices count
             // self as argument zero, so obj is argument one.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_RemoveSubObject>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("RemoveSubObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_RemoveSubObject>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("RemoveSubObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_RemoveSubObject>(typeof(global::Menu.MenuObject).GetMethod("RemoveSubObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_RemoveSubObject>(typeof(global::Menu.MenuObject).GetMethod("RemoveSubObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
         }
     }
 }
@@ -104,8 +104,8 @@ namespace IL.Menu
         {
             // The rewrite changes the body used at every level of the recursion, because each
             // level runs the same method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_RecursiveRemoveSelectables>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("RecursiveRemoveSelectables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_RecursiveRemoveSelectables>((global::System.Reflection.MethodBase)typeof(global::Menu.MenuObject).GetMethod("RecursiveRemoveSelectables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MenuObject.hook_RecursiveRemoveSelectables>(typeof(global::Menu.MenuObject).GetMethod("RecursiveRemoveSelectables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MenuObject.hook_RecursiveRemoveSelectables>(typeof(global::Menu.MenuObject).GetMethod("RecursiveRemoveSelectables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject) }, null), value);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace IL.Menu
 				// The hook_ctor type argument is the On-side delegate type for the same
 				// constructor. It keys the endpoint so that IL and On hooks on one method share
 				// one entry.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.hook_ctor>(typeof(global::Menu.MultiplayerResults).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::ProcessManager)
 				}, null), value);
@@ -31,7 +31,7 @@ namespace IL.Menu
 			{
 				// Removal repeats the same lookup, so it resolves to the same MethodBase. Only the
 				// exact delegate instance that was added can be taken back off.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.hook_ctor>(typeof(global::Menu.MultiplayerResults).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::ProcessManager)
 				}, null), value);
@@ -46,11 +46,11 @@ namespace IL.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.hook_Update>(typeof(global::Menu.MultiplayerResults).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.hook_Update>(typeof(global::Menu.MultiplayerResults).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace IL.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults).GetMethod("Singal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.hook_Singal>(typeof(global::Menu.MultiplayerResults).GetMethod("Singal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::Menu.MenuObject),
 				typeof(string)
@@ -71,7 +71,7 @@ namespace IL.Menu
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults).GetMethod("Singal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.hook_Singal>(typeof(global::Menu.MultiplayerResults).GetMethod("Singal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::Menu.MenuObject),
 				typeof(string)
@@ -92,7 +92,7 @@ namespace IL.Menu
 			{
 				add
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.Phase.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults.Phase).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.MultiplayerResults.Phase.hook_ctor>(typeof(global::Menu.MultiplayerResults.Phase).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
 					typeof(string),
 					typeof(bool)
@@ -100,7 +100,7 @@ namespace IL.Menu
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.Phase.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.MultiplayerResults.Phase).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.MultiplayerResults.Phase.hook_ctor>(typeof(global::Menu.MultiplayerResults.Phase).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 					{
 					typeof(string),
 					typeof(bool)

@@ -12,14 +12,14 @@ namespace IL.Menu
             // An IL manipulator rewrites the body of the constructor itself, unlike an On hook,
             // which wraps the call; the generic argument names the On hook type only so the
             // endpoint manager can key the change to this method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetConstructor(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_ctor>(typeof(global::Menu.PositionedMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2) },
                     null), value);
             // Unmodify must be passed the same manipulator instance that was added; a fresh lambda
             // with equal code is a different delegate and is not removed.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetConstructor(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_ctor>(typeof(global::Menu.PositionedMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2) },
@@ -31,8 +31,8 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_Update>(typeof(global::Menu.PositionedMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_Update>(typeof(global::Menu.PositionedMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// DrawPos, DrawX and DrawY each take a single float, which the RectangularMenuObject and
@@ -40,18 +40,18 @@ namespace IL.Menu
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawPos
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_DrawPos>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("DrawPos", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_DrawPos>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("DrawPos", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_DrawPos>(typeof(global::Menu.PositionedMenuObject).GetMethod("DrawPos", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_DrawPos>(typeof(global::Menu.PositionedMenuObject).GetMethod("DrawPos", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator DrawX
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_DrawX>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("DrawX", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_DrawX>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("DrawX", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_DrawX>(typeof(global::Menu.PositionedMenuObject).GetMethod("DrawX", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_DrawX>(typeof(global::Menu.PositionedMenuObject).GetMethod("DrawX", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator DrawY
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_DrawY>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("DrawY", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_DrawY>((System.Reflection.MethodBase)(object)typeof(global::Menu.PositionedMenuObject).GetMethod("DrawY", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.PositionedMenuObject.hook_DrawY>(typeof(global::Menu.PositionedMenuObject).GetMethod("DrawY", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.PositionedMenuObject.hook_DrawY>(typeof(global::Menu.PositionedMenuObject).GetMethod("DrawY", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
     }
 }
@@ -69,8 +69,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_DrawSize DrawSize
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSize>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSize>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSize>(typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSize>(typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// Constructor hook for (Menu, MenuObject, Vector2 pos, Vector2 size); fields set by the
@@ -81,12 +81,12 @@ namespace On.Menu
         {
             // The two Vector2 entries are positional, so their order must match the constructor's
             // parameter list.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetConstructor(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.RectangularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) },
                     null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetConstructor(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.RectangularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) },
@@ -98,8 +98,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_Update Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -131,17 +131,17 @@ namespace IL.Menu
     {
         public static event MonoMod.Cil.ILContext.Manipulator DrawSize
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.RectangularMenuObject.hook_DrawSize>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.RectangularMenuObject.hook_DrawSize>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.RectangularMenuObject.hook_DrawSize>(typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.RectangularMenuObject.hook_DrawSize>(typeof(global::Menu.RectangularMenuObject).GetMethod("DrawSize", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.RectangularMenuObject.hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetConstructor(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.RectangularMenuObject.hook_ctor>(typeof(global::Menu.RectangularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) },
                     null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.RectangularMenuObject.hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetConstructor(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.RectangularMenuObject.hook_ctor>(typeof(global::Menu.RectangularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) },
@@ -149,8 +149,8 @@ namespace IL.Menu
         }
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.RectangularMenuObject.hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.RectangularMenuObject.hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.RectangularMenuObject.hook_Update>(typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.RectangularMenuObject.hook_Update>(typeof(global::Menu.RectangularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
     }
 }
@@ -168,17 +168,17 @@ namespace On.Menu
         /// </summary>
         public static event hook_DrawRad DrawRad
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawRad>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawRad>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawRad>(typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawRad>(typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
         public static event hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetConstructor(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.CircularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(float) },
                     null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetConstructor(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.CircularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(float) },
@@ -186,8 +186,8 @@ namespace On.Menu
         }
         public static event hook_Update Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -215,17 +215,17 @@ namespace IL.Menu
     {
         public static event MonoMod.Cil.ILContext.Manipulator DrawRad
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.CircularMenuObject.hook_DrawRad>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.CircularMenuObject.hook_DrawRad>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.CircularMenuObject.hook_DrawRad>(typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.CircularMenuObject.hook_DrawRad>(typeof(global::Menu.CircularMenuObject).GetMethod("DrawRad", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.CircularMenuObject.hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetConstructor(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.CircularMenuObject.hook_ctor>(typeof(global::Menu.CircularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(float) },
                     null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.CircularMenuObject.hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetConstructor(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.CircularMenuObject.hook_ctor>(typeof(global::Menu.CircularMenuObject).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2), typeof(float) },
@@ -233,8 +233,8 @@ namespace IL.Menu
         }
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.CircularMenuObject.hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.CircularMenuObject.hook_Update>((System.Reflection.MethodBase)(object)typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.CircularMenuObject.hook_Update>(typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.CircularMenuObject.hook_Update>(typeof(global::Menu.CircularMenuObject).GetMethod("Update", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
     }
 }
@@ -252,12 +252,12 @@ namespace On.Menu
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetConstructor(
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.MenuLabel).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(bool), typeof(global::FTextParams) },
                     null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetConstructor(
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.MenuLabel).GetConstructor(
                     (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
                     null,
                     new System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(bool), typeof(global::FTextParams) },
@@ -269,8 +269,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_GrafUpdate GrafUpdate
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GrafUpdate>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetMethod("GrafUpdate", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GrafUpdate>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetMethod("GrafUpdate", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.MenuLabel).GetMethod("GrafUpdate", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.MenuLabel).GetMethod("GrafUpdate", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// RemoveSprites takes no arguments; a hook that skips orig also skips whatever cleanup the
@@ -278,8 +278,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_RemoveSprites RemoveSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveSprites>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetMethod("RemoveSprites", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveSprites>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetMethod("RemoveSprites", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveSprites>(typeof(global::Menu.MenuLabel).GetMethod("RemoveSprites", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveSprites>(typeof(global::Menu.MenuLabel).GetMethod("RemoveSprites", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Hooks the static word-wrap routine; the hook receives the FLabel and maxWidth, and must
@@ -289,8 +289,8 @@ namespace On.Menu
         {
             // WordWrapLabel is looked up with BindingFlags.Static rather than Instance, so its
             // hook delegate has no self parameter and receives the label and maxWidth directly.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WordWrapLabel>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetMethod("WordWrapLabel", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] { typeof(global::FLabel), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WordWrapLabel>((System.Reflection.MethodBase)(object)typeof(global::Menu.MenuLabel).GetMethod("WordWrapLabel", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] { typeof(global::FLabel), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WordWrapLabel>(typeof(global::Menu.MenuLabel).GetMethod("WordWrapLabel", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] { typeof(global::FLabel), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WordWrapLabel>(typeof(global::Menu.MenuLabel).GetMethod("WordWrapLabel", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] { typeof(global::FLabel), typeof(float) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -23,16 +23,16 @@ namespace IL.MoreSlugcats
         {
             // The hook_HardSetRad type argument names the matching On-side delegate, which lets
             // HookEndpointManager group IL edits and On hooks that target the same method.
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_HardSetRad>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_HardSetRad>(typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             // The lookup repeats the add accessor exactly, so that Unmodify reaches the same
             // MethodBase that Modify patched.
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_HardSetRad>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_HardSetRad>(typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         public static event ILContext.Manipulator HardSetAlpha
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_HardSetAlpha>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetAlpha", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_HardSetAlpha>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetAlpha", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_HardSetAlpha>(typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetAlpha", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_HardSetAlpha>(typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetAlpha", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator HardSetPos
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_HardSetPos>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_HardSetPos>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_HardSetPos>(typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_HardSetPos>(typeof(global::MoreSlugcats.AncientBot).GetMethod("HardSetPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace IL.MoreSlugcats
         {
             // GetConstructor is used instead of GetMethod because constructors are not returned by
             // name lookups.
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Color), typeof(global::Creature), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Color), typeof(global::Creature), typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ctor>(typeof(global::MoreSlugcats.AncientBot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Color), typeof(global::Creature), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ctor>(typeof(global::MoreSlugcats.AncientBot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Color), typeof(global::Creature), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -63,14 +63,14 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_Update>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_Update>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_Update>(typeof(global::MoreSlugcats.AncientBot).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_Update>(typeof(global::MoreSlugcats.AncientBot).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
 
         public static event ILContext.Manipulator InitiateSprites
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_InitiateSprites>(typeof(global::MoreSlugcats.AncientBot).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_InitiateSprites>(typeof(global::MoreSlugcats.AncientBot).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
 
         /// <summary>
@@ -79,14 +79,14 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator EffXOff
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_EffXOff>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("EffXOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_EffXOff>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("EffXOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_EffXOff>(typeof(global::MoreSlugcats.AncientBot).GetMethod("EffXOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_EffXOff>(typeof(global::MoreSlugcats.AncientBot).GetMethod("EffXOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
         }
 
         public static event ILContext.Manipulator EffYOff
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_EffYOff>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("EffYOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_EffYOff>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("EffYOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_EffYOff>(typeof(global::MoreSlugcats.AncientBot).GetMethod("EffYOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_EffYOff>(typeof(global::MoreSlugcats.AncientBot).GetMethod("EffYOff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(int), typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator DrawSprites
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_DrawSprites>(typeof(global::MoreSlugcats.AncientBot).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_DrawSprites>(typeof(global::MoreSlugcats.AncientBot).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
         }
 
         /// <summary>
@@ -105,20 +105,20 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator ProcessMovement
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ProcessMovement>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ProcessMovement>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ProcessMovement>(typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ProcessMovement>(typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         public static event ILContext.Manipulator ProcessAnimation
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ProcessAnimation>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ProcessAnimation>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ProcessAnimation>(typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ProcessAnimation>(typeof(global::MoreSlugcats.AncientBot).GetMethod("ProcessAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         public static event ILContext.Manipulator ApplyPalette
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ApplyPalette>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ApplyPalette>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_ApplyPalette>(typeof(global::MoreSlugcats.AncientBot).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_ApplyPalette>(typeof(global::MoreSlugcats.AncientBot).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator AddToContainer
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_AddToContainer>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_AddToContainer>((MethodBase)typeof(global::MoreSlugcats.AncientBot).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.hook_AddToContainer>(typeof(global::MoreSlugcats.AncientBot).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.hook_AddToContainer>(typeof(global::MoreSlugcats.AncientBot).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
         }
 
         /// <summary>
@@ -143,8 +143,8 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.Animation.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.AncientBot.Animation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.Animation.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.AncientBot.Animation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.Animation.hook_ctor>(typeof(global::MoreSlugcats.AncientBot.Animation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.Animation.hook_ctor>(typeof(global::MoreSlugcats.AncientBot.Animation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
             }
         }
 
@@ -158,8 +158,8 @@ namespace IL.MoreSlugcats
             {
                 // The binding flags include NonPublic, so a non-public constructor is still
                 // matched.
-                add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.FollowMode.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.AncientBot.FollowMode).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.FollowMode.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.AncientBot.FollowMode).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify<global::On.MoreSlugcats.AncientBot.FollowMode.hook_ctor>(typeof(global::MoreSlugcats.AncientBot.FollowMode).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.AncientBot.FollowMode.hook_ctor>(typeof(global::MoreSlugcats.AncientBot.FollowMode).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
             }
         }
     }

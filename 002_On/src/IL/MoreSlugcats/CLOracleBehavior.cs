@@ -24,13 +24,13 @@ namespace IL.MoreSlugcats
 		{
 			// The On hook_ctor delegate type is only used as a generic key to pair Modify with the
 			// later Unmodify. The manipulator itself is the value passed in.
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>(typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
 			}, null), (Delegate)value);
 			// Remove must resolve the same MethodBase and pass the same delegate instance as add.
 			// Otherwise the earlier modification is not found and stays applied.
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>(typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
 			}, null), (Delegate)value);
@@ -42,11 +42,11 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
 			}, null), (Delegate)value);
@@ -58,8 +58,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator Pain
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -67,11 +67,11 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator AirVoice
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(SoundID)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(SoundID)
 			}, null), (Delegate)value);
@@ -83,11 +83,11 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ClampVectorInRoom
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
 			}, null), (Delegate)value);
@@ -99,11 +99,11 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ClampMediaPos
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
 			}, null), (Delegate)value);
@@ -115,8 +115,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator isCurrentlyCommunicating
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -124,8 +124,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator RandomRoomPoint
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -134,11 +134,11 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator UpdateNormal
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
 			}, null), (Delegate)value);
@@ -150,8 +150,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator InitateConversation
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -159,8 +159,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator InterruptRain
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -168,8 +168,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator TalkToDeadPlayer
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -178,8 +178,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator UnconciousUpdate
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -194,13 +194,13 @@ namespace IL.MoreSlugcats
 			/// </summary>
 			public static event MonoMod.Cil.ILContext.Manipulator ctor
 			{
-				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_ctor>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				typeof(global::MoreSlugcats.SSOracleRotBehavior),
 				typeof(global::Conversation.ID),
 				typeof(global::HUD.DialogBox)
 				}, null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_ctor>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				typeof(global::MoreSlugcats.SSOracleRotBehavior),
 				typeof(global::Conversation.ID),
@@ -213,8 +213,8 @@ namespace IL.MoreSlugcats
 			/// </summary>
 			public static event MonoMod.Cil.ILContext.Manipulator AddEvents
 			{
-				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>((MethodBase)typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
 			}
 		}
 	}

@@ -38,11 +38,11 @@ namespace IL.MoreSlugcats
                 // no constructor is hooked. The On hook_ctor delegate type is passed as the
                 // generic argument so that this IL change is filed under the same target as
                 // On-style detours.
-                add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
+                add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
                 // The lookup here must repeat the add accessor exactly: same type, flags and
                 // parameter array. Unmodify only removes the manipulator if it resolves the same
                 // MethodBase and gets the same delegate instance that was added.
-                remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
             }
 
             /// <summary>
@@ -53,11 +53,11 @@ namespace IL.MoreSlugcats
                 // BindingFlags include both Public and NonPublic but only Instance, so Move is
                 // found whatever its access level, while a static Move would be skipped. The
                 // one-element array picks the Move overload that takes a single Vector2.
-                add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+                add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Move>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
                 // The flags and parameter array must stay identical to the add accessor. A
                 // different lookup could resolve another overload or null, and the manipulator
                 // would then stay applied.
-                remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Move>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
             }
 
             /// <summary>
@@ -68,10 +68,10 @@ namespace IL.MoreSlugcats
                 // Signal is matched on three parameters in this order: DevUISignalType, DevUINode,
                 // String. Reordering the array would make the lookup miss the method even though
                 // all three types are present.
-                add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
+                add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Signal>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
                 // This mirrors the add accessor for Signal. Detaching needs the same delegate
                 // instance that was attached, not an equal lambda written again.
-                remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.hook_Signal>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
             }
 
             /// <summary>
@@ -88,10 +88,10 @@ namespace IL.MoreSlugcats
                     // The PaletteController constructor is told apart by six parameters: the four
                     // shared with the panel constructor, then String and Int32. Dropping the last
                     // two entries would target a different constructor or none.
-                    add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
+                    add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
                     // This must repeat the six-type array of the add accessor so that Unmodify
                     // resolves the same constructor.
-                    remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
+                    remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
                 }
 
                 /// <summary>
@@ -101,10 +101,10 @@ namespace IL.MoreSlugcats
                 {
                     // Increment is selected by a single Int32 parameter. Only an instance method
                     // matches, because Static is not among the flags.
-                    add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Increment>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
+                    add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Increment>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
                     // Same lookup as the add accessor. The manipulator instance passed here must
                     // be the one that was added.
-                    remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Increment>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
+                    remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Increment>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
                 }
 
                 /// <summary>
@@ -114,10 +114,10 @@ namespace IL.MoreSlugcats
                 {
                     // The empty Type array limits the match to the Refresh overload with no
                     // parameters. Passing null instead of an empty array would not express that.
-                    add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     // The empty parameter array is kept as in the add accessor, so the same
                     // parameterless Refresh is targeted for removal.
-                    remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController.hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }
@@ -130,10 +130,10 @@ namespace IL.MoreSlugcats
             // The outer DayNightRepresentation constructor takes a PlacedObject as its fourth
             // parameter. That is what separates it from the panel constructor's Vector2 signature.
             // Both share the first three parameter types.
-            add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
+            add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
             // This repeats the five-type lookup from the add accessor so that the same constructor
             // is unmodified.
-            remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
         }
 
         /// <summary>
@@ -143,9 +143,9 @@ namespace IL.MoreSlugcats
         {
             // This targets the outer class's parameterless Refresh, not PaletteController.Refresh.
             // The two differ only in the typeof expression and the hook_Refresh delegate type.
-            add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => HookEndpointManager.Modify<On.MoreSlugcats.DayNightRepresentation.hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             // Same parameterless lookup as the add accessor on the outer type.
-            remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.MoreSlugcats.DayNightRepresentation.hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }

@@ -13,11 +13,11 @@ namespace IL.MoreSlugcats
             // Like every event in this class, the target is looked up by reflection on each add
             // and remove, not cached. The parameter list (HUD, FContainer) must match the
             // constructor exactly, or the lookup returns null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_ctor>(typeof(global::MoreSlugcats.GourmandMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
             // Removal resolves the target again with the same flags and parameter types as the
             // add. The manipulator passed here must be the same delegate instance that was added,
             // or there is nothing to match and remove.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_ctor>(typeof(global::MoreSlugcats.GourmandMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.Update(On.MoreSlugcats.GourmandMeter.orig_Update, global::MoreSlugcats.GourmandMeter)"/>.</summary>
@@ -26,10 +26,10 @@ namespace IL.MoreSlugcats
             // Type.EmptyTypes limits the lookup to the parameterless Update overload. An Update
             // with parameters would not be matched. NonPublic is included so a private or internal
             // method is still found.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_Update>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             // Unmodify must get the same manipulator delegate that Modify was given. A fresh
             // lambda with the same body is a different delegate and will not detach the first one.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_Update>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.DrawPos(On.MoreSlugcats.GourmandMeter.orig_DrawPos, global::MoreSlugcats.GourmandMeter, System.Single)"/>.</summary>
@@ -38,10 +38,10 @@ namespace IL.MoreSlugcats
             // The single float parameter picks which DrawPos overload is rewritten. The
             // manipulator edits the method body in place, so it runs whenever the method is next
             // recompiled, not once per call.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_DrawPos>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_DrawPos>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             // This mirrors the add lookup. If the method signature changes, both lookups fail
             // together, not just one.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_DrawPos>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_DrawPos>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.Draw(On.MoreSlugcats.GourmandMeter.orig_Draw, global::MoreSlugcats.GourmandMeter, System.Single)"/>.</summary>
@@ -49,10 +49,10 @@ namespace IL.MoreSlugcats
         {
             // Draw is looked up with exactly one float parameter. Changing that type array here
             // without changing it in remove would attach and detach different targets.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_Draw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_Draw>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             // Removing a manipulator that was never added goes to the same endpoint manager. Keep
             // the lookup identical to the add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_Draw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_Draw>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.UpdateFromTrackerState(On.MoreSlugcats.GourmandMeter.orig_UpdateFromTrackerState, global::MoreSlugcats.GourmandMeter)"/>.</summary>
@@ -60,10 +60,10 @@ namespace IL.MoreSlugcats
         {
             // The parameterless overload is selected. Instance-only binding flags mean a static
             // method of the same name would not be found.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_UpdateFromTrackerState>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdateFromTrackerState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_UpdateFromTrackerState>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdateFromTrackerState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             // The same lookup as the add is used, so detaching targets the same method that was
             // rewritten.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_UpdateFromTrackerState>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdateFromTrackerState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_UpdateFromTrackerState>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdateFromTrackerState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.UpdatePredictedNextItem(On.MoreSlugcats.GourmandMeter.orig_UpdatePredictedNextItem, global::MoreSlugcats.GourmandMeter)"/>.</summary>
@@ -71,10 +71,10 @@ namespace IL.MoreSlugcats
         {
             // The manipulator is keyed by the hook_UpdatePredictedNextItem delegate type from the
             // On namespace. That type's signature has to correspond to the target method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_UpdatePredictedNextItem>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdatePredictedNextItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.hook_UpdatePredictedNextItem>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdatePredictedNextItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             // Unmodify needs the same generic delegate type and the same manipulator instance as
             // the Modify call.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_UpdatePredictedNextItem>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdatePredictedNextItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.hook_UpdatePredictedNextItem>(typeof(global::MoreSlugcats.GourmandMeter).GetMethod("UpdatePredictedNextItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -88,19 +88,19 @@ namespace IL.MoreSlugcats
             {
                 // This resolves against the nested CollectionSymbol type, not the outer
                 // GourmandMeter. Each has its own Update, and they are separate targets.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Update>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
                 // Detaching uses the nested type as well. Mixing up outer and nested types would
                 // detach from the wrong method.
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Update>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
 
             /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.CollectionSymbol.Draw(On.MoreSlugcats.GourmandMeter.CollectionSymbol.orig_Draw, global::MoreSlugcats.GourmandMeter.CollectionSymbol, System.Single)"/>.</summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Draw
             {
                 // The nested Draw takes one float, and only that overload is matched.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Draw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Draw>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 // This mirrors the add lookup for the nested Draw.
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Draw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_Draw>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
 
             /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.CollectionSymbol.UpdateShownSymbol(On.MoreSlugcats.GourmandMeter.CollectionSymbol.orig_UpdateShownSymbol, global::MoreSlugcats.GourmandMeter.CollectionSymbol, System.Int32)"/>.</summary>
@@ -108,18 +108,18 @@ namespace IL.MoreSlugcats
             {
                 // The int parameter is part of the match. A version of UpdateShownSymbol with
                 // another parameter type would not be affected.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_UpdateShownSymbol>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("UpdateShownSymbol", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_UpdateShownSymbol>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("UpdateShownSymbol", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 // Removal uses the same int signature as the add.
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_UpdateShownSymbol>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("UpdateShownSymbol", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_UpdateShownSymbol>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("UpdateShownSymbol", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
 
             /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.CollectionSymbol.RemoveSprites(On.MoreSlugcats.GourmandMeter.CollectionSymbol.orig_RemoveSprites, global::MoreSlugcats.GourmandMeter.CollectionSymbol)"/>.</summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator RemoveSprites
             {
                 // The parameterless RemoveSprites on the nested type is selected.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_RemoveSprites>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_RemoveSprites>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
                 // This mirrors the add lookup, with the same manipulator instance required.
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_RemoveSprites>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_RemoveSprites>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
 
             /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.GourmandMeter.CollectionSymbol.ctor(On.MoreSlugcats.GourmandMeter.CollectionSymbol.orig_ctor, global::MoreSlugcats.GourmandMeter.CollectionSymbol, UnityEngine.Vector2, UnityEngine.Vector2, System.Int32, System.Int32, global::MoreSlugcats.GourmandMeter)"/>.</summary>
@@ -128,9 +128,9 @@ namespace IL.MoreSlugcats
                 // The constructor is matched by its full ordered parameter list: two Vector2
                 // values, two ints, then the owning GourmandMeter. Reordering or dropping any
                 // entry makes the lookup return null.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int), typeof(global::MoreSlugcats.GourmandMeter) }, null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_ctor>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int), typeof(global::MoreSlugcats.GourmandMeter) }, null), value);
                 // Removal repeats the five-parameter lookup exactly as the add does.
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int), typeof(global::MoreSlugcats.GourmandMeter) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GourmandMeter.CollectionSymbol.hook_ctor>(typeof(global::MoreSlugcats.GourmandMeter.CollectionSymbol).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.Vector2), typeof(int), typeof(int), typeof(global::MoreSlugcats.GourmandMeter) }, null), value);
             }
         }
 
@@ -170,12 +170,12 @@ namespace On.MoreSlugcats
             // Add attaches a detour on the constructor taking (HUD, FContainer). Private
             // constructors are included through NonPublic.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
         } remove {
             // Remove must receive the same hook_ctor instance that was added, or the detour stays
             // attached.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
         } }
         /// <summary>
         /// Delegate type for the <see cref="HypothermiaMeter.Update"/> hook.
@@ -199,11 +199,11 @@ namespace On.MoreSlugcats
             // The parameterless Update overload is selected, so a hook only sees calls to that
             // overload.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         } remove {
             // This mirrors the add lookup. The hook delegate must be the one that was added.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         } }
         /// <summary>
         /// Delegate type for the <see cref="HypothermiaMeter.DrawPos"/> hook.
@@ -229,11 +229,11 @@ namespace On.MoreSlugcats
             // DrawPos returns a Vector2. A hook must return a value, usually the result of orig or
             // a changed copy of it.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawPos>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         } remove {
             // Removal uses the same float signature as the add.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawPos>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         } }
         /// <summary>
         /// Delegate type for the <see cref="HypothermiaMeter.Draw"/> hook.
@@ -258,11 +258,11 @@ namespace On.MoreSlugcats
         public static event hook_Draw Draw { add {
             // Draw is matched with one float parameter, the same as DrawPos.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         } remove {
             // This mirrors the add lookup for Draw.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         } }
         /// <summary>
         /// Delegate type for the <see cref="HypothermiaMeter.ShowTutorial"/> hook.
@@ -286,11 +286,11 @@ namespace On.MoreSlugcats
             // The parameterless ShowTutorial is hooked. A hook that skips orig suppresses whatever
             // the method shows.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowTutorial>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         } remove {
             // Removal uses the same lookup and the same hook instance as the add.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowTutorial>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         } }
     }
 }
@@ -307,45 +307,45 @@ namespace IL.MoreSlugcats
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The constructor is matched on (HUD, FContainer), the same as the On.ctor hook.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_ctor>(typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
             // Unmodify must get the manipulator instance given to Modify.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_ctor>(typeof(global::MoreSlugcats.HypothermiaMeter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::HUD.HUD), typeof(global::FContainer) }, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.HypothermiaMeter.Update(On.MoreSlugcats.HypothermiaMeter.orig_Update, global::MoreSlugcats.HypothermiaMeter)"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update
         {
             // Only the parameterless Update is rewritten.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_Update>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             // This mirrors the add lookup.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_Update>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.HypothermiaMeter.DrawPos(On.MoreSlugcats.HypothermiaMeter.orig_DrawPos, global::MoreSlugcats.HypothermiaMeter, System.Single)"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawPos
         {
             // DrawPos is matched by its single float parameter.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_DrawPos>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_DrawPos>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             // This mirrors the add lookup.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_DrawPos>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_DrawPos>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("DrawPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.HypothermiaMeter.Draw(On.MoreSlugcats.HypothermiaMeter.orig_Draw, global::MoreSlugcats.HypothermiaMeter, System.Single)"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Draw
         {
             // Draw is matched by its single float parameter.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_Draw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_Draw>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             // This mirrors the add lookup.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_Draw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_Draw>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>Manipulator for <see cref="!:On.MoreSlugcats.HypothermiaMeter.ShowTutorial(On.MoreSlugcats.HypothermiaMeter.orig_ShowTutorial, global::MoreSlugcats.HypothermiaMeter)"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ShowTutorial
         {
             // The parameterless ShowTutorial is rewritten.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_ShowTutorial>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.HypothermiaMeter.hook_ShowTutorial>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             // This mirrors the add lookup.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_ShowTutorial>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.HypothermiaMeter.hook_ShowTutorial>(typeof(global::MoreSlugcats.HypothermiaMeter).GetMethod("ShowTutorial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
     }
@@ -381,11 +381,11 @@ namespace On.MoreSlugcats
         public static event hook_ctor ctor { add {
             // The only constructor matched is the one taking a single Room.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.MaulingTutorial).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+                typeof(global::MoreSlugcats.MaulingTutorial).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
         } remove {
             // Removal repeats the Room-only lookup, and the same hook instance is required.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.MaulingTutorial).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+                typeof(global::MoreSlugcats.MaulingTutorial).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
         } }
         /// <summary>
         /// Delegate type for the <see cref="MaulingTutorial.Update"/> hook.
@@ -411,11 +411,11 @@ namespace On.MoreSlugcats
             // Update is matched with one Boolean parameter. This differs from the meters'
             // parameterless Update, so a hook must take the eu flag and pass it on to orig.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.MaulingTutorial).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::System.Boolean) }, null), value);
+                typeof(global::MoreSlugcats.MaulingTutorial).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::System.Boolean) }, null), value);
         } remove {
             // Removal uses the same Boolean signature as the add.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(
-                (global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.MaulingTutorial).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::System.Boolean) }, null), value);
+                typeof(global::MoreSlugcats.MaulingTutorial).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::System.Boolean) }, null), value);
         } }
     }
 }

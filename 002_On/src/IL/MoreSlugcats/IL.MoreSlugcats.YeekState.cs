@@ -20,8 +20,8 @@ namespace IL.MoreSlugcats
             // Modify applies the manipulator to the method body when it is subscribed, and
             // Unmodify removes that manipulator. Here the method name is a string literal, so
             // renaming Feed would make the lookup return null instead of failing to compile.
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_Feed>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod("Feed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_Feed>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod("Feed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_Feed>(typeof(global::MoreSlugcats.YeekState).GetMethod("Feed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_Feed>(typeof(global::MoreSlugcats.YeekState).GetMethod("Feed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace IL.MoreSlugcats
         {
             // The constructor lookup must use the same parameter list as the On-side hook, so that
             // both kinds of change reach the same endpoint.
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_ctor>(typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_ctor>(typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event ILContext.Manipulator hungerIntensity
         {
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_hungerIntensity>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod("hungerIntensity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_hungerIntensity>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod("hungerIntensity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_hungerIntensity>(typeof(global::MoreSlugcats.YeekState).GetMethod("hungerIntensity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_hungerIntensity>(typeof(global::MoreSlugcats.YeekState).GetMethod("hungerIntensity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace IL.MoreSlugcats
         {
             // An empty type array, not null, is needed here. It restricts the lookup to the
             // parameterless overload.
-            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_newMaxHunger>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod("newMaxHunger", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_newMaxHunger>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod("newMaxHunger", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify<global::On.MoreSlugcats.YeekState.hook_newMaxHunger>(typeof(global::MoreSlugcats.YeekState).GetMethod("newMaxHunger", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.YeekState.hook_newMaxHunger>(typeof(global::MoreSlugcats.YeekState).GetMethod("newMaxHunger", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }

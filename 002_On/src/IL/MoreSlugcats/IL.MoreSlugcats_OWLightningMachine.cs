@@ -12,7 +12,7 @@ namespace IL.MoreSlugcats {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			// Modify applies the manipulator to the resolved constructor; if the lookup returns
 			// null, there is no method to edit.
-			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -22,7 +22,7 @@ namespace IL.MoreSlugcats {
 			}, null), value); }
 			// Unmodify must receive the same manipulator instance and the same resolved method, or
 			// the edit stays applied.
-			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -36,10 +36,10 @@ namespace IL.MoreSlugcats {
         /// Edits the parameterless Refresh body; other overloads are untouched.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Refresh {
-			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
 			// Removing reverts only this manipulator; IL edits from other handlers on the same
 			// method remain.
-			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
 		}
         
         /// <summary>
@@ -52,7 +52,7 @@ namespace IL.MoreSlugcats {
             /// counterpart.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -61,7 +61,7 @@ namespace IL.MoreSlugcats {
 				}, null), value); }
 				// Unmodify resolves the constructor again, so the type array must stay in step
 				// with the add accessor.
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -74,29 +74,29 @@ namespace IL.MoreSlugcats {
             /// Move is resolved by its single Vector2 parameter for IL editing.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Move {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value); }
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value); }
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Move>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value); }
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Move>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value); }
 			}
 
             /// <summary>
             /// Targets the panel's parameterless Refresh body.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Refresh {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
 			}
 
             /// <summary>
             /// Signal's three-parameter lookup must match the On event so both act on one method.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Signal {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Signal>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(global::DevInterface.DevUISignalType),
 					typeof(global::DevInterface.DevUINode),
 					typeof(string)
 				}, null), value); }
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.hook_Signal>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(global::DevInterface.DevUISignalType),
 					typeof(global::DevInterface.DevUINode),
@@ -114,7 +114,7 @@ namespace IL.MoreSlugcats {
                 /// string.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -122,7 +122,7 @@ namespace IL.MoreSlugcats {
 						typeof(global::UnityEngine.Vector2),
 						typeof(string)
 					}, null), value); }
-					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -136,16 +136,16 @@ namespace IL.MoreSlugcats {
                 /// NubDragged is matched by its single float parameter for IL editing.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator NubDragged {
-					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value); }
-					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value); }
+					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_NubDragged>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value); }
+					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_NubDragged>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value); }
 				}
 
                 /// <summary>
                 /// Targets the slider's parameterless Refresh body.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator Refresh {
-					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
-					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider.hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
 				}
             }
         }

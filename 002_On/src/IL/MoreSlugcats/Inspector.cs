@@ -22,7 +22,7 @@ namespace IL.MoreSlugcats
 				// The reflection lookup runs again on every subscription rather than being cached.
 				// Public and NonPublic are both set, so the constructor is found whatever its
 				// access level.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_ctor>(typeof(global::MoreSlugcats.Inspector).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -32,7 +32,7 @@ namespace IL.MoreSlugcats
 			// with the same body is a different delegate and will not match the registered patch.
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_ctor>(typeof(global::MoreSlugcats.Inspector).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -51,14 +51,14 @@ namespace IL.MoreSlugcats
 				// The explicit Type[] with binder set to null selects the overload exactly.
 				// Because of that, GetMethod does not throw an ambiguity error even if several
 				// Update methods exist.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Update>(typeof(global::MoreSlugcats.Inspector).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(bool)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Update>(typeof(global::MoreSlugcats.Inspector).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -73,11 +73,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_InitiateGraphicsModule>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("InitiateGraphicsModule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_InitiateGraphicsModule>(typeof(global::MoreSlugcats.Inspector).GetMethod("InitiateGraphicsModule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_InitiateGraphicsModule>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("InitiateGraphicsModule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_InitiateGraphicsModule>(typeof(global::MoreSlugcats.Inspector).GetMethod("InitiateGraphicsModule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_CircleCenter>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_CircleCenter>(typeof(global::MoreSlugcats.Inspector).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(float)
@@ -97,7 +97,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_CircleCenter>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_CircleCenter>(typeof(global::MoreSlugcats.Inspector).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(float)
@@ -112,14 +112,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_NewRoom>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_NewRoom>(typeof(global::MoreSlugcats.Inspector).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Room)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_NewRoom>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_NewRoom>(typeof(global::MoreSlugcats.Inspector).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Room)
 				}, null), value);
@@ -134,7 +134,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Collide>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Collide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Collide>(typeof(global::MoreSlugcats.Inspector).GetMethod("Collide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -143,7 +143,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Collide>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Collide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Collide>(typeof(global::MoreSlugcats.Inspector).GetMethod("Collide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -159,11 +159,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_UpdateCoralNeuronSystem>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("UpdateCoralNeuronSystem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_UpdateCoralNeuronSystem>(typeof(global::MoreSlugcats.Inspector).GetMethod("UpdateCoralNeuronSystem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_UpdateCoralNeuronSystem>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("UpdateCoralNeuronSystem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_UpdateCoralNeuronSystem>(typeof(global::MoreSlugcats.Inspector).GetMethod("UpdateCoralNeuronSystem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -174,14 +174,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_CanGrabCritter>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("CanGrabCritter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_CanGrabCritter>(typeof(global::MoreSlugcats.Inspector).GetMethod("CanGrabCritter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_CanGrabCritter>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("CanGrabCritter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_CanGrabCritter>(typeof(global::MoreSlugcats.Inspector).GetMethod("CanGrabCritter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
@@ -195,11 +195,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Act>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Act", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Act>(typeof(global::MoreSlugcats.Inspector).GetMethod("Act", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Act>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Act", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Act>(typeof(global::MoreSlugcats.Inspector).GetMethod("Act", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_AppendagePosition>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("AppendagePosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_AppendagePosition>(typeof(global::MoreSlugcats.Inspector).GetMethod("AppendagePosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -218,7 +218,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_AppendagePosition>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("AppendagePosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_AppendagePosition>(typeof(global::MoreSlugcats.Inspector).GetMethod("AppendagePosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -234,7 +234,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_ApplyForceOnAppendage>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("ApplyForceOnAppendage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_ApplyForceOnAppendage>(typeof(global::MoreSlugcats.Inspector).GetMethod("ApplyForceOnAppendage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::PhysicalObject.Appendage.Pos),
 					typeof(global::UnityEngine.Vector2)
@@ -242,7 +242,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_ApplyForceOnAppendage>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("ApplyForceOnAppendage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_ApplyForceOnAppendage>(typeof(global::MoreSlugcats.Inspector).GetMethod("ApplyForceOnAppendage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::PhysicalObject.Appendage.Pos),
 					typeof(global::UnityEngine.Vector2)
@@ -260,11 +260,11 @@ namespace IL.MoreSlugcats
 			{
 				// Static is used here instead of Instance. Using the Instance flags that the other
 				// events use would make this GetMethod return null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_headCount>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("headCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_headCount>(typeof(global::MoreSlugcats.Inspector).GetMethod("headCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_headCount>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("headCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_headCount>(typeof(global::MoreSlugcats.Inspector).GetMethod("headCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -275,14 +275,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Rad>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Rad>(typeof(global::MoreSlugcats.Inspector).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Rad>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Rad>(typeof(global::MoreSlugcats.Inspector).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(float)
 				}, null), value);
@@ -296,14 +296,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_getHeadDirection>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("getHeadDirection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_getHeadDirection>(typeof(global::MoreSlugcats.Inspector).GetMethod("getHeadDirection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_getHeadDirection>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("getHeadDirection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_getHeadDirection>(typeof(global::MoreSlugcats.Inspector).GetMethod("getHeadDirection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -321,7 +321,7 @@ namespace IL.MoreSlugcats
 			{
 				// The typeof(System.Nullable<Vector2>) entry mirrors a Vector2? parameter in the
 				// target method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Violence>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Violence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Violence>(typeof(global::MoreSlugcats.Inspector).GetMethod("Violence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::BodyChunk),
 					typeof(global::System.Nullable<global::UnityEngine.Vector2>),
@@ -334,7 +334,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Violence>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Violence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Violence>(typeof(global::MoreSlugcats.Inspector).GetMethod("Violence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::BodyChunk),
 					typeof(global::System.Nullable<global::UnityEngine.Vector2>),
@@ -355,7 +355,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_SpitOutOfShortCut>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("SpitOutOfShortCut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_SpitOutOfShortCut>(typeof(global::MoreSlugcats.Inspector).GetMethod("SpitOutOfShortCut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
@@ -364,7 +364,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_SpitOutOfShortCut>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("SpitOutOfShortCut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_SpitOutOfShortCut>(typeof(global::MoreSlugcats.Inspector).GetMethod("SpitOutOfShortCut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
@@ -380,14 +380,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_HeadsCrippled>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("HeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_HeadsCrippled>(typeof(global::MoreSlugcats.Inspector).GetMethod("HeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_HeadsCrippled>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("HeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_HeadsCrippled>(typeof(global::MoreSlugcats.Inspector).GetMethod("HeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -401,11 +401,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_AllHeadsCrippled>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("AllHeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_AllHeadsCrippled>(typeof(global::MoreSlugcats.Inspector).GetMethod("AllHeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_AllHeadsCrippled>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("AllHeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_AllHeadsCrippled>(typeof(global::MoreSlugcats.Inspector).GetMethod("AllHeadsCrippled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -416,11 +416,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Abstractize>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Abstractize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Abstractize>(typeof(global::MoreSlugcats.Inspector).GetMethod("Abstractize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Abstractize>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Abstractize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Abstractize>(typeof(global::MoreSlugcats.Inspector).GetMethod("Abstractize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -431,14 +431,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_HeadWeaponized>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("HeadWeaponized", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_HeadWeaponized>(typeof(global::MoreSlugcats.Inspector).GetMethod("HeadWeaponized", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_HeadWeaponized>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("HeadWeaponized", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_HeadWeaponized>(typeof(global::MoreSlugcats.Inspector).GetMethod("HeadWeaponized", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -452,7 +452,7 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_isOtherHeadsGoalChunk>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("isOtherHeadsGoalChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_isOtherHeadsGoalChunk>(typeof(global::MoreSlugcats.Inspector).GetMethod("isOtherHeadsGoalChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(global::BodyChunk)
@@ -460,7 +460,7 @@ namespace IL.MoreSlugcats
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_isOtherHeadsGoalChunk>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("isOtherHeadsGoalChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_isOtherHeadsGoalChunk>(typeof(global::MoreSlugcats.Inspector).GetMethod("isOtherHeadsGoalChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(global::BodyChunk)
@@ -476,11 +476,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_WeaponizedHeadCount>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("WeaponizedHeadCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_WeaponizedHeadCount>(typeof(global::MoreSlugcats.Inspector).GetMethod("WeaponizedHeadCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_WeaponizedHeadCount>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("WeaponizedHeadCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_WeaponizedHeadCount>(typeof(global::MoreSlugcats.Inspector).GetMethod("WeaponizedHeadCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -491,11 +491,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_ShortCutColor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("ShortCutColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_ShortCutColor>(typeof(global::MoreSlugcats.Inspector).GetMethod("ShortCutColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_ShortCutColor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("ShortCutColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_ShortCutColor>(typeof(global::MoreSlugcats.Inspector).GetMethod("ShortCutColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -506,14 +506,14 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Blind>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Blind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_Blind>(typeof(global::MoreSlugcats.Inspector).GetMethod("Blind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Blind>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("Blind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_Blind>(typeof(global::MoreSlugcats.Inspector).GetMethod("Blind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -527,11 +527,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_HostingCircleFromRoom>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_HostingCircleFromRoom>(typeof(global::MoreSlugcats.Inspector).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_HostingCircleFromRoom>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_HostingCircleFromRoom>(typeof(global::MoreSlugcats.Inspector).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -542,11 +542,11 @@ namespace IL.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_CanHostCircle>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.hook_CanHostCircle>(typeof(global::MoreSlugcats.Inspector).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_CanHostCircle>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.hook_CanHostCircle>(typeof(global::MoreSlugcats.Inspector).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -567,7 +567,7 @@ namespace IL.MoreSlugcats
 					// Uses the nested hook_ctor delegate type from
 					// On.MoreSlugcats.Inspector.InspectorState. Using the outer
 					// Inspector.hook_ctor here would key the patch under the wrong endpoint.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.InspectorState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector.InspectorState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.MoreSlugcats.Inspector.InspectorState.hook_ctor>(typeof(global::MoreSlugcats.Inspector.InspectorState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 					{
 						typeof(global::AbstractCreature)
 					}, null), value);
@@ -576,7 +576,7 @@ namespace IL.MoreSlugcats
 				// add, so the two stay paired.
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.InspectorState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.Inspector.InspectorState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.MoreSlugcats.Inspector.InspectorState.hook_ctor>(typeof(global::MoreSlugcats.Inspector.InspectorState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 					{
 						typeof(global::AbstractCreature)
 					}, null), value);

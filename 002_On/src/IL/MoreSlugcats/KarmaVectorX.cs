@@ -17,7 +17,7 @@ namespace IL.MoreSlugcats
             {
                 // The constructor is matched on Vector2 followed by three floats. If any type or
                 // its position differs, a different constructor or none is selected.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
                     typeof (Vector2),
                     typeof (float),
@@ -29,7 +29,7 @@ namespace IL.MoreSlugcats
             {
                 // Unmodify must see the same manipulator delegate that was passed to Modify, or
                 // the patch stays applied.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
                     typeof (Vector2),
                     typeof (float),
@@ -45,7 +45,7 @@ namespace IL.MoreSlugcats
             {
                 // Each add and remove pair builds an identical lookup. If one side is edited, the
                 // other must be kept in step.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
@@ -53,7 +53,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
@@ -65,7 +65,7 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
@@ -75,7 +75,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
@@ -91,7 +91,7 @@ namespace IL.MoreSlugcats
             {
                 // UpdateMesh has no RoomCamera parameter, unlike DrawSprites. Its type list is
                 // therefore sprite leaser, float, Vector2.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
@@ -100,7 +100,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>((MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),

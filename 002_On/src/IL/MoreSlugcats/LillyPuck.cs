@@ -34,14 +34,14 @@ namespace IL.MoreSlugcats
         {
             // Public | NonPublic | Instance lets the lookup reach constructors of any visibility.
             // Static members are excluded.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ctor>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ctor>(typeof(global::MoreSlugcats.LillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::AbstractPhysicalObject),
                     typeof(global::World)
                 }, null), value);
             // Removal locates the endpoint by the resolved constructor and the delegate. Only the
             // same delegate instance that was added is taken off.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ctor>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ctor>(typeof(global::MoreSlugcats.LillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::AbstractPhysicalObject),
                     typeof(global::World)
@@ -54,12 +54,12 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator BitByPlayer
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_BitByPlayer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_BitByPlayer>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature.Grasp),
                     typeof(bool)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_BitByPlayer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_BitByPlayer>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature.Grasp),
                     typeof(bool)
@@ -74,11 +74,11 @@ namespace IL.MoreSlugcats
         {
             // An empty Type[] means the parameterless overload, not "any overload". If a
             // parameterized ThrowByPlayer is ever the only one, this lookup returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ThrowByPlayer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ThrowByPlayer>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ThrowByPlayer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ThrowByPlayer>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
@@ -89,11 +89,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator PlaceInRoom
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_PlaceInRoom>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_PlaceInRoom>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Room)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_PlaceInRoom>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_PlaceInRoom>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Room)
                 }, null), value);
@@ -105,11 +105,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ChangeMode
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ChangeMode>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ChangeMode>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Weapon.Mode)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ChangeMode>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ChangeMode>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Weapon.Mode)
                 }, null), value);
@@ -121,7 +121,7 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Thrown
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_Thrown>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_Thrown>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature),
                     typeof(Vector2),
@@ -134,7 +134,7 @@ namespace IL.MoreSlugcats
             // including the nullable Vector2?, which reflection treats as a type distinct from
             // Vector2. If the two lists differ, removal targets a different method and the rewrite
             // installed by the add stays in place.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_Thrown>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_Thrown>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature),
                     typeof(Vector2),
@@ -151,11 +151,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_Update>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_Update>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_Update>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_Update>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -167,12 +167,12 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator LodgeInCreature
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_LodgeInCreature>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_LodgeInCreature>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::SharedPhysics.CollisionResult),
                     typeof(bool)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_LodgeInCreature>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_LodgeInCreature>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::SharedPhysics.CollisionResult),
                     typeof(bool)
@@ -184,12 +184,12 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_InitiateSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_InitiateSprites>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_InitiateSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_InitiateSprites>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera)
@@ -201,13 +201,13 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ApplyPalette>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ApplyPalette>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),
                     typeof(global::RoomPalette)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ApplyPalette>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ApplyPalette>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),
@@ -220,14 +220,14 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_DrawSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_DrawSprites>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),
                     typeof(float),
                     typeof(Vector2)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_DrawSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_DrawSprites>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),
@@ -241,11 +241,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator PulledOutOfStuckObject
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_PulledOutOfStuckObject>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_PulledOutOfStuckObject>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_PulledOutOfStuckObject>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_PulledOutOfStuckObject>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
@@ -257,12 +257,12 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HitSomething
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_HitSomething>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_HitSomething>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::SharedPhysics.CollisionResult),
                     typeof(bool)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_HitSomething>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_HitSomething>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::SharedPhysics.CollisionResult),
                     typeof(bool)
@@ -275,13 +275,13 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HitSomethingWithoutStopping
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_HitSomethingWithoutStopping>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_HitSomethingWithoutStopping>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::PhysicalObject),
                     typeof(global::BodyChunk),
                     typeof(global::PhysicalObject.Appendage)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_HitSomethingWithoutStopping>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_HitSomethingWithoutStopping>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::PhysicalObject),
                     typeof(global::BodyChunk),
@@ -294,11 +294,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator PickedUp
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_PickedUp>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_PickedUp>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_PickedUp>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_PickedUp>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature)
                 }, null), value);
@@ -309,12 +309,12 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ProvideRotationBodyPart
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ProvideRotationBodyPart>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_ProvideRotationBodyPart>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::BodyChunk),
                     typeof(global::BodyPart)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ProvideRotationBodyPart>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_ProvideRotationBodyPart>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::BodyChunk),
                     typeof(global::BodyPart)
@@ -326,11 +326,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator RecreateSticksFromAbstract
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_RecreateSticksFromAbstract>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_RecreateSticksFromAbstract>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_RecreateSticksFromAbstract>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_RecreateSticksFromAbstract>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
@@ -341,11 +341,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetRandomSpin
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_SetRandomSpin>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_SetRandomSpin>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_SetRandomSpin>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_SetRandomSpin>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                 
                 }, null), value);
@@ -356,11 +356,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator TryImpaleSmallCreature
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_TryImpaleSmallCreature>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_TryImpaleSmallCreature>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_TryImpaleSmallCreature>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_TryImpaleSmallCreature>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Creature)
                 }, null), value);
@@ -372,11 +372,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator RagAttachPos
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_RagAttachPos>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("RagAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_RagAttachPos>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("RagAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_RagAttachPos>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("RagAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_RagAttachPos>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("RagAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -387,13 +387,13 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_AddToContainer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_AddToContainer>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),
                     typeof(global::FContainer)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_AddToContainer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_AddToContainer>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::RoomCamera.SpriteLeaser),
                     typeof(global::RoomCamera),
@@ -406,11 +406,11 @@ namespace IL.MoreSlugcats
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator RootAttachPos
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_RootAttachPos>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("RootAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.hook_RootAttachPos>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("RootAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_RootAttachPos>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck).GetMethod("RootAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.hook_RootAttachPos>(typeof(global::MoreSlugcats.LillyPuck).GetMethod("RootAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -430,13 +430,13 @@ namespace IL.MoreSlugcats
             {
                 // The owning LillyPuck must lead the type list. A constructor with the same types
                 // in another order would not match.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_ctor>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_ctor>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::MoreSlugcats.LillyPuck),
                         typeof(global::Room),
                         typeof(Vector2)
                     }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_ctor>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_ctor>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::MoreSlugcats.LillyPuck),
                         typeof(global::Room),
@@ -449,11 +449,11 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_Update>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_Update>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(bool)
                     }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_Update>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_Update>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(bool)
                     }, null), value);
@@ -464,11 +464,11 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ConnectSegments
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_ConnectSegments>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ConnectSegments", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_ConnectSegments>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ConnectSegments", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(bool)
                     }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_ConnectSegments>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ConnectSegments", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_ConnectSegments>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ConnectSegments", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(bool)
                     }, null), value);
@@ -479,12 +479,12 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_InitiateSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_InitiateSprites>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera)
                     }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_InitiateSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_InitiateSprites>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera)
@@ -496,14 +496,14 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_DrawSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_DrawSprites>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera),
                         typeof(float),
                         typeof(Vector2)
                     }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_DrawSprites>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_DrawSprites>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera),
@@ -517,13 +517,13 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_ApplyPalette>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_ApplyPalette>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera),
                         typeof(global::RoomPalette)
                     }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_ApplyPalette>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_ApplyPalette>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera),
@@ -536,13 +536,13 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_AddToContainer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.Stalk.hook_AddToContainer>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera),
                         typeof(global::FContainer)
                     }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_AddToContainer>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.Stalk.hook_AddToContainer>(typeof(global::MoreSlugcats.LillyPuck.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera),
@@ -565,7 +565,7 @@ namespace IL.MoreSlugcats
                 // The three int parameters are matched by position only. Reordering or dropping
                 // one makes this lookup select no constructor, or a different one, even though the
                 // type names still look right.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ctor>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ctor>(typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::World),
                         typeof(global::PhysicalObject),
@@ -578,7 +578,7 @@ namespace IL.MoreSlugcats
                     }, null), value);
                 // This list must stay identical to the one in add, or removing the handler will
                 // not undo the rewrite.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ctor>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ctor>(typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::World),
                         typeof(global::PhysicalObject),
@@ -600,13 +600,13 @@ namespace IL.MoreSlugcats
                 // The empty Type[] selects the parameterless ToString. The lookup has no
                 // DeclaredOnly flag, so inherited members are searched too, and an inherited
                 // ToString would be matched if this type does not declare its own.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ToString>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ToString>(typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                     
                     }, null), value);
                 // The removal repeats the parameterless lookup, so it resolves the same method the
                 // add did.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ToString>((MethodBase)(MethodBase)typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.LillyPuck.AbstractLillyPuck.hook_ToString>(typeof(global::MoreSlugcats.LillyPuck.AbstractLillyPuck).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                     
                     }, null), value);

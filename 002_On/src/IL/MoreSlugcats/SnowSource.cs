@@ -22,7 +22,7 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2)
                 }, null), value);
@@ -31,7 +31,7 @@ namespace IL.MoreSlugcats
             // or the manipulator stays applied.
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2)
                 }, null), value);
@@ -46,7 +46,7 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float)
@@ -54,7 +54,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float)
@@ -69,7 +69,7 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float),
@@ -78,7 +78,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float),
@@ -94,7 +94,7 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float),
@@ -104,7 +104,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float),
@@ -122,7 +122,7 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float_Shape>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float_Shape>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float),
@@ -133,7 +133,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float_Shape>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_ctor_Vector2_float_float_float_Shape>(typeof(global::MoreSlugcats.SnowSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(float),
@@ -152,14 +152,14 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_CheckVisibility>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetMethod("CheckVisibility", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_CheckVisibility>(typeof(global::MoreSlugcats.SnowSource).GetMethod("CheckVisibility", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(int)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_CheckVisibility>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetMethod("CheckVisibility", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_CheckVisibility>(typeof(global::MoreSlugcats.SnowSource).GetMethod("CheckVisibility", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -174,13 +174,13 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_PackSnowData>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetMethod("PackSnowData", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_PackSnowData>(typeof(global::MoreSlugcats.SnowSource).GetMethod("PackSnowData", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_PackSnowData>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetMethod("PackSnowData", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_PackSnowData>(typeof(global::MoreSlugcats.SnowSource).GetMethod("PackSnowData", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), value);
             }
@@ -194,14 +194,14 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_Update>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SnowSource.hook_Update>(typeof(global::MoreSlugcats.SnowSource).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_Update>((MethodBase)typeof(global::MoreSlugcats.SnowSource).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SnowSource.hook_Update>(typeof(global::MoreSlugcats.SnowSource).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);

@@ -19,14 +19,14 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SteamPipe.hook_Update>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SteamPipe.hook_Update>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SteamPipe.hook_Update>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SteamPipe.hook_Update>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -41,7 +41,7 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SteamPipe.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SteamPipe.hook_ctor>(typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(Vector2),
@@ -51,7 +51,7 @@ namespace IL.MoreSlugcats
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SteamPipe.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SteamPipe.hook_ctor>(typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(Vector2),
@@ -69,13 +69,13 @@ namespace IL.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Modify<On.MoreSlugcats.SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify<On.MoreSlugcats.SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.MoreSlugcats.SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify<On.MoreSlugcats.SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), value);
             }

@@ -14,13 +14,13 @@ namespace IL.Noise
 		public static event ILContext.Manipulator ctor
 		{
 			// Type list must equal the On variant's, or the two would target different overloads.
-			add => HookEndpointManager.Modify<On.Noise.ImpactNoise.hook_ctor>((MethodBase)typeof(global::Noise.ImpactNoise).GetConstructor(
+			add => HookEndpointManager.Modify<On.Noise.ImpactNoise.hook_ctor>(typeof(global::Noise.ImpactNoise).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Vector2), typeof(float), typeof(PhysicalObject), typeof(float) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.Noise.ImpactNoise.hook_ctor>((MethodBase)typeof(global::Noise.ImpactNoise).GetConstructor(
+			remove => HookEndpointManager.Unmodify<On.Noise.ImpactNoise.hook_ctor>(typeof(global::Noise.ImpactNoise).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Vector2), typeof(float), typeof(PhysicalObject), typeof(float) },

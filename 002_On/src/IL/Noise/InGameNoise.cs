@@ -14,13 +14,13 @@ namespace IL.Noise
 		public static event ILContext.Manipulator ctor
 		{
 			// Same parameter list as the On hook, so both resolve the identical constructor.
-			add => HookEndpointManager.Modify<On.Noise.InGameNoise.hook_ctor>((MethodBase)typeof(global::Noise.InGameNoise).GetConstructor(
+			add => HookEndpointManager.Modify<On.Noise.InGameNoise.hook_ctor>(typeof(global::Noise.InGameNoise).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Vector2), typeof(float), typeof(PhysicalObject), typeof(float) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.Noise.InGameNoise.hook_ctor>((MethodBase)typeof(global::Noise.InGameNoise).GetConstructor(
+			remove => HookEndpointManager.Unmodify<On.Noise.InGameNoise.hook_ctor>(typeof(global::Noise.InGameNoise).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Vector2), typeof(float), typeof(PhysicalObject), typeof(float) },

@@ -21,19 +21,19 @@ public static class AngryHologram
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_ctor>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_ctor>(typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::Overseer),
             typeof(global::OverseerHolograms.OverseerHologram.Message),
             typeof(global::Creature),
             typeof(float)
-        }, null))), value);
+        }, null), value);
         // Unmodify must receive the identical manipulator instance to undo the rewrite.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_ctor>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_ctor>(typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::Overseer),
             typeof(global::OverseerHolograms.OverseerHologram.Message),
             typeof(global::Creature),
             typeof(float)
-        }, null))), value);
+        }, null), value);
     }
 
     /// <summary>
@@ -42,12 +42,12 @@ public static class AngryHologram
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator Update
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_Update>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_Update>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(bool)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_Update>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_Update>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(bool)
-        }, null))), value);
+        }, null), value);
     }
 
     /// <summary>
@@ -56,14 +56,14 @@ public static class AngryHologram
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator InfluenceHoverScoreOfTile
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_InfluenceHoverScoreOfTile>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_InfluenceHoverScoreOfTile>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2),
             typeof(float)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_InfluenceHoverScoreOfTile>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_InfluenceHoverScoreOfTile>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2),
             typeof(float)
-        }, null))), value);
+        }, null), value);
     }
 
     /// <summary>
@@ -72,11 +72,11 @@ public static class AngryHologram
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator DisplayPosScore
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_DisplayPosScore>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.OverseerHolograms.AngryHologram.hook_DisplayPosScore>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_DisplayPosScore>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.OverseerHolograms.AngryHologram.hook_DisplayPosScore>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2)
-        }, null))), value);
+        }, null), value);
     }
 }

@@ -23,7 +23,7 @@ namespace IL.OverseerHolograms
 		{
 			// The four types must stay in this order: Overseer, Message, Creature, float.
 			// Reordering them finds no constructor.
-			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetConstructor(
+			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Overseer), typeof(OverseerHologram.Message), typeof(Creature), typeof(float) },
@@ -31,7 +31,7 @@ namespace IL.OverseerHolograms
 			), value);
 			// Removal must resolve the same constructor as add, with the same delegate instance,
 			// or the manipulator stays applied.
-			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetConstructor(
+			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Overseer), typeof(OverseerHologram.Message), typeof(Creature), typeof(float) },
@@ -43,13 +43,13 @@ namespace IL.OverseerHolograms
 		/// </summary>
 		public static event ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_Update>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update",
+			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(bool) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_Update>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update",
+			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(bool) },
@@ -62,13 +62,13 @@ namespace IL.OverseerHolograms
 		/// </summary>
 		public static event ILContext.Manipulator DisplayPosScore
 		{
-			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore",
+			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(IntVector2) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore",
+			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(IntVector2) },
@@ -80,13 +80,13 @@ namespace IL.OverseerHolograms
 		/// </summary>
 		public static event ILContext.Manipulator setAdvertisement
 		{
-			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_setAdvertisement>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement",
+			add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.hook_setAdvertisement>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_setAdvertisement>((MethodBase)typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement",
+			remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.hook_setAdvertisement>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { },
@@ -102,13 +102,13 @@ namespace IL.OverseerHolograms
 			public static event ILContext.Manipulator ctor
 			{
 				// Constructor taking a string and a bool, in that order.
-				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(
+				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(string), typeof(bool) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(
+				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(string), typeof(bool) },
@@ -126,13 +126,13 @@ namespace IL.OverseerHolograms
 			{
 				// Instance, public and non-public flags are all set so that non-public
 				// constructors are still found.
-				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(
+				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(OverseerHologram), typeof(int), typeof(IOwnAHoloImage) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(
+				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(OverseerHologram), typeof(int), typeof(IOwnAHoloImage) },
@@ -141,13 +141,13 @@ namespace IL.OverseerHolograms
 			}
 			public static event ILContext.Manipulator Update
 			{
-				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update",
+				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update",
+				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { },
@@ -156,13 +156,13 @@ namespace IL.OverseerHolograms
 			}
 			public static event ILContext.Manipulator InitiateSprites
 			{
-				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites",
+				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites",
+				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) },
@@ -175,7 +175,7 @@ namespace IL.OverseerHolograms
 			/// </summary>
 			public static event ILContext.Manipulator DrawSprites
 			{
-				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites",
+				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[]
@@ -192,7 +192,7 @@ namespace IL.OverseerHolograms
 					},
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites",
+				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[]
@@ -215,13 +215,13 @@ namespace IL.OverseerHolograms
 			/// </summary>
 			public static event ILContext.Manipulator LoadFile
 			{
-				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile",
+				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(string) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile",
+				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(string) },
@@ -236,13 +236,13 @@ namespace IL.OverseerHolograms
 		{
 			public static event ILContext.Manipulator ctor
 			{
-				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.Frame.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(
+				add => HookEndpointManager.Modify<On.OverseerHolograms.OverseerImage.Frame.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(OverseerHologram), typeof(int) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.Frame.hook_ctor>((MethodBase)typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(
+				remove => HookEndpointManager.Unmodify<On.OverseerHolograms.OverseerImage.Frame.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
 					new Type[] { typeof(OverseerHologram), typeof(int) },

@@ -18,39 +18,39 @@ public static class ScavengerTradeInstructionTrigger
     {
         // The constructor is looked up by its exact parameter list (Room, PlacedObject); if that
         // signature changes, GetConstructor returns null and the hook has no target.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_ctor>((System.Reflection.MethodBase)((typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_ctor>(typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::Room),
             typeof(global::PlacedObject)
-        }, null))), value);
+        }, null), value);
         // Removal repeats the same lookup, so it must match the add side exactly or the
         // manipulator is never detached.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_ctor>((System.Reflection.MethodBase)((typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_ctor>(typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::Room),
             typeof(global::PlacedObject)
-        }, null))), value);
+        }, null), value);
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator Update
     {
         // The bool array selects the Update(bool) overload; BindingFlags include non-public
         // members so private targets still resolve.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_Update>((System.Reflection.MethodBase)((typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_Update>(typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(bool)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_Update>((System.Reflection.MethodBase)((typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_Update>(typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(bool)
-        }, null))), value);
+        }, null), value);
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator CheckTrigger
     {
         // The hook_CheckTrigger type argument only keys the endpoint; the manipulator itself is
         // applied to the method found by reflection.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_CheckTrigger>((System.Reflection.MethodBase)((typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("CheckTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_CheckTrigger>(typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("CheckTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::AbstractCreature)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_CheckTrigger>((System.Reflection.MethodBase)((typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("CheckTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ScavTradeInstruction.ScavengerTradeInstructionTrigger.hook_CheckTrigger>(typeof(global::ScavTradeInstruction.ScavengerTradeInstructionTrigger).GetMethod("CheckTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::AbstractCreature)
-        }, null))), value);
+        }, null), value);
     }
 }

@@ -16,13 +16,13 @@ namespace On.CoralBrain
 		public static event hook_ctor ctor
 		{
 			// The constructor is matched by its single IntVector2 parameter.
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetConstructor(
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::CoralBrain.BrainFloater).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(IntVector2) },
 				null
 			), value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetConstructor(
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::CoralBrain.BrainFloater).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(IntVector2) },
@@ -35,13 +35,13 @@ namespace On.CoralBrain
 		/// </summary>
 		public static event hook_Update Update
 		{
-			add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
+			add => HookEndpointManager.Add<hook_Update>(typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(bool) },
 				null
 			), value);
-			remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
+			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::CoralBrain.BrainFloater).GetMethod("Update",
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(bool) },

@@ -30,7 +30,7 @@ namespace On.CoralBrain {
                 // non-public instance members. If the game renames the method or changes its
                 // parameters, this lookup no longer finds the method, so the type array has to
                 // track the game's signature exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
 
             // Removing a handler that was never added resolves the same method and passes it on.
@@ -39,7 +39,7 @@ namespace On.CoralBrain {
                 // Removal repeats the same lookup as Add. A handler detaches only when both the
                 // resolved method and the delegate match what was added, so the remove accessor
                 // must pass the same delegate instance that add received.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -59,11 +59,11 @@ namespace On.CoralBrain {
                 // The constructor is found by its exact parameter list. The two Nullable<Vector2>
                 // entries must stay nullable, because a plain Vector2 would match a different
                 // signature or none at all.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CoralBrain.CoralNeuronSystem), typeof(global::Room), typeof(float), typeof(global::System.Nullable<global::UnityEngine.Vector2>), typeof(global::System.Nullable<global::UnityEngine.Vector2>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::CoralBrain.CoralNeuron).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CoralBrain.CoralNeuronSystem), typeof(global::Room), typeof(float), typeof(global::System.Nullable<global::UnityEngine.Vector2>), typeof(global::System.Nullable<global::UnityEngine.Vector2>) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CoralBrain.CoralNeuronSystem), typeof(global::Room), typeof(float), typeof(global::System.Nullable<global::UnityEngine.Vector2>), typeof(global::System.Nullable<global::UnityEngine.Vector2>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::CoralBrain.CoralNeuron).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CoralBrain.CoralNeuronSystem), typeof(global::Room), typeof(float), typeof(global::System.Nullable<global::UnityEngine.Vector2>), typeof(global::System.Nullable<global::UnityEngine.Vector2>) }, null), value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_MycLengthContour MycLengthContour {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MycLengthContour>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("MycLengthContour", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MycLengthContour>(typeof(global::CoralBrain.CoralNeuron).GetMethod("MycLengthContour", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MycLengthContour>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("MycLengthContour", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MycLengthContour>(typeof(global::CoralBrain.CoralNeuron).GetMethod("MycLengthContour", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -99,11 +99,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_MeshColor MeshColor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MeshColor>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("MeshColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MeshColor>(typeof(global::CoralBrain.CoralNeuron).GetMethod("MeshColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MeshColor>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("MeshColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MeshColor>(typeof(global::CoralBrain.CoralNeuron).GetMethod("MeshColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -122,11 +122,11 @@ namespace On.CoralBrain {
                 // An empty type array selects the overload that takes no parameters. It is not a
                 // wildcard, so a parameterless ConnectToWalls must exist for the lookup to
                 // succeed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ConnectToWalls>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ConnectToWalls>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ConnectToWalls>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ConnectToWalls>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectToWalls", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -142,11 +142,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Connect Connect {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Connect>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Connect>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Connect>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Connect>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -163,11 +163,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Pos_int Pos_int {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Pos_int>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Pos_int>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Pos_int>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Pos_int>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -182,11 +182,11 @@ namespace On.CoralBrain {
                 // An empty type array selects the parameterless TotalPositions. A handler that
                 // changes the count it returns should stay consistent with the indices accepted by
                 // Pos(int), Rad(int) and Mass.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TotalPositions>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TotalPositions>(typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TotalPositions>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TotalPositions>(typeof(global::CoralBrain.CoralNeuron).GetMethod("TotalPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -203,11 +203,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Rad_int Rad_int {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Rad_int>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Rad_int>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Rad_int>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Rad_int>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -222,11 +222,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Mass Mass {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Mass>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Mass>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Mass>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Mass>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Mass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -241,11 +241,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Push Push {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Push>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Push", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Push>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Push", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.Vector2) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Push>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Push", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Push>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Push", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -260,11 +260,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_BeingClimbedOn BeingClimbedOn {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeingClimbedOn>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeingClimbedOn>(typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeingClimbedOn>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeingClimbedOn>(typeof(global::CoralBrain.CoralNeuron).GetMethod("BeingClimbedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
             }
         }
 
@@ -278,11 +278,11 @@ namespace On.CoralBrain {
             add {
                 // An empty type array selects the parameterless CurrentlyClimbable. Whatever bool
                 // the handler returns replaces the original result for the caller.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentlyClimbable>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentlyClimbable>(typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentlyClimbable>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentlyClimbable>(typeof(global::CoralBrain.CoralNeuron).GetMethod("CurrentlyClimbable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -298,11 +298,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_SegmentOfMycelium SegmentOfMycelium {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SegmentOfMycelium>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SegmentOfMycelium>(typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SegmentOfMycelium>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SegmentOfMycelium>(typeof(global::CoralBrain.CoralNeuron).GetMethod("SegmentOfMycelium", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -318,11 +318,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_InitiateSprites InitiateSprites {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::CoralBrain.CoralNeuron).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
         }
 
@@ -338,11 +338,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_DrawSprites DrawSprites {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>(typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::CoralBrain.CoralNeuron).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -358,11 +358,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Rad_float Rad_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Rad_float>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Rad_float>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Rad_float>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Rad_float>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -378,11 +378,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Direction Direction {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Direction>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Direction>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Direction>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Direction>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Direction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -399,11 +399,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_Pos_float_float Pos_float_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Pos_float_float>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Pos_float_float>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Pos_float_float>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Pos_float_float>(typeof(global::CoralBrain.CoralNeuron).GetMethod("Pos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -419,11 +419,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_DirAtSegment DirAtSegment {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DirAtSegment>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DirAtSegment>(typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DirAtSegment>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DirAtSegment>(typeof(global::CoralBrain.CoralNeuron).GetMethod("DirAtSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
         }
 
@@ -439,11 +439,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_ApplyPalette ApplyPalette {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
         }
 
@@ -459,11 +459,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_AddToContainer AddToContainer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddToContainer>(typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::CoralBrain.CoralNeuron).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
         }
 
@@ -479,11 +479,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_ConnectionPos ConnectionPos {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ConnectionPos>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ConnectionPos>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ConnectionPos>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ConnectionPos>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ConnectionPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
         }
 
@@ -498,11 +498,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_ResetDir ResetDir {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetDir>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetDir>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetDir>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetDir>(typeof(global::CoralBrain.CoralNeuron).GetMethod("ResetDir", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -518,11 +518,11 @@ namespace On.CoralBrain {
         /// </summary>
         public static event hook_CircleCenter CircleCenter {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleCenter>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleCenter>(typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleCenter>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleCenter>(typeof(global::CoralBrain.CoralNeuron).GetMethod("CircleCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
         }
 
@@ -536,11 +536,11 @@ namespace On.CoralBrain {
             add {
                 // An empty type array selects the parameterless HostingCircleFromRoom. The handler
                 // must return a Room, or null if it chooses to, in place of the original result.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HostingCircleFromRoom>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HostingCircleFromRoom>(typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HostingCircleFromRoom>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HostingCircleFromRoom>(typeof(global::CoralBrain.CoralNeuron).GetMethod("HostingCircleFromRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -553,11 +553,11 @@ namespace On.CoralBrain {
         public static event hook_CanHostCircle CanHostCircle {
             add {
                 // An empty type array selects the parameterless CanHostCircle.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanHostCircle>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanHostCircle>(typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanHostCircle>((global::System.Reflection.MethodBase)typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanHostCircle>(typeof(global::CoralBrain.CoralNeuron).GetMethod("CanHostCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }

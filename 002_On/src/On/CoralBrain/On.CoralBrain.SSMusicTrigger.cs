@@ -24,12 +24,12 @@ namespace On.CoralBrain {
 			// Add detours the constructor that takes a RoomSettings.RoomEffect. BindingFlags
 			// include NonPublic so a non-public constructor is still found.
 			add {
-				HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
 			}
 			remove {
 				// Remove only detaches a hook when it receives the same delegate instance that was
 				// added. A fresh lambda will not match.
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::CoralBrain.SSMusicTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomSettings.RoomEffect) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -41,10 +41,10 @@ namespace On.CoralBrain {
 			add {
 				// The bool parameter is part of the lookup. Changing Update's signature makes
 				// reflection return null.
-				HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Boolean) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -54,10 +54,10 @@ namespace On.CoralBrain {
 		/// <summary>Add to hook SSMusicTrigger's Trigger method using HookEndpointManager.Add.</summary>
 		public static event hook_Trigger Trigger {
 			add {
-				HookEndpointManager.Add<hook_Trigger>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_Trigger>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Trigger>((MethodBase)typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_Trigger>(typeof(global::CoralBrain.SSMusicTrigger).GetMethod("Trigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	} // class SSMusicTrigger

@@ -30,12 +30,12 @@ namespace On.DevInterface
             {
                 // HookEndpointManager.Add registers the handler; several handlers on one member
                 // chain, each one's orig leading to the next.
-                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
             }
             remove
             {
                 // Removal only works with the same delegate instance that was added.
-                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.AddTriggerButton).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(global::EventTrigger.TriggerType) }, null), value);
             }
         }
 
@@ -54,11 +54,11 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<hook_Clicked>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_Clicked>(typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Clicked>((System.Reflection.MethodBase)typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_Clicked>(typeof(global::DevInterface.AddTriggerButton).GetMethod("Clicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
     }

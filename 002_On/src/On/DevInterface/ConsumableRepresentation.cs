@@ -36,11 +36,11 @@ namespace On.DevInterface {
         /// GetMethod returns null and the subscription has no valid method to attach to.
         /// </summary>
         public static event hook_Refresh Refresh {
-            add => HookEndpointManager.Add<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Removal repeats the same reflection lookup as add, so both resolve to the same
             // MethodBase; the handler passed here must be the same delegate that was added or
             // nothing is detached.
-            remove => HookEndpointManager.Remove<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace On.DevInterface {
             // The parameter type list must match the constructor exactly (DevUI, string,
             // DevUINode, PlacedObject, string). Changing the order or any type means a different
             // overload, or none, is resolved.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace On.DevInterface {
             /// them inside it; hooks should therefore do child-dependent work after calling orig.
             /// </summary>
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
             }
 
             /// <summary>
@@ -96,8 +96,8 @@ namespace On.DevInterface {
                 /// does not intercept the other.
                 /// </summary>
                 public static event hook_Refresh Refresh {
-                    add => HookEndpointManager.Add<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                    remove => HookEndpointManager.Remove<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    add => HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
                 /// <summary>
@@ -111,8 +111,8 @@ namespace On.DevInterface {
                 public static event hook_NubDragged NubDragged {
                     // Lookup requires exactly one float parameter; a double or extra argument
                     // would not match.
-                    add => HookEndpointManager.Add<hook_NubDragged>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-                    remove => HookEndpointManager.Remove<hook_NubDragged>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                    add => HookEndpointManager.Add<hook_NubDragged>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                    remove => HookEndpointManager.Remove<hook_NubDragged>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetMethod("NubDragged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -125,8 +125,8 @@ namespace On.DevInterface {
                 /// string, DevUINode, Vector2, string.
                 /// </summary>
                 public static event hook_ctor ctor {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
                 }
             }
         }
@@ -140,8 +140,8 @@ namespace On.DevInterface {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Refresh(orig_Refresh orig, global::DevInterface.ConsumableRepresentation.DataPearlControlPanel self);
             public static event hook_Refresh Refresh {
-                add => HookEndpointManager.Add<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             /// <summary>
@@ -158,8 +158,8 @@ namespace On.DevInterface {
             /// game's Signal exactly for the detour to attach.
             /// </summary>
             public static event hook_Signal Signal {
-                add => HookEndpointManager.Add<hook_Signal>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
-                remove => HookEndpointManager.Remove<hook_Signal>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                add => HookEndpointManager.Add<hook_Signal>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Signal>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -167,8 +167,8 @@ namespace On.DevInterface {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::DevInterface.ConsumableRepresentation.DataPearlControlPanel self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, Vector2 pos, string name);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
             }
         }
 
@@ -183,8 +183,8 @@ namespace On.DevInterface {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Refresh(orig_Refresh orig, global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel self);
             public static event hook_Refresh Refresh {
-                add => HookEndpointManager.Add<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_Refresh>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             /// <summary>
@@ -195,8 +195,8 @@ namespace On.DevInterface {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Signal(orig_Signal orig, global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel self, global::DevInterface.DevUISignalType type, global::DevInterface.DevUINode sender, string message);
             public static event hook_Signal Signal {
-                add => HookEndpointManager.Add<hook_Signal>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
-                remove => HookEndpointManager.Remove<hook_Signal>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                add => HookEndpointManager.Add<hook_Signal>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Signal>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -208,8 +208,8 @@ namespace On.DevInterface {
             /// other panel constructors.
             /// </summary>
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(Vector2), typeof(string) }, null), value);
             }
         }
     }

@@ -47,8 +47,8 @@ namespace On.DevInterface {
             /// nested class constructor exactly or the lookup returns null.
             /// </summary>
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -57,8 +57,8 @@ namespace On.DevInterface {
             /// target different methods.
             /// </summary>
             public static event hook_CreateMapTexture CreateMapTexture {
-                add => HookEndpointManager.Add<hook_CreateMapTexture>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
-                remove => HookEndpointManager.Remove<hook_CreateMapTexture>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+                add => HookEndpointManager.Add<hook_CreateMapTexture>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+                remove => HookEndpointManager.Remove<hook_CreateMapTexture>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
             }
 
 
@@ -159,8 +159,8 @@ namespace IL.DevInterface {
             /// AbstractRoom, bool); the MethodBase cast matches the On event for the same target.
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ctor {
-                add => HookEndpointManager.Modify<On.DevInterface.MapObject.RoomRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.DevInterface.MapObject.RoomRepresentation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify<On.DevInterface.MapObject.RoomRepresentation.hook_ctor>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.DevInterface.MapObject.RoomRepresentation.hook_ctor>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.MapObject), typeof(global::AbstractRoom), typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -168,8 +168,8 @@ namespace IL.DevInterface {
             /// the same method both apply.
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator CreateMapTexture {
-                add => HookEndpointManager.Modify<On.DevInterface.MapObject.RoomRepresentation.hook_CreateMapTexture>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.DevInterface.MapObject.RoomRepresentation.hook_CreateMapTexture>((global::System.Reflection.MethodBase)typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+                add => HookEndpointManager.Modify<On.DevInterface.MapObject.RoomRepresentation.hook_CreateMapTexture>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.DevInterface.MapObject.RoomRepresentation.hook_CreateMapTexture>(typeof(global::DevInterface.MapObject.RoomRepresentation).GetMethod("CreateMapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
             }
         }
     }

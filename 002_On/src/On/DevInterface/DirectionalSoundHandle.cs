@@ -23,7 +23,7 @@ namespace On.DevInterface
                 // HookEndpointManager.Add installs a detour on the resolved method. Several
                 // handlers on the same event chain, and each one's orig calls the next handler or
                 // the original method.
-                HookEndpointManager.Add<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2)
                 }, null), value);
@@ -32,7 +32,7 @@ namespace On.DevInterface
             // running.
             remove
             {
-                HookEndpointManager.Remove<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2)
                 }, null), value);
@@ -46,7 +46,7 @@ namespace On.DevInterface
                 // This lookup must stay identical to the parameter list of hook_ctor after orig
                 // and self. A mismatch makes the delegate incompatible with the detoured
                 // constructor.
-                HookEndpointManager.Add<DirectionalSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<DirectionalSoundHandle.hook_ctor>(typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
@@ -58,7 +58,7 @@ namespace On.DevInterface
             }
             remove
             {
-                HookEndpointManager.Remove<DirectionalSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<DirectionalSoundHandle.hook_ctor>(typeof(global::DevInterface.DirectionalSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
@@ -74,11 +74,11 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<DirectionalSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<DirectionalSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -86,11 +86,11 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<DirectionalSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<DirectionalSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 

@@ -17,21 +17,21 @@ namespace On.DevInterface
                 // the handler Add registered. Keep the two parameter lists identical. The four
                 // types must match the target constructor's signature in order. If they don't,
                 // GetConstructor returns null instead of the constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                             typeof(global::DevInterface.DevUI),
                             typeof(string),
                             typeof(global::DevInterface.DevUINode),
-                            typeof(global::PlacedObject)}, null))), value);
+                            typeof(global::PlacedObject)}, null), value);
             }
             remove
             {
                 // This list mirrors the one in add. Any change to one must be made to the other,
                 // or the handler can't be removed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                             typeof(global::DevInterface.DevUI),
                             typeof(string),
                             typeof(global::DevInterface.DevUINode),
-                            typeof(global::PlacedObject)}, null))), value);
+                            typeof(global::PlacedObject)}, null), value);
             }
         }
         
@@ -47,13 +47,13 @@ namespace On.DevInterface
                 // that takes arguments would not match here. The flags include NonPublic, so the
                 // method is found whatever its access level. They leave out Static, so only an
                 // instance method can match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Remove must receive the same delegate instance that was added. An equal lambda
                 // written anew is a different instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -101,19 +101,19 @@ namespace On.DevInterface
                 {
                     // UnityEngine.Vector2 is a struct. It must be listed as that exact type for
                     // the lookup to match.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                 typeof(global::DevInterface.DevUI),
                                 typeof(string),
                                 typeof(global::DevInterface.DevUINode),
-                                typeof(UnityEngine.Vector2)}, null))), value);
+                                typeof(UnityEngine.Vector2)}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                 typeof(global::DevInterface.DevUI),
                                 typeof(string),
                                 typeof(global::DevInterface.DevUINode),
-                                typeof(UnityEngine.Vector2)}, null))), value);
+                                typeof(UnityEngine.Vector2)}, null), value);
                 }
             }
             
@@ -136,23 +136,23 @@ namespace On.DevInterface
                         // Six parameter types, including the second string (title) and the int
                         // (index). Dropping or reordering any of them makes GetConstructor return
                         // null.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                     typeof(global::DevInterface.DevUI),
                                     typeof(string),
                                     typeof(global::DevInterface.DevUINode),
                                     typeof(UnityEngine.Vector2),
                                     typeof(string),
-                                    typeof(int)}, null))), value);
+                                    typeof(int)}, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                     typeof(global::DevInterface.DevUI),
                                     typeof(string),
                                     typeof(global::DevInterface.DevUINode),
                                     typeof(UnityEngine.Vector2),
                                     typeof(string),
-                                    typeof(int)}, null))), value);
+                                    typeof(int)}, null), value);
                     }
                 }
                 
@@ -160,11 +160,11 @@ namespace On.DevInterface
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                     }
                 }
                 
@@ -178,13 +178,13 @@ namespace On.DevInterface
                     {
                         // The lookup requires a single float parameter exactly. An overload taking
                         // double or int would not match.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
-                                    typeof(float)}, null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                                    typeof(float)}, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
-                                    typeof(float)}, null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                                    typeof(float)}, null), value);
                     }
                 }
                 
@@ -238,21 +238,21 @@ namespace IL.DevInterface
             {
                 // Modify uses the same constructor lookup as the On ctor event. Both lists must
                 // stay aligned with the target's signature.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                             typeof(global::DevInterface.DevUI),
                             typeof(string),
                             typeof(global::DevInterface.DevUINode),
-                            typeof(global::PlacedObject)}, null))), value);
+                            typeof(global::PlacedObject)}, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance and the same resolved constructor
                 // that Modify received.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                             typeof(global::DevInterface.DevUI),
                             typeof(string),
                             typeof(global::DevInterface.DevUINode),
-                            typeof(global::PlacedObject)}, null))), value);
+                            typeof(global::PlacedObject)}, null), value);
             }
         }
         
@@ -262,11 +262,11 @@ namespace IL.DevInterface
             {
                 // The parameterless lookup matches the On.Refresh event, so both kinds of hook
                 // land on the same Refresh.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -280,19 +280,19 @@ namespace IL.DevInterface
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                 typeof(global::DevInterface.DevUI),
                                 typeof(string),
                                 typeof(global::DevInterface.DevUINode),
-                                typeof(UnityEngine.Vector2)}, null))), value);
+                                typeof(UnityEngine.Vector2)}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                 typeof(global::DevInterface.DevUI),
                                 typeof(string),
                                 typeof(global::DevInterface.DevUINode),
-                                typeof(UnityEngine.Vector2)}, null))), value);
+                                typeof(UnityEngine.Vector2)}, null), value);
                 }
             }
             
@@ -304,23 +304,23 @@ namespace IL.DevInterface
                     {
                         // The six-type list here must track the On FadeSlider ctor lookup.
                         // Divergence would target a different overload, or none.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                     typeof(global::DevInterface.DevUI),
                                     typeof(string),
                                     typeof(global::DevInterface.DevUINode),
                                     typeof(UnityEngine.Vector2),
                                     typeof(string),
-                                    typeof(int)}, null))), value);
+                                    typeof(int)}, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_ctor>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                                     typeof(global::DevInterface.DevUI),
                                     typeof(string),
                                     typeof(global::DevInterface.DevUINode),
                                     typeof(UnityEngine.Vector2),
                                     typeof(string),
-                                    typeof(int)}, null))), value);
+                                    typeof(int)}, null), value);
                     }
                 }
                 
@@ -330,11 +330,11 @@ namespace IL.DevInterface
                     {
                         // Rewrites the body of FadeSlider.Refresh. The empty Type array again
                         // restricts the match to the parameterless overload.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_Refresh>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                     }
                 }
                 
@@ -344,15 +344,15 @@ namespace IL.DevInterface
                     {
                         // Rewrites the body of NubDragged(float). The float parameter is the only
                         // thing that selects this overload.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
-                                    typeof(float)}, null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                                    typeof(float)}, null), value);
                     }
                     remove
                     {
                         // This mirrors the add above. Removing with a different manipulator
                         // instance leaves the original rewrite registered.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(((global::System.Reflection.MethodBase)(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
-                                    typeof(float)}, null))), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider.hook_NubDragged>(typeof(global::DevInterface.RainbowRepresentation.RainbowControlPanel.FadeSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                                    typeof(float)}, null), value);
                     }
                 }
             }

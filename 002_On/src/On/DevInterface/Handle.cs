@@ -23,13 +23,13 @@ namespace On.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DevInterface.Handle.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
             }
             // The delegate given to remove must be the same instance that was added.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DevInterface.Handle.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(System.String), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -50,12 +50,12 @@ namespace On.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DevInterface.Handle.hook_Update>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DevInterface.Handle.hook_Update>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -76,12 +76,12 @@ namespace On.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DevInterface.Handle.hook_SetColor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DevInterface.Handle.hook_SetColor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("SetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
             }
         }
 
@@ -100,12 +100,12 @@ namespace On.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DevInterface.Handle.hook_Refresh>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DevInterface.Handle.hook_Refresh>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.Handle).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

@@ -23,7 +23,7 @@ namespace On.DevInterface
                 // The handler has to be a hook_ctor. Its first parameter is orig_ctor, which takes
                 // the panel instance before the two constructor arguments, matching how an
                 // instance constructor receives "this".
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_ctor>(typeof(global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
@@ -34,7 +34,7 @@ namespace On.DevInterface
             // leaves the registered hook in place.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_ctor>(typeof(global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
@@ -53,11 +53,11 @@ namespace On.DevInterface
             {
                 // A Refresh hook that never calls orig skips the whole original refresh of the
                 // panel.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -71,7 +71,7 @@ namespace On.DevInterface
             {
                 // The Type[3] length and its three initializers must stay in agreement. A mismatch
                 // in the array initializer is a compile error.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Signal>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
@@ -82,7 +82,7 @@ namespace On.DevInterface
             {
                 // This must mirror the add lookup exactly, so the remove targets the same method
                 // the handler was attached to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Signal>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
@@ -147,7 +147,7 @@ namespace On.DevInterface
                     // Vector2 is a value type, so it appears as typeof(UnityEngine.Vector2) and
                     // not as a reference type. A hook receives pos by value, and changing it
                     // alters only what is passed to orig.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_ctor>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
           {
             typeof (global::DevInterface.DevUI),
             typeof (string),
@@ -158,7 +158,7 @@ namespace On.DevInterface
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_ctor>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
           {
             typeof (global::DevInterface.DevUI),
             typeof (string),
@@ -177,11 +177,11 @@ namespace On.DevInterface
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
             }
 
@@ -195,14 +195,14 @@ namespace On.DevInterface
                 {
                     // The single-element Type[1] must list float exactly. A double or int overload
                     // would not be matched.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_NubDragged>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
           {
             typeof (float)
           }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_NubDragged>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
           {
             typeof (float)
           }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
@@ -279,13 +279,13 @@ namespace IL.DevInterface
     {
       // This lookup passes an explicit null Binder and a sized Type[2], where the On form passes a
       // bare null and an unsized array. Both resolve the same constructor.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_ctor>(typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
       {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
       }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
       // Unmodify needs the same delegate instance that was passed to Modify.
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_ctor>(typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
       {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
@@ -297,8 +297,8 @@ namespace IL.DevInterface
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
     {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
     }
 
     /// <summary>
@@ -306,13 +306,13 @@ namespace IL.DevInterface
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Signal
     {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Signal>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
       {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
       }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Signal>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
       {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
@@ -330,7 +330,7 @@ namespace IL.DevInterface
       {
         // The five constructor parameter types must match the On lookup in order, or the IL edit
         // and the wrapper hook would target different constructors.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::DevInterface.DevUI),
           typeof (string),
@@ -338,7 +338,7 @@ namespace IL.DevInterface
           typeof (global::UnityEngine.Vector2),
           typeof (string)
         }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::DevInterface.DevUI),
           typeof (string),
@@ -350,8 +350,8 @@ namespace IL.DevInterface
 
       public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
       {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
       }
 
       /// <summary>
@@ -360,11 +360,11 @@ namespace IL.DevInterface
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator NubDragged
       {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
         }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>((global::System.Reflection.MethodBase) typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
         }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);

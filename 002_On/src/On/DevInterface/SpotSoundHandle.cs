@@ -22,7 +22,7 @@ namespace On.DevInterface
             {
                 // Types are resolved through global:: so that this class, also named
                 // SpotSoundHandle, does not shadow the game type.
-                HookEndpointManager.Add<SpotSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<SpotSoundHandle.hook_ctor>(typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
@@ -36,7 +36,7 @@ namespace On.DevInterface
             {
                 // Removal has to resolve the same constructor as add, so the two Type arrays must
                 // stay in step.
-                HookEndpointManager.Remove<SpotSoundHandle.hook_ctor>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<SpotSoundHandle.hook_ctor>(typeof(global::DevInterface.SpotSoundHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
@@ -52,11 +52,11 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<SpotSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<SpotSoundHandle.hook_Update>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -64,11 +64,11 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<SpotSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<SpotSoundHandle.hook_Refresh>((MethodBase)typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 

@@ -20,7 +20,7 @@ namespace On.DevInterface
             {
                 // The handler must be a StopMusicEventPanel.hook_ctor. The MusicEventPanel
                 // delegate of the same shape is a distinct type and does not match this target.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_ctor>(typeof(global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
@@ -30,7 +30,7 @@ namespace On.DevInterface
             {
                 // Removal must repeat the add lookup and use the same delegate instance, or
                 // nothing is detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_ctor>(typeof(global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
@@ -46,11 +46,11 @@ namespace On.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -62,7 +62,7 @@ namespace On.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Signal>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
@@ -71,7 +71,7 @@ namespace On.DevInterface
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Signal>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
@@ -129,13 +129,13 @@ namespace IL.DevInterface
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>(typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
             {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
             }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
             // Unmodify takes the same Manipulator instance that was passed to Modify.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>(typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
             {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
@@ -144,8 +144,8 @@ namespace IL.DevInterface
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase) typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>((global::System.Reflection.MethodBase) typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
         }
 
         /// <summary>
@@ -154,13 +154,13 @@ namespace IL.DevInterface
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Signal
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase) typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
             {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
             }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>((global::System.Reflection.MethodBase) typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
             {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),

@@ -22,14 +22,14 @@ namespace On.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DevInterface.SwitchPageButton.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
             }
             // Removal must look up the same constructor and be given the exact delegate instance
             // that was added.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DevInterface.SwitchPageButton.hook_ctor>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Int32) }, null), value);
             }
         }
 
@@ -48,13 +48,13 @@ namespace On.DevInterface
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.DevInterface.SwitchPageButton.hook_Clicked>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             // Unsubscribing an instance that was never added is passed to Remove unchanged.
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.DevInterface.SwitchPageButton.hook_Clicked>
-                    ((System.Reflection.MethodBase)typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    (typeof(global::DevInterface.SwitchPageButton).GetMethod("Clicked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

@@ -20,7 +20,7 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<TriggersPage.hook_ctor>((MethodBase)typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<TriggersPage.hook_ctor>(typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
@@ -30,7 +30,7 @@ namespace On.DevInterface
             }
             remove
             {
-                HookEndpointManager.Remove<TriggersPage.hook_ctor>((MethodBase)typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<TriggersPage.hook_ctor>(typeof(global::DevInterface.TriggersPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUI),
                     typeof(string),
@@ -44,11 +44,11 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<TriggersPage.hook_Update>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<TriggersPage.hook_Update>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -58,7 +58,7 @@ namespace On.DevInterface
             {
                 // Signal's argument order is the signal type, then the sender, then the message.
                 // The hook_Signal and orig_Signal delegates must keep that same order.
-                HookEndpointManager.Add<TriggersPage.hook_Signal>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<TriggersPage.hook_Signal>(typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUISignalType),
                     typeof(global::DevInterface.DevUINode),
@@ -67,7 +67,7 @@ namespace On.DevInterface
             }
             remove
             {
-                HookEndpointManager.Remove<TriggersPage.hook_Signal>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<TriggersPage.hook_Signal>(typeof(global::DevInterface.TriggersPage).GetMethod("Signal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUISignalType),
                     typeof(global::DevInterface.DevUINode),
@@ -82,14 +82,14 @@ namespace On.DevInterface
             {
                 // A RemoveObject handler that skips orig stops the object from being removed by
                 // the original method.
-                HookEndpointManager.Add<TriggersPage.hook_RemoveObject>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUINode)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<TriggersPage.hook_RemoveObject>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::DevInterface.DevUINode)
                 }, null), value);
@@ -100,11 +100,11 @@ namespace On.DevInterface
         {
             add
             {
-                HookEndpointManager.Add<TriggersPage.hook_Refresh>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<TriggersPage.hook_Refresh>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -114,14 +114,14 @@ namespace On.DevInterface
             {
                 // CreateTriggerRep hooks see every trigger type passed in. A handler can call orig
                 // with a different tp to substitute the type.
-                HookEndpointManager.Add<TriggersPage.hook_CreateTriggerRep>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::EventTrigger.TriggerType)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<TriggersPage.hook_CreateTriggerRep>((MethodBase)typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::EventTrigger.TriggerType)
                 }, null), value);

@@ -23,7 +23,7 @@ namespace On.DevInterface {
     public static event global::On.DevInterface.InsectGroupRepresentation.hook_ctor ctor {
       // The five parameter types must match the constructor exactly: (DevUI, string, DevUINode,
       // PlacedObject, string). There are two string slots, so order matters.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
@@ -32,7 +32,7 @@ namespace On.DevInterface {
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
       // Remove looks the constructor up again with the same five types. The same delegate instance
       // that was added must be passed to detach it.
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
@@ -51,11 +51,11 @@ namespace On.DevInterface {
     /// Refresh takes no arguments, so the empty Type array picks the parameterless overload only.
     /// </summary>
     public static event global::On.DevInterface.InsectGroupRepresentation.hook_Refresh Refresh {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
       // Remove resolves the method the same way as add, so the pair always targets the same
       // endpoint.
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
     }
 
@@ -75,13 +75,13 @@ namespace On.DevInterface {
       /// PlacedObject, unlike the outer representation.
       /// </summary>
       public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor ctor {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2)
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
@@ -100,9 +100,9 @@ namespace On.DevInterface {
       /// needs its own handler.
       /// </summary>
       public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh Refresh {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
       }
 
@@ -121,12 +121,12 @@ namespace On.DevInterface {
       /// the panel's own signal handling.
       /// </summary>
       public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal Signal {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUISignalType),
   typeof(global::DevInterface.DevUINode),
   typeof(string)
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUISignalType),
   typeof(global::DevInterface.DevUINode),
   typeof(string)
@@ -148,14 +148,14 @@ namespace On.DevInterface {
         /// trailing string is the title.
         /// </summary>
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor ctor {
-          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2),
   typeof(string)
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
-          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
@@ -174,9 +174,9 @@ namespace On.DevInterface {
         /// The slider's Refresh also takes no arguments.
         /// </summary>
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh Refresh {
-          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
+          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
-          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
+          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
 
@@ -191,11 +191,11 @@ namespace On.DevInterface {
         /// it to orig.
         /// </summary>
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged NubDragged {
-          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(float)
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
           // The lookup and delegate type must match add exactly for the detour to be removed.
-          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(float)
 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }

@@ -18,14 +18,14 @@ namespace On.Expedition
                 // The constructor is looked up with an empty Type array, so only the parameterless
                 // instance constructor is hooked; any overload that takes arguments is left
                 // untouched by this event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_ctor>(typeof(global::Expedition.CycleScoreChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Removal must resolve the same MethodBase that Add used, with identical binding
                 // flags and parameter types; otherwise the handler stays attached after
                 // unsubscribing.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_ctor>(typeof(global::Expedition.CycleScoreChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -33,11 +33,11 @@ namespace On.Expedition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_UpdateDescription>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("UpdateDescription", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_UpdateDescription>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("UpdateDescription", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_UpdateDescription>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("UpdateDescription", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_UpdateDescription>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("UpdateDescription", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -47,13 +47,13 @@ namespace On.Expedition
             {
                 // Duplicable takes one Challenge argument, and the lookup names it, so a handler
                 // receives both the instance and the challenge being compared against it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Duplicable>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Duplicable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Expedition.Challenge)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Duplicable>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Duplicable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Expedition.Challenge)}, null), value);
             }
             remove
             {
                 // This Type array must stay in step with the one passed to Add, or the handler
                 // cannot be detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Duplicable>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Duplicable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Expedition.Challenge)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Duplicable>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Duplicable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Expedition.Challenge)}, null), value);
             }
         }
 
@@ -61,11 +61,11 @@ namespace On.Expedition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Reset>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Reset>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -73,11 +73,11 @@ namespace On.Expedition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_ChallengeName>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("ChallengeName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_ChallengeName>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("ChallengeName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_ChallengeName>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("ChallengeName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_ChallengeName>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("ChallengeName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -85,11 +85,11 @@ namespace On.Expedition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Generate>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Generate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Generate>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Generate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Generate>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Generate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Generate>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Generate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -97,11 +97,11 @@ namespace On.Expedition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_CombatRequired>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("CombatRequired", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_CombatRequired>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("CombatRequired", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_CombatRequired>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("CombatRequired", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_CombatRequired>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("CombatRequired", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -109,11 +109,11 @@ namespace On.Expedition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Points>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Points", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Points>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Points", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Points>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Points", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Points>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Points", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -123,11 +123,11 @@ namespace On.Expedition
             {
                 // RespondToCreatureKill is looked up with no parameters, unlike CreatureKilled
                 // below; a handler on it only sees the instance and the bool result.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_RespondToCreatureKill>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("RespondToCreatureKill", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_RespondToCreatureKill>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("RespondToCreatureKill", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_RespondToCreatureKill>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("RespondToCreatureKill", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_RespondToCreatureKill>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("RespondToCreatureKill", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -137,11 +137,11 @@ namespace On.Expedition
             {
                 // CreatureKilled is resolved by the exact pair Creature and int, in that order;
                 // reordering the array would fail to find the method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_CreatureKilled>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("CreatureKilled", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Creature), typeof(int)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_CreatureKilled>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("CreatureKilled", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Creature), typeof(int)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_CreatureKilled>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("CreatureKilled", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Creature), typeof(int)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_CreatureKilled>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("CreatureKilled", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::Creature), typeof(int)}, null), value);
             }
         }
 
@@ -149,11 +149,11 @@ namespace On.Expedition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_Update>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_Update>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -164,11 +164,11 @@ namespace On.Expedition
                 // Looking up "ToString" with no parameters and these flags finds the override
                 // declared on the challenge type, and the event itself hides object.ToString on
                 // this static class by name only.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_ToString>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_ToString>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -178,11 +178,11 @@ namespace On.Expedition
             {
                 // FromString is resolved by a single string parameter; a handler that skips orig
                 // must restore the instance state itself, since the original parsing never runs.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_FromString>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("FromString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Expedition.CycleScoreChallenge.hook_FromString>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("FromString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_FromString>((global::System.Reflection.MethodBase)typeof(global::Expedition.CycleScoreChallenge).GetMethod("FromString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Expedition.CycleScoreChallenge.hook_FromString>(typeof(global::Expedition.CycleScoreChallenge).GetMethod("FromString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
 

@@ -14,12 +14,12 @@ namespace On.Menu {
         // BindingFlags include NonPublic so private game members are found too. The same lookup is
         // repeated in remove, so both sides resolve to one MethodBase and removal matches the
         // earlier add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
       }
       // Removing a delegate that was never added goes through the same manager call; pass the same
       // delegate instance that was added or nothing is detached.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.EndCredits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
       }
     }
     /// <summary>
@@ -28,10 +28,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_NextStage NextStage {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NextStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NextStage>(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NextStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NextStage>(typeof(global::Menu.EndCredits).GetMethod("NextStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -40,10 +40,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_PreviousStage PreviousStage {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PreviousStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PreviousStage>(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PreviousStage>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PreviousStage>(typeof(global::Menu.EndCredits).GetMethod("PreviousStage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -52,10 +52,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_DisposeCreditsObject DisposeCreditsObject {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisposeCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisposeCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisposeCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisposeCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("DisposeCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -64,10 +64,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_SpawnCreditsObject SpawnCreditsObject {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpawnCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpawnCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnCreditsObject>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnCreditsObject>(typeof(global::Menu.EndCredits).GetMethod("SpawnCreditsObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool) }, null), value);
       }
     }
     /// <summary>
@@ -76,10 +76,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_Update Update {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.EndCredits).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -88,10 +88,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_RawUpdate RawUpdate {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RawUpdate>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RawUpdate>(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RawUpdate>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RawUpdate>(typeof(global::Menu.EndCredits).GetMethod("RawUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float) }, null), value);
       }
     }
     /// <summary>
@@ -101,10 +101,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_CommunicateWithUpcomingProcess CommunicateWithUpcomingProcess {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.EndCredits).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
       }
     }
     /// <summary>
@@ -113,10 +113,10 @@ namespace On.Menu {
     /// </summary>
     public static event hook_ExitCredits ExitCredits {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ExitCredits>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ExitCredits>(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ExitCredits>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ExitCredits>(typeof(global::Menu.EndCredits).GetMethod("ExitCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
       }
     }
 
@@ -198,10 +198,10 @@ namespace On.Menu {
       /// </summary>
       public static event hook_ctor ctor {
         add {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null)), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
         }
         remove {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null)), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.EndCredits.Stage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
         }
       }
 

@@ -21,7 +21,7 @@ namespace On.Menu
 			{
 				// The instance binding flags cover both public and non-public members, so the hook
 				// works whatever the member's access level. Static members are never matched.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_ctor>(typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::Menu.MultiplayerResults),
 				typeof(global::Menu.MenuObject),
@@ -33,7 +33,7 @@ namespace On.Menu
 			// does not detach the hook.
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_ctor>(typeof(global::Menu.FinalResultbox).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(global::Menu.MultiplayerResults),
 				typeof(global::Menu.MenuObject),
@@ -50,11 +50,11 @@ namespace On.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_Update>(typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_Update>(typeof(global::Menu.FinalResultbox).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -66,14 +66,14 @@ namespace On.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_GrafUpdate>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_GrafUpdate>(typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_GrafUpdate>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_GrafUpdate>(typeof(global::Menu.FinalResultbox).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				typeof(float)
 				}, null), value);
@@ -88,11 +88,11 @@ namespace On.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_BumpAndReveal>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_BumpAndReveal>(typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_BumpAndReveal>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_BumpAndReveal>(typeof(global::Menu.FinalResultbox).GetMethod("BumpAndReveal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -104,11 +104,11 @@ namespace On.Menu
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_RemoveSprites>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.FinalResultbox.hook_RemoveSprites>(typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_RemoveSprites>((global::System.Reflection.MethodBase)typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.FinalResultbox.hook_RemoveSprites>(typeof(global::Menu.FinalResultbox).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 			}
 		}
 

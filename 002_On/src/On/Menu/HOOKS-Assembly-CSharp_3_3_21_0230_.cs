@@ -25,7 +25,7 @@ namespace On.Menu
                 // parameter is a ProcessManager, so the target does not have to be public. The
                 // remove accessor must build the same lookup, or the handler is filed against a
                 // different method and cannot be taken off.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
             }
 
             remove
@@ -33,7 +33,7 @@ namespace On.Menu
                 // Removal matches the delegate instance that was added. A fresh lambda with the
                 // same body is a different delegate, so keep the original reference if the hook
                 // will be detached later.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
             }
         }
 
@@ -49,12 +49,12 @@ namespace On.Menu
             {
                 // The empty type array picks only the parameterless Update overload. An overload
                 // with parameters would not be chosen.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -68,12 +68,12 @@ namespace On.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AfterModApplyingActions>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AfterModApplyingActions>(typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AfterModApplyingActions>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AfterModApplyingActions>(typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -90,12 +90,12 @@ namespace On.Menu
                 // The method is looked up by the name Singal exactly as written, with a MenuObject
                 // and a string parameter in that order. A handler reached through hook_Singal
                 // receives the same sender and message and passes them on to orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Singal>(typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Singal>(typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
             }
         }
 
@@ -109,12 +109,12 @@ namespace On.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -128,12 +128,12 @@ namespace On.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HideApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HideApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HideApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HideApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -147,12 +147,12 @@ namespace On.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -166,12 +166,12 @@ namespace On.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HideWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HideWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HideWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HideWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -185,12 +185,12 @@ namespace On.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
             }
         }
     }
@@ -216,12 +216,12 @@ namespace IL.Menu
                 // that the On hooks use, so IL edits and call wrappers on one member share one
                 // target. The manipulator is applied when it is added, and it is removed by
                 // passing the same delegate instance to Unmodify.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_ctor>(typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_ctor>(typeof(global::Menu.InitializationScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ProcessManager) }, null), value);
             }
         }
 
@@ -233,12 +233,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_Update>(typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_Update>(typeof(global::Menu.InitializationScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -246,12 +246,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_AfterModApplyingActions>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_AfterModApplyingActions>(typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_AfterModApplyingActions>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_AfterModApplyingActions>(typeof(global::Menu.InitializationScreen).GetMethod("AfterModApplyingActions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -263,12 +263,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_Singal>(typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_Singal>(typeof(global::Menu.InitializationScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
             }
         }
 
@@ -276,12 +276,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_ShowApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_ShowApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_ShowApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_ShowApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -289,12 +289,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_HideApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_HideApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_HideApplyingModsDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_HideApplyingModsDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideApplyingModsDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -302,12 +302,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_ShowWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_ShowWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_ShowWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_ShowWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("ShowWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -315,12 +315,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_HideWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_HideWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_HideWorkshopDownloadingDialog>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_HideWorkshopDownloadingDialog>(typeof(global::Menu.InitializationScreen).GetMethod("HideWorkshopDownloadingDialog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -333,12 +333,12 @@ namespace IL.Menu
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.InitializationScreen.hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_CommunicateWithUpcomingProcess>((global::System.Reflection.MethodBase)typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.InitializationScreen.hook_CommunicateWithUpcomingProcess>(typeof(global::Menu.InitializationScreen).GetMethod("CommunicateWithUpcomingProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::MainLoopProcess) }, null), value);
             }
         }
     }

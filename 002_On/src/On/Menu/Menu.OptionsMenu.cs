@@ -21,13 +21,13 @@ namespace On.Menu {
             // constructors. The Type array must list the parameter types exactly in declared
             // order. If the constructor signature changes, GetConstructor finds nothing and
             // returns null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.OptionsMenu).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::ProcessManager),
                 }, null), value);
             // Removal repeats the same constructor lookup as adding, so both resolve to the same
             // MethodBase. Pass the same delegate instance that was added. A new lambda with the
             // same body is a different delegate and will not match.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.OptionsMenu).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::ProcessManager),
                 }, null), value);
         }
@@ -49,13 +49,13 @@ namespace On.Menu {
             // GetSaveSlotButtonWidth is looked up with the Static flag, so its hook and orig
             // delegates take no self parameter, only the language ID. If the Instance flag were
             // used instead, the lookup would find no method and return null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSaveSlotButtonWidth>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetSaveSlotButtonWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSaveSlotButtonWidth>(typeof(global::Menu.OptionsMenu).GetMethod("GetSaveSlotButtonWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::InGameTranslator.LanguageID),
                 }, null), value);
             // The flags and the parameter type must stay identical to those used when adding.
             // Otherwise removal resolves a different MethodBase from the one the handler was
             // attached to.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSaveSlotButtonWidth>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetSaveSlotButtonWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSaveSlotButtonWidth>(typeof(global::Menu.OptionsMenu).GetMethod("GetSaveSlotButtonWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::InGameTranslator.LanguageID),
                 }, null), value);
         }
@@ -77,12 +77,12 @@ namespace On.Menu {
             // Like GetSaveSlotButtonWidth, this target is static, so the binding flags say Static
             // and the delegates omit self. The single LanguageID parameter in the Type array has
             // to match the method's declared parameter for the overload lookup to succeed.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetWarningTextXOffset>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetWarningTextXOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetWarningTextXOffset>(typeof(global::Menu.OptionsMenu).GetMethod("GetWarningTextXOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::InGameTranslator.LanguageID),
                 }, null), value);
             // The removal lookup mirrors the static lookup used when adding. Keep the two in step
             // whenever either one is edited.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetWarningTextXOffset>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetWarningTextXOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetWarningTextXOffset>(typeof(global::Menu.OptionsMenu).GetMethod("GetWarningTextXOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::InGameTranslator.LanguageID),
                 }, null), value);
         }
@@ -102,11 +102,11 @@ namespace On.Menu {
             // The empty Type array is not the same as passing no array. It restricts the match to
             // the overload of InitMiscCheckboxes that takes no parameters. That way, an overload
             // with parameters added later would not be picked up by mistake.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitMiscCheckboxes>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("InitMiscCheckboxes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitMiscCheckboxes>(typeof(global::Menu.OptionsMenu).GetMethod("InitMiscCheckboxes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             // The empty Type array selects the parameterless overload, as in the add accessor.
             // Removal must use the same delegate instance that was added.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitMiscCheckboxes>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("InitMiscCheckboxes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitMiscCheckboxes>(typeof(global::Menu.OptionsMenu).GetMethod("InitMiscCheckboxes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
         }
 
@@ -129,13 +129,13 @@ namespace On.Menu {
             // The parameter types are listed as Slider then float, matching the declared order of
             // SliderSetValue. Swapping them, or using double for float, would make the lookup
             // return null. A handler that does not call orig replaces the original step entirely.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SliderSetValue>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SliderSetValue>(typeof(global::Menu.OptionsMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.Slider),
                     typeof(float),
                 }, null), value);
             // The Type array must stay identical to the add accessor's array so that both resolve
             // the same method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SliderSetValue>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SliderSetValue>(typeof(global::Menu.OptionsMenu).GetMethod("SliderSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.Slider),
                     typeof(float),
                 }, null), value);
@@ -159,11 +159,11 @@ namespace On.Menu {
         public static event hook_ValueOfSlider ValueOfSlider {
             // ValueOfSlider returns a float, so a handler must return a value even if it skips
             // orig. Whatever the last handler in the chain returns is what the caller receives.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValueOfSlider>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValueOfSlider>(typeof(global::Menu.OptionsMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.Slider),
                 }, null), value);
             // The removal lookup has the same single Slider parameter as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValueOfSlider>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValueOfSlider>(typeof(global::Menu.OptionsMenu).GetMethod("ValueOfSlider", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.Slider),
                 }, null), value);
         }
@@ -184,10 +184,10 @@ namespace On.Menu {
         public static event hook_UpdateInfoText UpdateInfoText {
             // The empty Type array selects the parameterless UpdateInfoText. The hook returns a
             // string, so a handler that replaces the original must supply its own text.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateInfoText>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("UpdateInfoText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateInfoText>(typeof(global::Menu.OptionsMenu).GetMethod("UpdateInfoText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             // This must mirror the add lookup, including the empty Type array.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateInfoText>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("UpdateInfoText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateInfoText>(typeof(global::Menu.OptionsMenu).GetMethod("UpdateInfoText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
         }
 
@@ -212,12 +212,12 @@ namespace On.Menu {
             // Vector2 is a Unity value type and is passed by value, so a handler changing
             // resolution does not affect the caller's copy. The order Vector2 then string must
             // match the declared parameters.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResolutionString>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ResolutionString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResolutionString>(typeof(global::Menu.OptionsMenu).GetMethod("ResolutionString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(UnityEngine.Vector2),
                     typeof(string),
                 }, null), value);
             // The parameter list is the same as in the add accessor, Vector2 then string.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResolutionString>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ResolutionString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResolutionString>(typeof(global::Menu.OptionsMenu).GetMethod("ResolutionString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(UnityEngine.Vector2),
                     typeof(string),
                 }, null), value);
@@ -238,11 +238,11 @@ namespace On.Menu {
             // The empty Type array restricts the lookup to a parameterless Update declared with
             // these flags on OptionsMenu. This handler runs for every Update call on the menu, so
             // work done here is repeated each time.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Menu.OptionsMenu).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             // The removal lookup is identical to the add lookup, so the handler is detached from
             // the same parameterless Update.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.OptionsMenu).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
         }
 
@@ -264,13 +264,13 @@ namespace On.Menu {
         public static event hook_Singal Singal {
             // The method name is passed to GetMethod as the string "Singal" and must match the
             // target's name exactly. Renaming the event does not change which method is hooked.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Singal>(typeof(global::Menu.OptionsMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.MenuObject),
                     typeof(string),
                 }, null), value);
             // The string "Singal" and the MenuObject, string parameter list must match the add
             // accessor exactly.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Singal>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Singal>(typeof(global::Menu.OptionsMenu).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.MenuObject),
                     typeof(string),
                 }, null), value);
@@ -292,11 +292,11 @@ namespace On.Menu {
         public static event hook_ChangeResolution ChangeResolution {
             // newRes is an int, so the Type array uses typeof(int). A lookup with any other
             // integer type would not match this method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ChangeResolution>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ChangeResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ChangeResolution>(typeof(global::Menu.OptionsMenu).GetMethod("ChangeResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(int),
                 }, null), value);
             // This mirrors the add lookup with its single int parameter.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ChangeResolution>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ChangeResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ChangeResolution>(typeof(global::Menu.OptionsMenu).GetMethod("ChangeResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(int),
                 }, null), value);
         }
@@ -315,10 +315,10 @@ namespace On.Menu {
         public static event hook_ShutDownProcess ShutDownProcess {
             // The empty Type array selects the parameterless ShutDownProcess. A handler that skips
             // orig prevents the original shutdown steps from running.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShutDownProcess>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShutDownProcess>(typeof(global::Menu.OptionsMenu).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             // The removal lookup is identical to the add lookup.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShutDownProcess>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShutDownProcess>(typeof(global::Menu.OptionsMenu).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
         }
 
@@ -340,11 +340,11 @@ namespace On.Menu {
         public static event hook_GetCurrentlySelectedOfSeries GetCurrentlySelectedOfSeries {
             // The series parameter is a string, and the hook returns an int, so a replacing
             // handler must produce its own index.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCurrentlySelectedOfSeries>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCurrentlySelectedOfSeries>(typeof(global::Menu.OptionsMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                 }, null), value);
             // This uses the same single string parameter as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCurrentlySelectedOfSeries>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCurrentlySelectedOfSeries>(typeof(global::Menu.OptionsMenu).GetMethod("GetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                 }, null), value);
         }
@@ -367,12 +367,12 @@ namespace On.Menu {
         public static event hook_SetCurrentlySelectedOfSeries SetCurrentlySelectedOfSeries {
             // The Type array is string then int, in the declared order of
             // SetCurrentlySelectedOfSeries. Reordering it would make the lookup return null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrentlySelectedOfSeries>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrentlySelectedOfSeries>(typeof(global::Menu.OptionsMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(int),
                 }, null), value);
             // The parameter list matches the add accessor so that both resolve the same method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrentlySelectedOfSeries>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrentlySelectedOfSeries>(typeof(global::Menu.OptionsMenu).GetMethod("SetCurrentlySelectedOfSeries", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(int),
                 }, null), value);
@@ -396,11 +396,11 @@ namespace On.Menu {
         public static event hook_GetChecked GetChecked {
             // GetChecked returns a bool. A handler that does not call orig decides the checkbox
             // state on its own.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetChecked>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetChecked>(typeof(global::Menu.OptionsMenu).GetMethod("GetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.CheckBox),
                 }, null), value);
             // This mirrors the add lookup with its single CheckBox parameter.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetChecked>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("GetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetChecked>(typeof(global::Menu.OptionsMenu).GetMethod("GetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.CheckBox),
                 }, null), value);
         }
@@ -423,13 +423,13 @@ namespace On.Menu {
         public static event hook_SetChecked SetChecked {
             // The Type array is CheckBox then bool, in declared order. Together these select the
             // SetChecked overload that is hooked.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetChecked>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("SetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetChecked>(typeof(global::Menu.OptionsMenu).GetMethod("SetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.CheckBox),
                     typeof(bool),
                 }, null), value);
             // The removal uses the same parameter types as the add accessor, so the handler is
             // detached from the method it was attached to.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetChecked>((global::System.Reflection.MethodBase)typeof(global::Menu.OptionsMenu).GetMethod("SetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetChecked>(typeof(global::Menu.OptionsMenu).GetMethod("SetChecked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::Menu.CheckBox),
                     typeof(bool),
                 }, null), value);

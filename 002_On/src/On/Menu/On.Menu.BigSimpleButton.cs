@@ -28,13 +28,13 @@ namespace On.Menu
         {
             // All eight parameter types are listed, so only the overload with exactly this
             // signature is hooked.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string), typeof(Vector2), typeof(Vector2), typeof(FLabelAlignment), typeof(bool)
             }, null), value);
             // Same lookup as add; if the two Type arrays drift apart, removal targets a different
             // method or none.
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.BigSimpleButton).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string), typeof(Vector2), typeof(Vector2), typeof(FLabelAlignment), typeof(bool)
             }, null), value);
@@ -53,11 +53,11 @@ namespace On.Menu
         {
             // GetMethod with an explicit Type array picks the SetSize(Vector2) overload and avoids
             // an ambiguous-match exception.
-            add => HookEndpointManager.Add<hook_SetSize>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Add<hook_SetSize>(typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Vector2)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetSize>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_SetSize>(typeof(global::Menu.BigSimpleButton).GetMethod("SetSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Vector2)
             }, null), value);
@@ -71,8 +71,8 @@ namespace On.Menu
         public static event hook_Update Update
         {
             // An empty Type array selects only the parameterless Update overload.
-            add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.BigSimpleButton).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -87,11 +87,11 @@ namespace On.Menu
         public static event hook_GrafUpdate GrafUpdate
         {
             // Only GrafUpdate(float) is matched; another overload would need its own event.
-            add => HookEndpointManager.Add<hook_GrafUpdate>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(float)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_GrafUpdate>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.BigSimpleButton).GetMethod("GrafUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(float)
             }, null), value);
@@ -105,8 +105,8 @@ namespace On.Menu
         public static event hook_Clicked Clicked
         {
             // A handler that does not call orig suppresses the button's own click behaviour.
-            add => HookEndpointManager.Add<hook_Clicked>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_Clicked>((MethodBase)typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_Clicked>(typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Clicked>(typeof(global::Menu.BigSimpleButton).GetMethod("Clicked", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

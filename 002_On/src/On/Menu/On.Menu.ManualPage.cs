@@ -27,13 +27,13 @@ namespace On.Menu
         {
             // The Type array must match the constructor's parameters exactly, or GetConstructor
             // returns null and no hook can be attached.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject)
             }, null), value);
             // Removal resolves the same constructor again, so it must use the same parameter list
             // as add to detach the handler.
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.ManualPage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
             {
                 typeof(global::Menu.Menu), typeof(global::Menu.MenuObject)
             }, null), value);

@@ -9,8 +9,8 @@ namespace On.Menu
             // Subscribing detours the Page constructor that takes (Menu, MenuObject, string, int).
             // This is a separate method from the MenuObject constructor, so a MenuObject ctor hook
             // still runs for pages only through their base call.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.Page.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.Page).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.Page.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Menu.Page).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Menu.Page.hook_ctor>(typeof(global::Menu.Page).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Menu.Page.hook_ctor>(typeof(global::Menu.Page).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(int) }, null), value);
         }
 
         /// <summary>

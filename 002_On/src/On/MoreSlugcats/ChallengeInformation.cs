@@ -20,18 +20,18 @@ namespace On.MoreSlugcats {
             add {
                 // The constructor is matched by exact parameter types, menu, owner and challenge
                 // ID in that order; if the signature changes, the lookup finds nothing.
-                HookEndpointManager.Add<hook_ctor>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ChallengeInformation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                 typeof(global::Menu.Menu),
                                 typeof(global::Menu.MenuObject),
-                                typeof(int)}, null))), value);
+                                typeof(int)}, null), value);
             }
             remove {
                 // Removal repeats the same lookup as add, so the delegate instance passed here
                 // must be the one added or nothing is detached.
-                HookEndpointManager.Remove<hook_ctor>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ChallengeInformation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                 typeof(global::Menu.Menu),
                                 typeof(global::Menu.MenuObject),
-                                typeof(int)}, null))), value);
+                                typeof(int)}, null), value);
             }
         }
         
@@ -58,12 +58,12 @@ namespace On.MoreSlugcats {
             add {
                 // GrafUpdate is matched by its single float parameter; an overload with other
                 // parameters is not hooked.
-                HookEndpointManager.Add<hook_GrafUpdate>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                typeof(float)}, null))), value);
+                HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GrafUpdate>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                typeof(float)}, null))), value);
+                HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                typeof(float)}, null), value);
             }
         }
         
@@ -89,14 +89,14 @@ namespace On.MoreSlugcats {
                 // MakeByRefType is required because GetOffset takes both floats by ref; a lookup
                 // with plain float types finds no method, so the detour would target a null
                 // MethodBase.
-                HookEndpointManager.Add<hook_GetOffset>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GetOffset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_GetOffset>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GetOffset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                 typeof(float).MakeByRefType(),
-                                typeof(float).MakeByRefType()}, null))), value);
+                                typeof(float).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetOffset>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GetOffset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_GetOffset>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("GetOffset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                 typeof(float).MakeByRefType(),
-                                typeof(float).MakeByRefType()}, null))), value);
+                                typeof(float).MakeByRefType()}, null), value);
             }
         }
         
@@ -122,10 +122,10 @@ namespace On.MoreSlugcats {
         public static event hook_RemoveSprites RemoveSprites {
             add {
                 // An empty Type array selects the overload with no parameters only.
-                HookEndpointManager.Add<hook_RemoveSprites>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("RemoveSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null))), value);
+                HookEndpointManager.Add<hook_RemoveSprites>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("RemoveSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_RemoveSprites>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("RemoveSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null))), value);
+                HookEndpointManager.Remove<hook_RemoveSprites>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("RemoveSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         
@@ -148,12 +148,12 @@ namespace On.MoreSlugcats {
         public static event hook_IsThumbnailLoaded IsThumbnailLoaded {
             add {
                 // The level name is the only argument; the hook's bool replaces orig's answer.
-                HookEndpointManager.Add<hook_IsThumbnailLoaded>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("IsThumbnailLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                typeof(string)}, null))), value);
+                HookEndpointManager.Add<hook_IsThumbnailLoaded>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("IsThumbnailLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                typeof(string)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_IsThumbnailLoaded>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("IsThumbnailLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                typeof(string)}, null))), value);
+                HookEndpointManager.Remove<hook_IsThumbnailLoaded>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("IsThumbnailLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                typeof(string)}, null), value);
             }
         }
         
@@ -180,12 +180,12 @@ namespace On.MoreSlugcats {
                 // This lookup uses BindingFlags.Static, unlike the instance members, since
                 // LoadChallengeConfiguration has no receiver; the hook therefore gets no self
                 // argument.
-                HookEndpointManager.Add<hook_LoadChallengeConfiguration>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("LoadChallengeConfiguration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                                typeof(int)}, null))), value);
+                HookEndpointManager.Add<hook_LoadChallengeConfiguration>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("LoadChallengeConfiguration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+                                typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_LoadChallengeConfiguration>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("LoadChallengeConfiguration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                                typeof(int)}, null))), value);
+                HookEndpointManager.Remove<hook_LoadChallengeConfiguration>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("LoadChallengeConfiguration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+                                typeof(int)}, null), value);
             }
         }
         
@@ -209,10 +209,10 @@ namespace On.MoreSlugcats {
         public static event hook_Update Update {
             add {
                 // An empty Type array picks the parameterless Update only.
-                HookEndpointManager.Add<hook_Update>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null))), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null))), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         
@@ -236,12 +236,12 @@ namespace On.MoreSlugcats {
             add {
                 // ChallengePath is looked up as a static method taking one int, so the hook
                 // receives only orig and challengeID.
-                HookEndpointManager.Add<hook_ChallengePath>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("ChallengePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                                typeof(int)}, null))), value);
+                HookEndpointManager.Add<hook_ChallengePath>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("ChallengePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+                                typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChallengePath>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("ChallengePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                                typeof(int)}, null))), value);
+                HookEndpointManager.Remove<hook_ChallengePath>(typeof(global::MoreSlugcats.ChallengeInformation).GetMethod("ChallengePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+                                typeof(int)}, null), value);
             }
         }
         
@@ -270,12 +270,12 @@ namespace On.MoreSlugcats {
             public static event hook_ctor ctor {
                 add {
                     // ChallengeMeta's constructor is matched on a single int challenge ID.
-                    HookEndpointManager.Add<hook_ctor>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                    typeof(int)}, null))), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                    typeof(int)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ctor>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                    typeof(int)}, null))), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                    typeof(int)}, null), value);
                 }
             }
             
@@ -300,12 +300,12 @@ namespace On.MoreSlugcats {
                 add {
                     // Matched on one Menu.Menu argument; the returned string is the description
                     // shown.
-                    HookEndpointManager.Add<hook_GetMetaDescription>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("GetMetaDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                    typeof(global::Menu.Menu)}, null))), value);
+                    HookEndpointManager.Add<hook_GetMetaDescription>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("GetMetaDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                    typeof(global::Menu.Menu)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_GetMetaDescription>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("GetMetaDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                                    typeof(global::Menu.Menu)}, null))), value);
+                    HookEndpointManager.Remove<hook_GetMetaDescription>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("GetMetaDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                                    typeof(global::Menu.Menu)}, null), value);
                 }
             }
             
@@ -330,14 +330,14 @@ namespace On.MoreSlugcats {
                 add {
                     // Parameter order is Menu then string; swapping them in the type array finds
                     // no method.
-                    HookEndpointManager.Add<hook_ResolveCreatureName>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveCreatureName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    HookEndpointManager.Add<hook_ResolveCreatureName>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveCreatureName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                     typeof(global::Menu.Menu),
-                                    typeof(string)}, null))), value);
+                                    typeof(string)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ResolveCreatureName>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveCreatureName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    HookEndpointManager.Remove<hook_ResolveCreatureName>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveCreatureName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                     typeof(global::Menu.Menu),
-                                    typeof(string)}, null))), value);
+                                    typeof(string)}, null), value);
                 }
             }
             
@@ -362,14 +362,14 @@ namespace On.MoreSlugcats {
             public static event hook_ResolveItemName ResolveItemName {
                 add {
                     // Same lookup shape as ResolveCreatureName, Menu then string.
-                    HookEndpointManager.Add<hook_ResolveItemName>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    HookEndpointManager.Add<hook_ResolveItemName>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                     typeof(global::Menu.Menu),
-                                    typeof(string)}, null))), value);
+                                    typeof(string)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ResolveItemName>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    HookEndpointManager.Remove<hook_ResolveItemName>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta).GetMethod("ResolveItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                     typeof(global::Menu.Menu),
-                                    typeof(string)}, null))), value);
+                                    typeof(string)}, null), value);
                 }
             }
             
@@ -399,16 +399,16 @@ namespace On.MoreSlugcats {
                     add {
                         // The WinCondition constructor is matched on a string value and a bool
                         // register flag.
-                        HookEndpointManager.Add<hook_ctor>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta.WinCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta.WinCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                         typeof(string),
-                                        typeof(bool)}, null))), value);
+                                        typeof(bool)}, null), value);
                     }
                     // Removal repeats the add lookup; pass the same delegate instance that was
                     // added.
                     remove {
-                        HookEndpointManager.Remove<hook_ctor>(((MethodBase)(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta.WinCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ChallengeInformation.ChallengeMeta.WinCondition).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                                         typeof(string),
-                                        typeof(bool)}, null))), value);
+                                        typeof(bool)}, null), value);
                     }
                 }
                 

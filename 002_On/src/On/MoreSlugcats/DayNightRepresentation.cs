@@ -181,11 +181,11 @@ namespace On.MoreSlugcats
                     // Subscribing registers the hook_ctor delegate against the six-parameter
                     // constructor found by reflection. The lookup runs on every add and is not
                     // cached. If the signature no longer matches, GetConstructor yields null.
-                    add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
                     // Unsubscribing must use the same delegate instance that was added. A newly
                     // created delegate for the same method body may not be recognised, and the
                     // detour would remain.
-                    remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String), typeof(global::System.Int32) }, null), value);
                 }
 
                 /// <summary>
@@ -195,10 +195,10 @@ namespace On.MoreSlugcats
                 {
                     // The detour for Increment(Int32) is registered here. A hook_Increment body
                     // gets the change argument and passes it on through orig.
-                    add => HookEndpointManager.Add<hook_Increment>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
+                    add => HookEndpointManager.Add<hook_Increment>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
                     // This mirrors the add lookup. Only the exact delegate instance that was added
                     // can be removed.
-                    remove => HookEndpointManager.Remove<hook_Increment>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
+                    remove => HookEndpointManager.Remove<hook_Increment>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Increment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
                 }
 
                 /// <summary>
@@ -208,9 +208,9 @@ namespace On.MoreSlugcats
                 {
                     // The empty parameter array restricts the detour to the no-argument Refresh on
                     // PaletteController.
-                    add => HookEndpointManager.Add<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    add => HookEndpointManager.Add<hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     // Removal resolves the same parameterless Refresh as the add accessor.
-                    remove => HookEndpointManager.Remove<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel.PaletteController).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -221,10 +221,10 @@ namespace On.MoreSlugcats
             {
                 // The panel constructor is detoured by matching DevUI, String, DevUINode, Vector2
                 // exactly. A hook runs around the original constructor only if it calls orig.
-                add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
                 // The same four-type lookup as add. Unsubscribing with a different delegate
                 // instance leaves the detour in place.
-                remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2) }, null), value);
             }
 
             /// <summary>
@@ -234,9 +234,9 @@ namespace On.MoreSlugcats
             {
                 // Registers a detour for the instance method Move(Vector2). Static and other
                 // overloads are excluded by the flags and the parameter array.
-                add => HookEndpointManager.Add<hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+                add => HookEndpointManager.Add<hook_Move>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
                 // Mirrors the add lookup for Move.
-                remove => HookEndpointManager.Remove<hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Move>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
             }
 
             /// <summary>
@@ -246,9 +246,9 @@ namespace On.MoreSlugcats
             {
                 // Signal is matched on DevUISignalType, DevUINode, String in that order. The hook
                 // must pass all three to orig for the original handling to run.
-                add => HookEndpointManager.Add<hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
+                add => HookEndpointManager.Add<hook_Signal>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
                 // Mirrors the add lookup for Signal. It needs the same delegate instance.
-                remove => HookEndpointManager.Remove<hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Signal>(typeof(global::MoreSlugcats.DayNightRepresentation.DayNightControlPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
             }
         }
 
@@ -305,10 +305,10 @@ namespace On.MoreSlugcats
         {
             // Detours the outer constructor identified by its PlacedObject parameter. The lookup
             // is repeated on each subscribe.
-            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
             // This must match the add accessor's five-type array so that the registered detour is
             // found and removed.
-            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DayNightRepresentation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::PlacedObject), typeof(global::System.String) }, null), value);
         }
 
         /// <summary>
@@ -318,9 +318,9 @@ namespace On.MoreSlugcats
         {
             // Targets the outer class's parameterless Refresh. It is a different method from
             // PaletteController.Refresh even though the names match.
-            add => HookEndpointManager.Add<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             // Same parameterless lookup as the add accessor on the outer type.
-            remove => HookEndpointManager.Remove<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::MoreSlugcats.DayNightRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }

@@ -85,9 +85,9 @@ namespace On.MoreSlugcats
         {
             // substr returns a string, so a hook_substr body must return one too, normally the
             // result of orig or a replacement. The method is matched on String, Int32, Int32.
-            add => HookEndpointManager.Add<hook_substr>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("substr", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
+            add => HookEndpointManager.Add<hook_substr>(typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("substr", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
             // Removal repeats the three-type lookup. The same delegate instance must be supplied.
-            remove => HookEndpointManager.Remove<hook_substr>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("substr", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
+            remove => HookEndpointManager.Remove<hook_substr>(typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("substr", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
         }
 
         /// <summary>
@@ -97,9 +97,9 @@ namespace On.MoreSlugcats
         {
             // The DebugMTCycler constructor is found by its single Room parameter. Declaring this
             // event after substr has no effect on which hook runs first.
-            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DebugMTCycler).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DebugMTCycler).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
             // Mirrors the add lookup for the Room constructor.
-            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DebugMTCycler).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DebugMTCycler).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
         }
 
         /// <summary>
@@ -109,10 +109,10 @@ namespace On.MoreSlugcats
         {
             // Update is matched as a parameterless instance method. A hook that does not call orig
             // replaces the whole Update body while the hook is attached.
-            add => HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             // Same parameterless lookup as the add accessor. Only the delegate instance that was
             // added is removed.
-            remove => HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.DebugMTCycler).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }

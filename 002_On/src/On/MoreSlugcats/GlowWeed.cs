@@ -23,12 +23,12 @@ namespace On.MoreSlugcats {
         add {
             // Public | NonPublic | Instance lets the lookup match a constructor of any visibility
             // but never a static one. The cast to MethodBase is what the endpoint manager keys on.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractPhysicalObject) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ctor>(typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractPhysicalObject) }, null), value);
         }
         remove {
             // Remove must resolve the same MethodBase as add, with identical flags and types, so
             // the handler is found under the same key it was stored under.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractPhysicalObject) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ctor>(typeof(global::MoreSlugcats.GlowWeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractPhysicalObject) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -39,10 +39,10 @@ namespace On.MoreSlugcats {
         add {
             // The type array { typeof(bool) } is what separates Update(bool) from any other Update
             // overload. Dropping it would make the lookup ambiguous or bind the wrong method.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_Update>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_Update>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -51,10 +51,10 @@ namespace On.MoreSlugcats {
     public delegate void hook_PlaceInRoom(global::On.MoreSlugcats.GlowWeed.orig_PlaceInRoom orig, global::MoreSlugcats.GlowWeed self, global::Room placeRoom);
     public static event global::On.MoreSlugcats.GlowWeed.hook_PlaceInRoom PlaceInRoom {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_PlaceInRoom>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("PlaceInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_PlaceInRoom>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("PlaceInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_PlaceInRoom>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("PlaceInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_PlaceInRoom>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("PlaceInRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -63,10 +63,10 @@ namespace On.MoreSlugcats {
     public delegate void hook_HitByWeapon(global::On.MoreSlugcats.GlowWeed.orig_HitByWeapon orig, global::MoreSlugcats.GlowWeed self, global::Weapon weapon);
     public static event global::On.MoreSlugcats.GlowWeed.hook_HitByWeapon HitByWeapon {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_HitByWeapon>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("HitByWeapon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Weapon) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_HitByWeapon>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("HitByWeapon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Weapon) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_HitByWeapon>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("HitByWeapon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Weapon) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_HitByWeapon>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("HitByWeapon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Weapon) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -75,10 +75,10 @@ namespace On.MoreSlugcats {
     public delegate void hook_InitiateSprites(global::On.MoreSlugcats.GlowWeed.orig_InitiateSprites orig, global::MoreSlugcats.GlowWeed self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
     public static event global::On.MoreSlugcats.GlowWeed.hook_InitiateSprites InitiateSprites {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_InitiateSprites>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_InitiateSprites>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -89,10 +89,10 @@ namespace On.MoreSlugcats {
         add {
             // Four parameter types are listed. All must match the hooked DrawSprites exactly,
             // including UnityEngine.Vector2 rather than any other vector type.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_DrawSprites>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_DrawSprites>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -101,10 +101,10 @@ namespace On.MoreSlugcats {
     public delegate void hook_ApplyPalette(global::On.MoreSlugcats.GlowWeed.orig_ApplyPalette orig, global::MoreSlugcats.GlowWeed self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, global::RoomPalette palette);
     public static event global::On.MoreSlugcats.GlowWeed.hook_ApplyPalette ApplyPalette {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ApplyPalette>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ApplyPalette>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -114,10 +114,10 @@ namespace On.MoreSlugcats {
     public static event global::On.MoreSlugcats.GlowWeed.hook_AddToContainer AddToContainer {
         add {
             // The FContainer type in this array picks this AddToContainer overload.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_AddToContainer>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_AddToContainer>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -126,10 +126,10 @@ namespace On.MoreSlugcats {
     public delegate void hook_BitByPlayer(global::On.MoreSlugcats.GlowWeed.orig_BitByPlayer orig, global::MoreSlugcats.GlowWeed self, global::Creature.Grasp grasp, bool eu);
     public static event global::On.MoreSlugcats.GlowWeed.hook_BitByPlayer BitByPlayer {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_BitByPlayer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("BitByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature.Grasp), typeof(bool) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_BitByPlayer>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("BitByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature.Grasp), typeof(bool) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_BitByPlayer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("BitByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature.Grasp), typeof(bool) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_BitByPlayer>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("BitByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature.Grasp), typeof(bool) }, null), value);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -140,10 +140,10 @@ namespace On.MoreSlugcats {
         add {
             // An empty Type array asks for the parameterless ThrowByPlayer. Passing null here
             // instead of an empty array is not the same request to GetMethod.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ThrowByPlayer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("ThrowByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.hook_ThrowByPlayer>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("ThrowByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ThrowByPlayer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed).GetMethod("ThrowByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.hook_ThrowByPlayer>(typeof(global::MoreSlugcats.GlowWeed).GetMethod("ThrowByPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
     /// <summary>
@@ -159,10 +159,10 @@ namespace On.MoreSlugcats {
             add {
                 // The three types in this array must match the Stalk constructor's order:
                 // GlowWeed, Room, Vector2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MoreSlugcats.GlowWeed), typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ctor>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MoreSlugcats.GlowWeed), typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MoreSlugcats.GlowWeed), typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ctor>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MoreSlugcats.GlowWeed), typeof(global::Room), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -171,10 +171,10 @@ namespace On.MoreSlugcats {
         public delegate void hook_Update(global::On.MoreSlugcats.GlowWeed.Stalk.orig_Update orig, global::MoreSlugcats.GlowWeed.Stalk self, bool eu);
         public static event global::On.MoreSlugcats.GlowWeed.Stalk.hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_Update>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_Update>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_Update>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -185,10 +185,10 @@ namespace On.MoreSlugcats {
             add {
                 // Because the flags include NonPublic, this lookup still succeeds if
                 // ConnectSegments is private.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ConnectSegments>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ConnectSegments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ConnectSegments>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ConnectSegments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ConnectSegments>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ConnectSegments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ConnectSegments>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ConnectSegments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -197,10 +197,10 @@ namespace On.MoreSlugcats {
         public delegate void hook_InitiateSprites(global::On.MoreSlugcats.GlowWeed.Stalk.orig_InitiateSprites orig, global::MoreSlugcats.GlowWeed.Stalk self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
         public static event global::On.MoreSlugcats.GlowWeed.Stalk.hook_InitiateSprites InitiateSprites {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_InitiateSprites>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_InitiateSprites>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -211,10 +211,10 @@ namespace On.MoreSlugcats {
             add {
                 // The Stalk drawing hooks resolve against typeof(GlowWeed.Stalk). A handler
                 // attached to the outer DrawSprites event will not receive stalk instances.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_DrawSprites>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_DrawSprites>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -223,10 +223,10 @@ namespace On.MoreSlugcats {
         public delegate void hook_ApplyPalette(global::On.MoreSlugcats.GlowWeed.Stalk.orig_ApplyPalette orig, global::MoreSlugcats.GlowWeed.Stalk self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, global::RoomPalette palette);
         public static event global::On.MoreSlugcats.GlowWeed.Stalk.hook_ApplyPalette ApplyPalette {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ApplyPalette>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_ApplyPalette>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -237,10 +237,10 @@ namespace On.MoreSlugcats {
             add {
                 // The Stalk AddToContainer hook uses the same parameter list as the fruit's, but
                 // it is a distinct target method with its own handler chain.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GlowWeed.Stalk.hook_AddToContainer>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GlowWeed.Stalk.hook_AddToContainer>(typeof(global::MoreSlugcats.GlowWeed.Stalk).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
         }
     }

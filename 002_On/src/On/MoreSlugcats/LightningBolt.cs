@@ -41,7 +41,7 @@ namespace On.MoreSlugcats
 				// The lookup is made again on every add and remove rather than cached, so the add
 				// and the remove both resolve to the same constructor only while their type arrays
 				// stay identical.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -51,13 +51,13 @@ namespace On.MoreSlugcats
                         typeof(int),
                         typeof(float)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
 				// Removal has to resolve the same MethodBase that add used and receive the same
 				// delegate instance; passing a new lambda with the same body detaches nothing.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -67,7 +67,7 @@ namespace On.MoreSlugcats
                         typeof(int),
                         typeof(float)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -91,23 +91,23 @@ namespace On.MoreSlugcats
 			{
 				// The empty type array makes GetMethod choose the parameterless overload of Init,
 				// so an Init that takes arguments would never be hooked here.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Init>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("Init", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Init>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("Init", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
                     {
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Init>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("Init", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Init>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("Init", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
                     {
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace On.MoreSlugcats
 			{
 				// The binding flags take in both public and non-public instance members, so these
 				// hooks keep resolving whichever access the target methods have.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddToContainer>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("AddToContainer", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("AddToContainer", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -136,11 +136,11 @@ namespace On.MoreSlugcats
                         typeof(global::RoomCamera),
                         typeof(global::FContainer)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddToContainer>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("AddToContainer", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("AddToContainer", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -149,7 +149,7 @@ namespace On.MoreSlugcats
                         typeof(global::RoomCamera),
                         typeof(global::FContainer)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -167,7 +167,7 @@ namespace On.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("ApplyPalette", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("ApplyPalette", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -176,11 +176,11 @@ namespace On.MoreSlugcats
                         typeof(global::RoomCamera),
                         typeof(global::RoomPalette)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("ApplyPalette", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("ApplyPalette", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -189,7 +189,7 @@ namespace On.MoreSlugcats
                         typeof(global::RoomCamera),
                         typeof(global::RoomPalette)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace On.MoreSlugcats
 			{
 				// The float in the type array is timeStacker and the Vector2 is camPos, in that
 				// order; if the two are swapped the lookup finds nothing.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("DrawSprites", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("DrawSprites", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -219,11 +219,11 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(global::UnityEngine.Vector2)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("DrawSprites", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("DrawSprites", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -233,7 +233,7 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(global::UnityEngine.Vector2)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace On.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("InitiateSprites", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("InitiateSprites", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -259,11 +259,11 @@ namespace On.MoreSlugcats
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("InitiateSprites", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("InitiateSprites", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -271,7 +271,7 @@ namespace On.MoreSlugcats
                         typeof(global::RoomCamera.SpriteLeaser),
                         typeof(global::RoomCamera)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -291,25 +291,25 @@ namespace On.MoreSlugcats
 			{
 				// Only the single-bool overload of Update is looked up here, so overloads of
 				// Update with any other parameter list stay unhooked.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("Update", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("Update", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
                     {
                         typeof(bool)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetMethod("Update", 
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.LightningBolt).GetMethod("Update", 
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
                     {
                         typeof(bool)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace On.MoreSlugcats
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float_float>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float_float>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -338,11 +338,11 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(float)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float_float>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float_float>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -353,7 +353,7 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(float)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -374,7 +374,7 @@ namespace On.MoreSlugcats
 				// The seven-parameter type array has to match the constructor's signature exactly;
 				// if any type or its order differs, GetConstructor returns null and no detour can
 				// be attached to it.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float_float_float_float>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float_float_float_float>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -387,11 +387,11 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(float)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float_float_float_float>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float_float_float_float>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -404,7 +404,7 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(float)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace On.MoreSlugcats
 				// This overload is told apart from the seven-float one only by the trailing bool,
 				// so that entry in the array is what keeps the two hooks from landing on the same
 				// constructor.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float_float_float_float_bool>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Vector2_int_float_float_float_float_bool>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -439,11 +439,11 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(bool)
                     },
-                    null)), value);
+                    null), value);
             }
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float_float_float_float_bool>(((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Vector2_int_float_float_float_float_bool>(typeof(global::MoreSlugcats.LightningBolt).GetConstructor(
                     global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                     null,
                     new global::System.Type[]
@@ -457,7 +457,7 @@ namespace On.MoreSlugcats
                         typeof(float),
                         typeof(bool)
                     },
-                    null)), value);
+                    null), value);
 			}
 		}
 	}

@@ -43,7 +43,7 @@ namespace On.MoreSlugcats
             {
                 // The flags include NonPublic, so the lookup also finds a non-public constructor.
                 // Instance excludes static members.
-                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetConstructor(
+                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_ctor>(typeof(global::MoreSlugcats.LightningMachine).GetConstructor(
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
@@ -57,7 +57,7 @@ namespace On.MoreSlugcats
             // arrays have to be changed together.
             remove
             {
-                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetConstructor(
+                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_ctor>(typeof(global::MoreSlugcats.LightningMachine).GetConstructor(
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
@@ -85,7 +85,7 @@ namespace On.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_PermaLightning>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_PermaLightning>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "PermaLightning",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -97,7 +97,7 @@ namespace On.MoreSlugcats
 
             remove
             {
-                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_PermaLightning>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_PermaLightning>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "PermaLightning",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -121,7 +121,7 @@ namespace On.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_RadialLightning>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_RadialLightning>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "RadialLightning",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -133,7 +133,7 @@ namespace On.MoreSlugcats
 
             remove
             {
-                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_RadialLightning>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_RadialLightning>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "RadialLightning",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -157,7 +157,7 @@ namespace On.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_Strike>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_Strike>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "Strike",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -169,7 +169,7 @@ namespace On.MoreSlugcats
 
             remove
             {
-                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_Strike>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_Strike>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "Strike",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -197,7 +197,7 @@ namespace On.MoreSlugcats
             {
                 // The lookup is by name plus the two Vector2 parameters. Another Trace overload
                 // with different parameters would not be picked up here.
-                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_Trace>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_Trace>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "Trace",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -209,7 +209,7 @@ namespace On.MoreSlugcats
 
             remove
             {
-                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_Trace>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_Trace>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "Trace",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -234,7 +234,7 @@ namespace On.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_Update>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.hook_Update>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "Update",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -246,7 +246,7 @@ namespace On.MoreSlugcats
 
             remove
             {
-                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_Update>((MethodBase)typeof(global::MoreSlugcats.LightningMachine).GetMethod(
+                HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.hook_Update>(typeof(global::MoreSlugcats.LightningMachine).GetMethod(
                     "Update",
                     // BindingFlags
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -278,7 +278,7 @@ namespace On.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
+                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
@@ -289,7 +289,7 @@ namespace On.MoreSlugcats
 
                 remove
                 {
-                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
+                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
@@ -313,7 +313,7 @@ namespace On.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_Update>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
+                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_Update>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
                         "Update",
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -325,7 +325,7 @@ namespace On.MoreSlugcats
 
                 remove
                 {
-                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_Update>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
+                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_Update>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
                         "Update",
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -350,7 +350,7 @@ namespace On.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
+                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_InitiateSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
                         "InitiateSprites",
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -362,7 +362,7 @@ namespace On.MoreSlugcats
 
                 remove
                 {
-                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
+                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_InitiateSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
                         "InitiateSprites",
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -387,7 +387,7 @@ namespace On.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
+                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_DrawSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
                         "DrawSprites",
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -399,7 +399,7 @@ namespace On.MoreSlugcats
 
                 remove
                 {
-                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
+                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_DrawSprites>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetMethod(
                         "DrawSprites",
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
@@ -424,7 +424,7 @@ namespace On.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color_bool>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
+                    HookEndpointManager.Add<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color_bool>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,
@@ -435,7 +435,7 @@ namespace On.MoreSlugcats
 
                 remove
                 {
-                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color_bool>((MethodBase)typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
+                    HookEndpointManager.Remove<global::On.MoreSlugcats.LightningMachine.Impact.hook_ctor_Vector2_float_Color_bool>(typeof(global::MoreSlugcats.LightningMachine.Impact).GetConstructor(
                         // BindingFlags
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null,

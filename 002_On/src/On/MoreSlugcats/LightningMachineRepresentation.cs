@@ -13,7 +13,7 @@ namespace On.MoreSlugcats {
         public static event hook_ctor ctor {
 			// Adding registers the handler with HookEndpointManager, which detours the constructor
 			// so the handler runs in place of it and receives the original as orig.
-			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -24,7 +24,7 @@ namespace On.MoreSlugcats {
 		}
 			// Removing must resolve the same constructor as adding, or the handler stays attached;
 			// keep both type arrays identical when editing either.
-			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 			{
 				typeof(global::DevInterface.DevUI),
 				typeof(string),
@@ -41,11 +41,11 @@ namespace On.MoreSlugcats {
         public static event hook_Refresh Refresh {
 			// The binding flags include NonPublic, so the detour still resolves if the game method
 			// is not public.
-			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+			add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 		}
 			// Removal passes the same delegate instance that was added; a new lambda with the same
 			// body does not detach the first one.
-			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+			remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
 		}
         /// <summary>
         /// EditorBrowsableState value 1 is Never, which hides these delegate types from
@@ -83,7 +83,7 @@ namespace On.MoreSlugcats {
             /// must list UnityEngine.Vector2, not a different vector type, to resolve.
             /// </summary>
             public static event hook_ctor ctor {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -93,7 +93,7 @@ namespace On.MoreSlugcats {
 			}
 				// Must mirror the add accessor's four-entry type array for removal to find the
 				// same detour.
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
 				{
 					typeof(global::DevInterface.DevUI),
 					typeof(string),
@@ -107,20 +107,20 @@ namespace On.MoreSlugcats {
             /// would not be touched.
             /// </summary>
             public static event hook_Move Move {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 				// Removal resolves Move the same way as adding, so both lookups must change
 				// together.
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value); }
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value); }
 			}
 
             /// <summary>
             /// Only the parameterless Refresh overload of the panel is targeted.
             /// </summary>
             public static event hook_Refresh Refresh {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 			}
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
 			}
 
             /// <summary>
@@ -128,7 +128,7 @@ namespace On.MoreSlugcats {
             /// stay in this order for the lookup to succeed.
             /// </summary>
             public static event hook_Signal Signal {
-				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
+				add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Signal>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(global::DevInterface.DevUISignalType),
 					typeof(global::DevInterface.DevUINode),
@@ -136,7 +136,7 @@ namespace On.MoreSlugcats {
 				}, null), value);
 			}
 				// The removal type array must match the add array element for element.
-				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Signal>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
+				remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Signal>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(global::DevInterface.DevUISignalType),
 					typeof(global::DevInterface.DevUINode),
@@ -183,7 +183,7 @@ namespace On.MoreSlugcats {
                 /// the Vector2 position.
                 /// </summary>
                 public static event hook_ctor ctor {
-					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -192,7 +192,7 @@ namespace On.MoreSlugcats {
 						typeof(string)
 					}, null), value);
 				}
-					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
+					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[5]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
@@ -207,19 +207,19 @@ namespace On.MoreSlugcats {
                 /// passed by the slider.
                 /// </summary>
                 public static event hook_NubDragged NubDragged {
-					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value);
+					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NubDragged>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value);
 				}
 					// Removal uses the same float-parameter lookup as adding.
-					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NubDragged>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value); }
+					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NubDragged>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value); }
 				}
 
                 /// <summary>
                 /// Only the parameterless slider Refresh is targeted.
                 /// </summary>
                 public static event hook_Refresh Refresh {
-					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 				}
-					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
+					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>(typeof(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value); }
 				}
                 [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
 				public delegate void orig_ctor(global::MoreSlugcats.LightningMachineRepresentation.LightningMachinePanel.LightningMachineSlider self, global::DevInterface.DevUI owner, string IDstring, global::DevInterface.DevUINode parentNode, global::UnityEngine.Vector2 pos, string title);

@@ -31,8 +31,8 @@ namespace On.MoreSlugcats
             // NonPublic flags. Without the parameter list, an overload of Feed could make
             // GetMethod ambiguous or pick the wrong method. If no match is found, a null
             // MethodBase reaches the manager.
-            add => HookEndpointManager.Add<hook_Feed>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.Feed), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Feed>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.Feed), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_Feed>(typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.Feed), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Feed>(typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.Feed), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -47,8 +47,8 @@ namespace On.MoreSlugcats
         {
             // GetConstructor is used here because nameof cannot name a constructor. Its single
             // AbstractCreature parameter pins down which constructor is hooked.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.YeekState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -60,8 +60,8 @@ namespace On.MoreSlugcats
         /// </summary>
         public static event hook_hungerIntensity hungerIntensity
         {
-            add => HookEndpointManager.Add<hook_hungerIntensity>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.hungerIntensity), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_hungerIntensity>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.hungerIntensity), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_hungerIntensity>(typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.hungerIntensity), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_hungerIntensity>(typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.hungerIntensity), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -71,8 +71,8 @@ namespace On.MoreSlugcats
         public static event hook_newMaxHunger newMaxHunger
         {
             // The empty type array limits the match to the parameterless newMaxHunger.
-            add => HookEndpointManager.Add<hook_newMaxHunger>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.newMaxHunger), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_newMaxHunger>((MethodBase)typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.newMaxHunger), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_newMaxHunger>(typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.newMaxHunger), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_newMaxHunger>(typeof(global::MoreSlugcats.YeekState).GetMethod(nameof(global::MoreSlugcats.YeekState.newMaxHunger), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }

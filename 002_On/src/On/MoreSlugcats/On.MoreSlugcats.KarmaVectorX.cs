@@ -37,7 +37,7 @@ namespace On.MoreSlugcats
             {
                 // The constructor is resolved by reflection on each add and remove. The Vector2
                 // and three float types must stay in the real constructor's order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
                 {
                     typeof (global::UnityEngine.Vector2),
                     typeof (float),
@@ -50,7 +50,7 @@ namespace On.MoreSlugcats
                 // Removal looks the constructor up again and must be given the same delegate
                 // instance that was added. A new lambda with identical code does not remove the
                 // earlier hook.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
                 {
                     typeof (global::UnityEngine.Vector2),
                     typeof (float),
@@ -65,7 +65,7 @@ namespace On.MoreSlugcats
             {
                 // The binding flags include NonPublic, so these lookups still work if the routine
                 // is not public.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
@@ -73,7 +73,7 @@ namespace On.MoreSlugcats
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
@@ -86,7 +86,7 @@ namespace On.MoreSlugcats
             {
                 // DrawSprites is matched on sprite leaser, camera, float and Vector2. If the real
                 // signature changes, the lookup no longer finds the method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
@@ -96,7 +96,7 @@ namespace On.MoreSlugcats
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
@@ -111,7 +111,7 @@ namespace On.MoreSlugcats
             {
                 // UpdateMesh takes no RoomCamera, so its type list has three entries rather than
                 // DrawSprites' four.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[3]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
@@ -122,7 +122,7 @@ namespace On.MoreSlugcats
             {
                 // This remove must mirror the lookup in add exactly, or the hook cannot be
                 // detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[3]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),

@@ -29,11 +29,11 @@ namespace On.MoreSlugcats
 		/// </summary>
 		public static event hook_ctor ctor
 		{
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.OracleBotResync).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.OracleBotResync).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
 			}, null), (Delegate)value);
@@ -48,11 +48,11 @@ namespace On.MoreSlugcats
 		public delegate void hook_Update(orig_Update orig, global::MoreSlugcats.OracleBotResync self, bool eu);
 		public static event hook_Update Update
 		{
-			add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
 			}, null), (Delegate)value);
@@ -71,12 +71,12 @@ namespace On.MoreSlugcats
 		/// </summary>
 		public static event hook_InitiateSprites InitiateSprites
 		{
-			add => HookEndpointManager.Add<hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_InitiateSprites>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
@@ -97,14 +97,14 @@ namespace On.MoreSlugcats
 		/// </summary>
 		public static event hook_DrawSprites DrawSprites
 		{
-			add => HookEndpointManager.Add<hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(Vector2)
 			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_DrawSprites>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
@@ -131,12 +131,12 @@ namespace On.MoreSlugcats
 			/// </summary>
 			public static event hook_ctor ctor
 			{
-				add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync.Connection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.OracleBotResync.Connection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::MoreSlugcats.OracleBotResync),
 					typeof(Vector2)
 				}, null), (Delegate)value);
-				remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::MoreSlugcats.OracleBotResync.Connection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.OracleBotResync.Connection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::MoreSlugcats.OracleBotResync),
 					typeof(Vector2)

@@ -137,8 +137,8 @@ namespace On.MoreSlugcats
 			{
 				// An empty Type array restricts the lookup to the parameterless Update. An Update
 				// overload that takes arguments would not be picked up.
-				add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.CombatDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-				remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.CombatDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI.CombatDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI.CombatDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -169,8 +169,8 @@ namespace On.MoreSlugcats
 			public delegate void hook_Update(orig_Update orig, global::MoreSlugcats.SlugNPCAI.PersonalityDebug self);
 			public static event hook_Update Update
 			{
-				add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PersonalityDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-				remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PersonalityDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI.PersonalityDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI.PersonalityDebug).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -188,11 +188,11 @@ namespace On.MoreSlugcats
 			{
 				// InputPackage is passed here by value, unlike in Jump, so no MakeByRefType is
 				// needed. Changes a hook makes to it do not flow back to the caller.
-				add => HookEndpointManager.Add<hook_VisualizeInput>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeInput", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+				add => HookEndpointManager.Add<hook_VisualizeInput>(typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeInput", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 				{
 				typeof(global::Player.InputPackage)
 				}, null), value);
-				remove => HookEndpointManager.Remove<hook_VisualizeInput>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeInput", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+				remove => HookEndpointManager.Remove<hook_VisualizeInput>(typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeInput", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 				{
 				typeof(global::Player.InputPackage)
 				}, null), value);
@@ -204,8 +204,8 @@ namespace On.MoreSlugcats
 			public delegate void hook_VisualizeConnection(orig_VisualizeConnection orig, global::MoreSlugcats.SlugNPCAI.PathingAssist self);
 			public static event hook_VisualizeConnection VisualizeConnection
 			{
-				add => HookEndpointManager.Add<hook_VisualizeConnection>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeConnection", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-				remove => HookEndpointManager.Remove<hook_VisualizeConnection>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeConnection", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				add => HookEndpointManager.Add<hook_VisualizeConnection>(typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeConnection", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				remove => HookEndpointManager.Remove<hook_VisualizeConnection>(typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("VisualizeConnection", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -214,8 +214,8 @@ namespace On.MoreSlugcats
 			public delegate void hook_Update(orig_Update orig, global::MoreSlugcats.SlugNPCAI.PathingAssist self);
 			public static event hook_Update Update
 			{
-				add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-				remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+				remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI.PathingAssist).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -285,12 +285,12 @@ namespace On.MoreSlugcats
 		public delegate global::PathCost hook_TravelPreference(orig_TravelPreference orig, global::MoreSlugcats.SlugNPCAI self, global::MovementConnection coord, global::PathCost cost);
 		public static event hook_TravelPreference TravelPreference
 		{
-			add => HookEndpointManager.Add<hook_TravelPreference>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_TravelPreference>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::MovementConnection),
 			typeof(global::PathCost)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_TravelPreference>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_TravelPreference>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::MovementConnection),
 			typeof(global::PathCost)
@@ -302,11 +302,11 @@ namespace On.MoreSlugcats
 		public delegate global::Tracker.CreatureRepresentation hook_CreateTrackerRepresentationForCreature(orig_CreateTrackerRepresentationForCreature orig, global::MoreSlugcats.SlugNPCAI self, global::AbstractCreature otherCreature);
 		public static event hook_CreateTrackerRepresentationForCreature CreateTrackerRepresentationForCreature
 		{
-			add => HookEndpointManager.Add<hook_CreateTrackerRepresentationForCreature>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_CreateTrackerRepresentationForCreature>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::AbstractCreature)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_CreateTrackerRepresentationForCreature>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_CreateTrackerRepresentationForCreature>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::AbstractCreature)
 			}, null), value);
@@ -320,11 +320,11 @@ namespace On.MoreSlugcats
 		public delegate void hook_AteFood(orig_AteFood orig, global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject food);
 		public static event hook_AteFood AteFood
 		{
-			add => HookEndpointManager.Add<hook_AteFood>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AteFood", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_AteFood>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AteFood", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_AteFood>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AteFood", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_AteFood>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AteFood", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
@@ -335,11 +335,11 @@ namespace On.MoreSlugcats
 		public delegate global::MoreSlugcats.SlugNPCAI.Food hook_GetFoodType(orig_GetFoodType orig, global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject food);
 		public static event hook_GetFoodType GetFoodType
 		{
-			add => HookEndpointManager.Add<hook_GetFoodType>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetFoodType", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_GetFoodType>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetFoodType", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_GetFoodType>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetFoodType", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_GetFoodType>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetFoodType", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
@@ -350,8 +350,8 @@ namespace On.MoreSlugcats
 		public delegate void hook_SetupFoodPrefs(orig_SetupFoodPrefs orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_SetupFoodPrefs SetupFoodPrefs
 		{
-			add => HookEndpointManager.Add<hook_SetupFoodPrefs>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SetupFoodPrefs", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_SetupFoodPrefs>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SetupFoodPrefs", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_SetupFoodPrefs>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SetupFoodPrefs", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_SetupFoodPrefs>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SetupFoodPrefs", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Move(global::MoreSlugcats.SlugNPCAI self);
@@ -359,8 +359,8 @@ namespace On.MoreSlugcats
 		public delegate void hook_Move(orig_Move orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_Move Move
 		{
-			add => HookEndpointManager.Add<hook_Move>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Move", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_Move>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Move", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_Move>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Move", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_Move>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Move", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_AttackingPrey(global::MoreSlugcats.SlugNPCAI self);
@@ -368,8 +368,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_AttackingPrey(orig_AttackingPrey orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_AttackingPrey AttackingPrey
 		{
-			add => HookEndpointManager.Add<hook_AttackingPrey>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingPrey", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_AttackingPrey>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingPrey", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_AttackingPrey>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingPrey", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_AttackingPrey>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingPrey", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_AttackingThreat(global::MoreSlugcats.SlugNPCAI self);
@@ -377,8 +377,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_AttackingThreat(orig_AttackingThreat orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_AttackingThreat AttackingThreat
 		{
-			add => HookEndpointManager.Add<hook_AttackingThreat>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_AttackingThreat>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_AttackingThreat>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_AttackingThreat>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackingThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_NeuronsLegal(global::MoreSlugcats.SlugNPCAI self);
@@ -386,8 +386,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_NeuronsLegal(orig_NeuronsLegal orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_NeuronsLegal NeuronsLegal
 		{
-			add => HookEndpointManager.Add<hook_NeuronsLegal>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NeuronsLegal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_NeuronsLegal>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NeuronsLegal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_NeuronsLegal>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NeuronsLegal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_NeuronsLegal>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NeuronsLegal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_LethalWeaponScore(global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject obj, global::Creature target);
@@ -395,12 +395,12 @@ namespace On.MoreSlugcats
 		public delegate float hook_LethalWeaponScore(orig_LethalWeaponScore orig, global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject obj, global::Creature target);
 		public static event hook_LethalWeaponScore LethalWeaponScore
 		{
-			add => HookEndpointManager.Add<hook_LethalWeaponScore>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("LethalWeaponScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_LethalWeaponScore>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("LethalWeaponScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject),
 			typeof(global::Creature)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_LethalWeaponScore>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("LethalWeaponScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_LethalWeaponScore>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("LethalWeaponScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject),
 			typeof(global::Creature)
@@ -416,11 +416,11 @@ namespace On.MoreSlugcats
 			// this overload. The _Creature suffix on the event name exists only to keep it apart
 			// from the two-argument overload hooked below; the target method itself is still named
 			// plain HasLethal.
-			add => HookEndpointManager.Add<hook_HasLethal_Creature>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_HasLethal_Creature>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_HasLethal_Creature>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_HasLethal_Creature>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature)
 			}, null), value);
@@ -435,12 +435,12 @@ namespace On.MoreSlugcats
 			// single-argument HasLethal. The event name carries a _Creature_bool suffix because C#
 			// cannot give two events the same name, and the lookup here must keep listing both
 			// parameter types or it would pick up the other overload.
-			add => HookEndpointManager.Add<hook_HasLethal_Creature_bool>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_HasLethal_Creature_bool>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature),
 			typeof(bool)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_HasLethal_Creature_bool>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_HasLethal_Creature_bool>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasLethal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature),
 			typeof(bool)
@@ -452,12 +452,12 @@ namespace On.MoreSlugcats
 		public delegate bool hook_GoodAttackPos(orig_GoodAttackPos orig, global::MoreSlugcats.SlugNPCAI self, global::Tracker.CreatureRepresentation target, int chunk);
 		public static event hook_GoodAttackPos GoodAttackPos
 		{
-			add => HookEndpointManager.Add<hook_GoodAttackPos>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GoodAttackPos", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_GoodAttackPos>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GoodAttackPos", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Tracker.CreatureRepresentation),
 			typeof(int)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_GoodAttackPos>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GoodAttackPos", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_GoodAttackPos>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GoodAttackPos", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Tracker.CreatureRepresentation),
 			typeof(int)
@@ -478,12 +478,12 @@ namespace On.MoreSlugcats
 			// MakeByRefType. With plain typeof(WorldCoordinate) the signature would not match and
 			// GetMethod would return null. A hook that reassigns coord, or passes a different one
 			// to orig, changes what the caller sees after the call returns.
-			add => HookEndpointManager.Add<hook_AttackUpdate>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackUpdate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_AttackUpdate>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackUpdate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate).MakeByRefType(),
 			typeof(global::Tracker.CreatureRepresentation)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_AttackUpdate>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackUpdate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_AttackUpdate>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AttackUpdate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate).MakeByRefType(),
 			typeof(global::Tracker.CreatureRepresentation)
@@ -497,12 +497,12 @@ namespace On.MoreSlugcats
 		{
 			// Both entries are Creature, so this lookup cannot tell the parameters apart by type.
 			// Only the parameter count and order match the overload.
-			add => HookEndpointManager.Add<hook_CareAboutHitting>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CareAboutHitting", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_CareAboutHitting>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CareAboutHitting", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature),
 			typeof(global::Creature)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_CareAboutHitting>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CareAboutHitting", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_CareAboutHitting>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CareAboutHitting", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature),
 			typeof(global::Creature)
@@ -518,11 +518,11 @@ namespace On.MoreSlugcats
 		public delegate global::PhysicalObject hook_NearestLethalWeapon(orig_NearestLethalWeapon orig, global::MoreSlugcats.SlugNPCAI self, global::Creature target);
 		public static event hook_NearestLethalWeapon NearestLethalWeapon
 		{
-			add => HookEndpointManager.Add<hook_NearestLethalWeapon>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NearestLethalWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_NearestLethalWeapon>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NearestLethalWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_NearestLethalWeapon>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NearestLethalWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_NearestLethalWeapon>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NearestLethalWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature)
 			}, null), value);
@@ -533,11 +533,11 @@ namespace On.MoreSlugcats
 		public delegate void hook_Communicate(orig_Communicate orig, global::MoreSlugcats.SlugNPCAI self, global::Player player);
 		public static event hook_Communicate Communicate
 		{
-			add => HookEndpointManager.Add<hook_Communicate>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Communicate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_Communicate>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Communicate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Player)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_Communicate>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Communicate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_Communicate>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Communicate", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Player)
 			}, null), value);
@@ -548,8 +548,8 @@ namespace On.MoreSlugcats
 		public delegate void hook_DefineFollowCloseness(orig_DefineFollowCloseness orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_DefineFollowCloseness DefineFollowCloseness
 		{
-			add => HookEndpointManager.Add<hook_DefineFollowCloseness>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DefineFollowCloseness", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_DefineFollowCloseness>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DefineFollowCloseness", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_DefineFollowCloseness>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DefineFollowCloseness", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_DefineFollowCloseness>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DefineFollowCloseness", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_PassingGrab(global::MoreSlugcats.SlugNPCAI self);
@@ -557,8 +557,8 @@ namespace On.MoreSlugcats
 		public delegate void hook_PassingGrab(orig_PassingGrab orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_PassingGrab PassingGrab
 		{
-			add => HookEndpointManager.Add<hook_PassingGrab>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("PassingGrab", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_PassingGrab>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("PassingGrab", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_PassingGrab>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("PassingGrab", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_PassingGrab>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("PassingGrab", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::MoreSlugcats.SlugNPCAI self);
@@ -568,8 +568,8 @@ namespace On.MoreSlugcats
 		{
 			// Update is hooked with an empty parameter list. A handler here runs on every call to
 			// the AI's per-frame update, so heavy work in it adds to every frame.
-			add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::WorldCoordinate? orig_IdleBehavior(global::MoreSlugcats.SlugNPCAI self);
@@ -577,8 +577,8 @@ namespace On.MoreSlugcats
 		public delegate global::WorldCoordinate? hook_IdleBehavior(orig_IdleBehavior orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_IdleBehavior IdleBehavior
 		{
-			add => HookEndpointManager.Add<hook_IdleBehavior>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_IdleBehavior>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_IdleBehavior>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_IdleBehavior>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_IdleScore(global::MoreSlugcats.SlugNPCAI self, global::WorldCoordinate tstPs);
@@ -586,11 +586,11 @@ namespace On.MoreSlugcats
 		public delegate float hook_IdleScore(orig_IdleScore orig, global::MoreSlugcats.SlugNPCAI self, global::WorldCoordinate tstPs);
 		public static event hook_IdleScore IdleScore
 		{
-			add => HookEndpointManager.Add<hook_IdleScore>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_IdleScore>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_IdleScore>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_IdleScore>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IdleScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate)
 			}, null), value);
@@ -601,11 +601,11 @@ namespace On.MoreSlugcats
 		public delegate bool hook_WantsToEatThis(orig_WantsToEatThis orig, global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject obj);
 		public static event hook_WantsToEatThis WantsToEatThis
 		{
-			add => HookEndpointManager.Add<hook_WantsToEatThis>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("WantsToEatThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_WantsToEatThis>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("WantsToEatThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_WantsToEatThis>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("WantsToEatThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_WantsToEatThis>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("WantsToEatThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
@@ -621,11 +621,11 @@ namespace On.MoreSlugcats
 			// qualified name. Shortening it to ModuleToTrackRelationship would make the lookup
 			// find nothing. The NonPublic flag is needed because explicit implementations are
 			// private on the class.
-			add => HookEndpointManager.Add<hook_IUseARelationshipTracker_ModuleToTrackRelationship>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::CreatureTemplate.Relationship)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_ModuleToTrackRelationship>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::CreatureTemplate.Relationship)
 			}, null), value);
@@ -638,11 +638,11 @@ namespace On.MoreSlugcats
 		{
 			// This is the same explicit-interface lookup as ModuleToTrackRelationship above. The
 			// qualified name and the NonPublic flag must both stay, or GetMethod returns null.
-			add => HookEndpointManager.Add<hook_IUseARelationshipTracker_CreateTrackedCreatureState>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::RelationshipTracker.DynamicRelationship)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_CreateTrackedCreatureState>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::RelationshipTracker.DynamicRelationship)
 			}, null), value);
@@ -656,11 +656,11 @@ namespace On.MoreSlugcats
 			// This is also an explicit interface implementation, so it is looked up under its
 			// qualified name with NonPublic included. The event name swaps the dot for an
 			// underscore only because identifiers cannot contain one.
-			add => HookEndpointManager.Add<hook_IUseARelationshipTracker_UpdateDynamicRelationship>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::RelationshipTracker.DynamicRelationship)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_UpdateDynamicRelationship>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::RelationshipTracker.DynamicRelationship)
 			}, null), value);
@@ -671,12 +671,12 @@ namespace On.MoreSlugcats
 		public delegate bool hook_TheoreticallyEatMeat(orig_TheoreticallyEatMeat orig, global::MoreSlugcats.SlugNPCAI self, global::Creature crit, bool excludeCentipedes);
 		public static event hook_TheoreticallyEatMeat TheoreticallyEatMeat
 		{
-			add => HookEndpointManager.Add<hook_TheoreticallyEatMeat>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TheoreticallyEatMeat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_TheoreticallyEatMeat>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TheoreticallyEatMeat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature),
 			typeof(bool)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_TheoreticallyEatMeat>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TheoreticallyEatMeat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_TheoreticallyEatMeat>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TheoreticallyEatMeat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Creature),
 			typeof(bool)
@@ -688,8 +688,8 @@ namespace On.MoreSlugcats
 		public delegate List<global::MovementConnection> hook_GetUpcoming(orig_GetUpcoming orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_GetUpcoming GetUpcoming
 		{
-			add => HookEndpointManager.Add<hook_GetUpcoming>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetUpcoming", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_GetUpcoming>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetUpcoming", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_GetUpcoming>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetUpcoming", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_GetUpcoming>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GetUpcoming", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Jump(global::MoreSlugcats.SlugNPCAI self, int direction, bool catchPoles, ref global::Player.InputPackage input);
@@ -704,13 +704,13 @@ namespace On.MoreSlugcats
 			// The third parameter is matched as a by-ref InputPackage. Dropping MakeByRefType
 			// would stop the lookup from matching the real signature. Whatever orig or the hook
 			// writes into input is what the caller reads afterwards.
-			add => HookEndpointManager.Add<hook_Jump>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Jump", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_Jump>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Jump", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(int),
 			typeof(bool),
 			typeof(global::Player.InputPackage).MakeByRefType()
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_Jump>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Jump", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_Jump>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Jump", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(int),
 			typeof(bool),
@@ -723,8 +723,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_OnVerticalBeam(orig_OnVerticalBeam orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_OnVerticalBeam OnVerticalBeam
 		{
-			add => HookEndpointManager.Add<hook_OnVerticalBeam>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnVerticalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_OnVerticalBeam>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnVerticalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_OnVerticalBeam>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnVerticalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_OnVerticalBeam>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnVerticalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_OnHorizontalBeam(global::MoreSlugcats.SlugNPCAI self);
@@ -732,8 +732,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_OnHorizontalBeam(orig_OnHorizontalBeam orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_OnHorizontalBeam OnHorizontalBeam
 		{
-			add => HookEndpointManager.Add<hook_OnHorizontalBeam>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnHorizontalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_OnHorizontalBeam>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnHorizontalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_OnHorizontalBeam>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnHorizontalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_OnHorizontalBeam>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnHorizontalBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_OnAnyBeam(global::MoreSlugcats.SlugNPCAI self);
@@ -741,8 +741,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_OnAnyBeam(orig_OnAnyBeam orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_OnAnyBeam OnAnyBeam
 		{
-			add => HookEndpointManager.Add<hook_OnAnyBeam>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnAnyBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_OnAnyBeam>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnAnyBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_OnAnyBeam>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnAnyBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_OnAnyBeam>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("OnAnyBeam", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_CorridorClimbing(global::MoreSlugcats.SlugNPCAI self);
@@ -750,8 +750,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_CorridorClimbing(orig_CorridorClimbing orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_CorridorClimbing CorridorClimbing
 		{
-			add => HookEndpointManager.Add<hook_CorridorClimbing>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CorridorClimbing", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_CorridorClimbing>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CorridorClimbing", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_CorridorClimbing>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CorridorClimbing", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_CorridorClimbing>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CorridorClimbing", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_AnyClimb(global::MoreSlugcats.SlugNPCAI self);
@@ -759,8 +759,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_AnyClimb(orig_AnyClimb orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_AnyClimb AnyClimb
 		{
-			add => HookEndpointManager.Add<hook_AnyClimb>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AnyClimb", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_AnyClimb>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AnyClimb", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_AnyClimb>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AnyClimb", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_AnyClimb>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("AnyClimb", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_TileClimbable(global::MoreSlugcats.SlugNPCAI self, global::WorldCoordinate coordinate);
@@ -768,11 +768,11 @@ namespace On.MoreSlugcats
 		public delegate bool hook_TileClimbable(orig_TileClimbable orig, global::MoreSlugcats.SlugNPCAI self, global::WorldCoordinate coordinate);
 		public static event hook_TileClimbable TileClimbable
 		{
-			add => HookEndpointManager.Add<hook_TileClimbable>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TileClimbable", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_TileClimbable>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TileClimbable", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_TileClimbable>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TileClimbable", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_TileClimbable>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TileClimbable", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate)
 			}, null), value);
@@ -783,11 +783,11 @@ namespace On.MoreSlugcats
 		public delegate bool hook_Tunnel(orig_Tunnel orig, global::MoreSlugcats.SlugNPCAI self, global::WorldCoordinate coordinate);
 		public static event hook_Tunnel Tunnel
 		{
-			add => HookEndpointManager.Add<hook_Tunnel>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Tunnel", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_Tunnel>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Tunnel", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_Tunnel>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Tunnel", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_Tunnel>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("Tunnel", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate)
 			}, null), value);
@@ -798,11 +798,11 @@ namespace On.MoreSlugcats
 		public delegate bool hook_TrackItem(orig_TrackItem orig, global::MoreSlugcats.SlugNPCAI self, global::AbstractPhysicalObject obj);
 		public static event hook_TrackItem TrackItem
 		{
-			add => HookEndpointManager.Add<hook_TrackItem>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TrackItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_TrackItem>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TrackItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::AbstractPhysicalObject)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_TrackItem>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TrackItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_TrackItem>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("TrackItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::AbstractPhysicalObject)
 			}, null), value);
@@ -813,12 +813,12 @@ namespace On.MoreSlugcats
 		public delegate void hook_SeeThrownWeapon(orig_SeeThrownWeapon orig, global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject obj, global::Creature thrower);
 		public static event hook_SeeThrownWeapon SeeThrownWeapon
 		{
-			add => HookEndpointManager.Add<hook_SeeThrownWeapon>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SeeThrownWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_SeeThrownWeapon>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SeeThrownWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject),
 			typeof(global::Creature)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_SeeThrownWeapon>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SeeThrownWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_SeeThrownWeapon>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SeeThrownWeapon", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject),
 			typeof(global::Creature)
@@ -830,12 +830,12 @@ namespace On.MoreSlugcats
 		public delegate void hook_ReactToNoise(orig_ReactToNoise orig, global::MoreSlugcats.SlugNPCAI self, global::NoiseTracker.TheorizedSource source, global::Noise.InGameNoise noise);
 		public static event hook_ReactToNoise ReactToNoise
 		{
-			add => HookEndpointManager.Add<hook_ReactToNoise>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("ReactToNoise", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_ReactToNoise>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("ReactToNoise", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::NoiseTracker.TheorizedSource),
 			typeof(global::Noise.InGameNoise)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_ReactToNoise>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("ReactToNoise", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_ReactToNoise>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("ReactToNoise", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::NoiseTracker.TheorizedSource),
 			typeof(global::Noise.InGameNoise)
@@ -849,14 +849,14 @@ namespace On.MoreSlugcats
 		{
 			// The Type array lists two Creature entries in a row. Their order matches subjectCrit
 			// then objectCrit in the signature.
-			add => HookEndpointManager.Add<hook_SocialEvent>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SocialEvent", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_SocialEvent>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SocialEvent", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::SocialEventRecognizer.EventID),
 			typeof(global::Creature),
 			typeof(global::Creature),
 			typeof(global::PhysicalObject)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_SocialEvent>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SocialEvent", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_SocialEvent>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SocialEvent", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::SocialEventRecognizer.EventID),
 			typeof(global::Creature),
@@ -872,8 +872,8 @@ namespace On.MoreSlugcats
 		{
 			// DecideBehavior takes no arguments. A hook that skips orig leaves the AI's behaviour
 			// choice unchanged for that call.
-			add => HookEndpointManager.Add<hook_DecideBehavior>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DecideBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_DecideBehavior>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DecideBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_DecideBehavior>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DecideBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_DecideBehavior>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("DecideBehavior", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_HasEdible(global::MoreSlugcats.SlugNPCAI self);
@@ -881,8 +881,8 @@ namespace On.MoreSlugcats
 		public delegate bool hook_HasEdible(orig_HasEdible orig, global::MoreSlugcats.SlugNPCAI self);
 		public static event hook_HasEdible HasEdible
 		{
-			add => HookEndpointManager.Add<hook_HasEdible>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasEdible", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
-			remove => HookEndpointManager.Remove<hook_HasEdible>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasEdible", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			add => HookEndpointManager.Add<hook_HasEdible>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasEdible", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_HasEdible>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HasEdible", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_CanGrabItem(global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject obj);
@@ -890,11 +890,11 @@ namespace On.MoreSlugcats
 		public delegate bool hook_CanGrabItem(orig_CanGrabItem orig, global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject obj);
 		public static event hook_CanGrabItem CanGrabItem
 		{
-			add => HookEndpointManager.Add<hook_CanGrabItem>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CanGrabItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_CanGrabItem>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CanGrabItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_CanGrabItem>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CanGrabItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_CanGrabItem>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("CanGrabItem", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
@@ -905,11 +905,11 @@ namespace On.MoreSlugcats
 		public delegate bool hook_HoldingThis(orig_HoldingThis orig, global::MoreSlugcats.SlugNPCAI self, global::PhysicalObject obj);
 		public static event hook_HoldingThis HoldingThis
 		{
-			add => HookEndpointManager.Add<hook_HoldingThis>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HoldingThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_HoldingThis>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HoldingThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_HoldingThis>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HoldingThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_HoldingThis>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("HoldingThis", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::PhysicalObject)
 			}, null), value);
@@ -922,11 +922,11 @@ namespace On.MoreSlugcats
 		{
 			// The string here must stay spelled exactly as the target method is named, or
 			// GetMethod returns null.
-			add => HookEndpointManager.Add<hook_GiftRecieved>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GiftRecieved", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_GiftRecieved>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GiftRecieved", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::SocialEventRecognizer.OwnedItemOnGround)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_GiftRecieved>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GiftRecieved", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_GiftRecieved>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("GiftRecieved", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::SocialEventRecognizer.OwnedItemOnGround)
 			}, null), value);
@@ -944,13 +944,13 @@ namespace On.MoreSlugcats
 			// The list parameter is by-ref, so the lookup needs MakeByRefType on the List type.
 			// Because the reference itself can be reassigned, a hook may hand the caller back a
 			// different list object, not only a modified one.
-			add => HookEndpointManager.Add<hook_SpearThrowPositionScore>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SpearThrowPositionScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_SpearThrowPositionScore>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SpearThrowPositionScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate),
 			typeof(global::RWCustom.IntVector2),
 			typeof(List<global::RWCustom.IntVector2>).MakeByRefType()
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_SpearThrowPositionScore>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SpearThrowPositionScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_SpearThrowPositionScore>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("SpearThrowPositionScore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::WorldCoordinate),
 			typeof(global::RWCustom.IntVector2),
@@ -965,13 +965,13 @@ namespace On.MoreSlugcats
 		{
 			// Three int entries select the overload. Adding or removing one would stop it from
 			// matching.
-			add => HookEndpointManager.Add<hook_NoSolidTilesBetween>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NoSolidTilesBetween", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_NoSolidTilesBetween>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NoSolidTilesBetween", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(int),
 			typeof(int),
 			typeof(int)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_NoSolidTilesBetween>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NoSolidTilesBetween", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_NoSolidTilesBetween>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("NoSolidTilesBetween", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(int),
 			typeof(int),
@@ -986,11 +986,11 @@ namespace On.MoreSlugcats
 		{
 			// A single CreatureRepresentation selects this method. The nested type is named
 			// through Tracker so that it resolves.
-			add => HookEndpointManager.Add<hook_FindAttackPosition>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("FindAttackPosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			add => HookEndpointManager.Add<hook_FindAttackPosition>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("FindAttackPosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Tracker.CreatureRepresentation)
 			}, null), value);
-			remove => HookEndpointManager.Remove<hook_FindAttackPosition>((MethodBase)typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("FindAttackPosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
+			remove => HookEndpointManager.Remove<hook_FindAttackPosition>(typeof(global::MoreSlugcats.SlugNPCAI).GetMethod("FindAttackPosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]
 			{
 			typeof(global::Tracker.CreatureRepresentation)
 			}, null), value);

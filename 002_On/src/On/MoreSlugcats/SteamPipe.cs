@@ -20,14 +20,14 @@ namespace On.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Add<SteamPipe.hook_Update>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Add<SteamPipe.hook_Update>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<SteamPipe.hook_Update>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Remove<SteamPipe.hook_Update>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -42,7 +42,7 @@ namespace On.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Add<SteamPipe.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Add<SteamPipe.hook_ctor>(typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(Vector2),
@@ -52,7 +52,7 @@ namespace On.MoreSlugcats
             }
             remove
             {
-                HookEndpointManager.Remove<SteamPipe.hook_ctor>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Remove<SteamPipe.hook_ctor>(typeof(global::MoreSlugcats.SteamPipe).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(Vector2),
                     typeof(Vector2),
@@ -70,13 +70,13 @@ namespace On.MoreSlugcats
         {
             add
             {
-                HookEndpointManager.Add<SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Add<SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>((MethodBase)typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Remove<SteamPipe.hook_MoreSlugcats_IProvideWarmth_Position>(typeof(global::MoreSlugcats.SteamPipe).GetMethod("MoreSlugcats.IProvideWarmth.Position", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), value);
             }

@@ -14,13 +14,13 @@ namespace On.MoreSlugcats {
         /// called rather than at compile time.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
             // Removal must resolve the same MethodBase as the add, so the flags and parameter
             // types here have to stay identical to the ones in the add accessor.
-            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
@@ -31,11 +31,11 @@ namespace On.MoreSlugcats {
         /// someone subscribes to it.
         /// </summary>
         public static event hook_AwakeThisCycle AwakeThisCycle {
-            add => HookEndpointManager.Add<hook_AwakeThisCycle>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
-            remove => HookEndpointManager.Remove<hook_AwakeThisCycle>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            remove => HookEndpointManager.Remove<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
@@ -45,11 +45,11 @@ namespace On.MoreSlugcats {
         /// whole effect by not calling orig.
         /// </summary>
         public static event hook_StartDigestion StartDigestion {
-            add => HookEndpointManager.Add<hook_StartDigestion>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
-            remove => HookEndpointManager.Remove<hook_StartDigestion>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            remove => HookEndpointManager.Remove<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
@@ -59,11 +59,11 @@ namespace On.MoreSlugcats {
         /// value, with or without calling orig first.
         /// </summary>
         public static event hook_CurrentlyDigesting CurrentlyDigesting {
-            add => HookEndpointManager.Add<hook_CurrentlyDigesting>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
-            remove => HookEndpointManager.Remove<hook_CurrentlyDigesting>((global::System.Reflection.MethodBase)typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            remove => HookEndpointManager.Remove<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
                 }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);

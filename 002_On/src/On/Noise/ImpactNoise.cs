@@ -17,13 +17,13 @@ namespace On.Noise
 		/// </summary>
 		public static event hook_ctor ctor
 		{
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Noise.ImpactNoise).GetConstructor(
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::Noise.ImpactNoise).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Vector2), typeof(float), typeof(PhysicalObject), typeof(float) },
 				null
 			), value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Noise.ImpactNoise).GetConstructor(
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Noise.ImpactNoise).GetConstructor(
 				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 				null,
 				new Type[] { typeof(Vector2), typeof(float), typeof(PhysicalObject), typeof(float) },

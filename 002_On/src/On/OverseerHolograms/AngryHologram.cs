@@ -65,20 +65,20 @@ public static class AngryHologram
     /// </summary>
     public static event hook_ctor ctor
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::Overseer),
             typeof(global::OverseerHolograms.OverseerHologram.Message),
             typeof(global::Creature),
             typeof(float)
-        }, null))), value);
+        }, null), value);
         // Unsubscribing needs the same delegate instance given to add; a new lambda with the same
         // body will not match and leaves the hook in place.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::OverseerHolograms.AngryHologram).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::Overseer),
             typeof(global::OverseerHolograms.OverseerHologram.Message),
             typeof(global::Creature),
             typeof(float)
-        }, null))), value);
+        }, null), value);
     }
 
     /// <summary>
@@ -87,12 +87,12 @@ public static class AngryHologram
     /// </summary>
     public static event hook_Update Update
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(bool)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(bool)
-        }, null))), value);
+        }, null), value);
     }
 
     /// <summary>
@@ -100,14 +100,14 @@ public static class AngryHologram
     /// </summary>
     public static event hook_InfluenceHoverScoreOfTile InfluenceHoverScoreOfTile
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InfluenceHoverScoreOfTile>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InfluenceHoverScoreOfTile>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2),
             typeof(float)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InfluenceHoverScoreOfTile>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InfluenceHoverScoreOfTile>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("InfluenceHoverScoreOfTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2),
             typeof(float)
-        }, null))), value);
+        }, null), value);
     }
 
     /// <summary>
@@ -115,11 +115,11 @@ public static class AngryHologram
     /// </summary>
     public static event hook_DisplayPosScore DisplayPosScore
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisplayPosScore>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisplayPosScore>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2)
-        }, null))), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisplayPosScore>((System.Reflection.MethodBase)((typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+        }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisplayPosScore>(typeof(global::OverseerHolograms.AngryHologram).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
             typeof(global::RWCustom.IntVector2)
-        }, null))), value);
+        }, null), value);
     }
 }

@@ -21,7 +21,7 @@ namespace IL.JollyCoop.JollyMenu
 				// The generic argument hook_ctor only keys the endpoint; the manipulator itself
 				// works on IL. It lives in the matching On namespace, which is not among these
 				// files.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_ctor>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Menu.Menu),
 					typeof(global::Menu.MenuObject),
@@ -39,7 +39,7 @@ namespace IL.JollyCoop.JollyMenu
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_ctor>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Menu.Menu),
 					typeof(global::Menu.MenuObject),
@@ -65,11 +65,11 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_LoadIcon>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_LoadIcon>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_LoadIcon>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_LoadIcon>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -77,11 +77,11 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Update>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Update>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Update>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Update>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -93,11 +93,11 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Clicked>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Clicked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Clicked>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Clicked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Clicked>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Clicked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Clicked>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Clicked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -105,11 +105,11 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Toggle>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Toggle>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Toggle>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonToggle.hook_Toggle>(typeof(global::JollyCoop.JollyMenu.SymbolButtonToggle).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 	}

@@ -14,11 +14,11 @@ namespace IL.JollyCoop.JollyMenu
 				// The On hook_HasUniqueSprite type is used only as the endpoint key here. An IL
 				// manipulator and a detour on the same method are tracked together for that
 				// method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_HasUniqueSprite>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_HasUniqueSprite>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_HasUniqueSprite>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_HasUniqueSprite>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -30,7 +30,7 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_ctor>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Menu.Menu),
 					typeof(global::Menu.MenuObject),
@@ -48,7 +48,7 @@ namespace IL.JollyCoop.JollyMenu
 			{
 				// Unmodify needs the same method and the same manipulator instance that Modify
 				// received, or the IL rewrite stays in place.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_ctor>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Menu.Menu),
 					typeof(global::Menu.MenuObject),
@@ -68,11 +68,11 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_LoadIcon>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_LoadIcon>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_LoadIcon>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_LoadIcon>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -80,11 +80,11 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Toggle>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Toggle>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Toggle>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Toggle>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace IL.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Update>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Update>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Update>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.JollyCoop.JollyMenu.SymbolButtonTogglePupButton.hook_Update>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 	}

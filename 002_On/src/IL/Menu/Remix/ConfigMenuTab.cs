@@ -19,14 +19,14 @@ namespace IL.Menu.Remix
             // The empty Type array selects the parameterless constructor only; an overload with
             // any parameters is never picked, so a manipulator added here edits only that one
             // constructor body.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
 
             }, null), value);
             // Removal must resolve the same constructor and pass the same delegate instance that
             // was added. A new lambda with identical code is a different delegate and leaves the
             // original manipulator in place.
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
     
             }, null), value);
@@ -38,14 +38,14 @@ namespace IL.Menu.Remix
             // IsPartOfButtonManager would not be found, and neither would one whose single
             // parameter is not exactly UIfocusable. In both cases GetMethod returns null, and that
             // null is what gets passed on.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("IsPartOfButtonManager", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("IsPartOfButtonManager", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
             // The add and remove accessors must build identical lookups. If the name, flags or
             // parameter types differ between them, Unmodify targets a different method from the
             // one Modify edited.
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("IsPartOfButtonManager", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("IsPartOfButtonManager", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
@@ -56,11 +56,11 @@ namespace IL.Menu.Remix
             // This targets the tab's own FlashApplyButton(int). The nested ButtonManager class has
             // a separate event with the same name that edits a different method on a different
             // type, so a subscriber must choose the one matching the code it means to rewrite.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(int)
             }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(int)
             }, null), value);
@@ -70,11 +70,11 @@ namespace IL.Menu.Remix
         {
             // The name is passed as a literal string, so renaming the game method breaks this
             // lookup without a compile error.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_ClearCustomNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_ClearCustomNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
 
             }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_ClearCustomNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_ClearCustomNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
 
             }, null), value);
@@ -82,11 +82,11 @@ namespace IL.Menu.Remix
 
         public static event ILContext.Manipulator _SetRevertButtonUpPointer
         {
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_SetRevertButtonUpPointer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_SetRevertButtonUpPointer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_SetRevertButtonUpPointer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab).GetMethod("_SetRevertButtonUpPointer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
@@ -102,11 +102,11 @@ namespace IL.Menu.Remix
             {
                 // The button manager's constructor is chosen by its single ConfigMenuTab
                 // parameter. A parameterless constructor, if one exists, is not matched.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.ConfigMenuTab),
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.ConfigMenuTab),
                 }, null), value);
@@ -116,11 +116,11 @@ namespace IL.Menu.Remix
             {
                 // _SetFocusPointers is matched with one ConfigMenuTab argument. A version taking
                 // no arguments, or other arguments, would not resolve.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("_SetFocusPointers", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("_SetFocusPointers", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.ConfigMenuTab)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("_SetFocusPointers", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("_SetFocusPointers", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.ConfigMenuTab)
                 }, null), value);
@@ -130,11 +130,11 @@ namespace IL.Menu.Remix
             {
                 // This is ButtonManager.FlashApplyButton(int), a separate method from the tab's
                 // method of the same name above. Editing one has no effect on the other's IL.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(int)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("FlashApplyButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -144,11 +144,11 @@ namespace IL.Menu.Remix
             {
                 // UpdateAllApplyIcon and Update below are matched as parameterless instance
                 // methods. The empty array rules out every overload that takes parameters.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("UpdateAllApplyIcon", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("UpdateAllApplyIcon", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
 
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("UpdateAllApplyIcon", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("UpdateAllApplyIcon", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
 
                 }, null), value);
@@ -156,11 +156,11 @@ namespace IL.Menu.Remix
 
             public static event ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
 
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
 
                 }, null), value);
@@ -171,11 +171,11 @@ namespace IL.Menu.Remix
                 // The Signal* handlers below all take one UIfocusable, presumably the element that
                 // raised the signal. Each event edits only the handler named in its string:
                 // apply-all, apply, back, revert, save or reset.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApplyAll", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApplyAll", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApplyAll", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApplyAll", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
@@ -183,11 +183,11 @@ namespace IL.Menu.Remix
 
             public static event ILContext.Manipulator SignalApply
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApply", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApply", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApply", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalApply", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
@@ -197,11 +197,11 @@ namespace IL.Menu.Remix
             {
                 // A manipulator attached to SignalBack stays in effect until the same delegate is
                 // removed, so subscribers should unsubscribe when they unload.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalBack", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalBack", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalBack", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalBack", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
@@ -209,11 +209,11 @@ namespace IL.Menu.Remix
 
             public static event ILContext.Manipulator SignalRevert
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalRevert", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalRevert", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalRevert", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalRevert", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
@@ -221,11 +221,11 @@ namespace IL.Menu.Remix
 
             public static event ILContext.Manipulator SignalSave
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalSave", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalSave", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalSave", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalSave", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
@@ -233,11 +233,11 @@ namespace IL.Menu.Remix
 
             public static event ILContext.Manipulator SignalReset
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalReset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Modify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalReset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalReset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.ConfigMenuTab.ButtonManager).GetMethod("SignalReset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Menu.Remix.MixedUI.UIfocusable)
                 }, null), value);

@@ -19,11 +19,11 @@ namespace IL.Menu.Remix
             {
                 // Modify and Unmodify take the same method and delegate pair. Removing a
                 // manipulator requires passing the same delegate instance that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -35,11 +35,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -50,11 +50,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -66,11 +66,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -81,11 +81,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -98,14 +98,14 @@ namespace IL.Menu.Remix
             {
                 // The parameter array must list UIfocusable exactly. If the method's signature
                 // changes, the lookup returns null and the hook cannot attach.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
@@ -121,14 +121,14 @@ namespace IL.Menu.Remix
             {
                 // The lookup matches one ModButton parameter. _PreviewMod and _TryPreview use the
                 // same signature, but each is resolved by its own name.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
@@ -142,14 +142,14 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
@@ -166,14 +166,14 @@ namespace IL.Menu.Remix
             {
                 // The lookup uses Static instead of Instance here. With Instance binding flags,
                 // this static method would not be found.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
@@ -189,14 +189,14 @@ namespace IL.Menu.Remix
             add
             {
                 // Static binding is required here for the same reason as with RequirementsString.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
@@ -211,11 +211,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -226,14 +226,14 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
@@ -247,11 +247,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -262,11 +262,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
 
@@ -278,14 +278,14 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);

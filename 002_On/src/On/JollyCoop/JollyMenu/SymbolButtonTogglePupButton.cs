@@ -51,11 +51,11 @@ namespace On.JollyCoop.JollyMenu
 				// GetMethod with BindingFlags.Instance and an empty parameter list, with Public
 				// and NonPublic both set, finds the method whatever its access level. It still
 				// misses static methods and overloads that take arguments.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasUniqueSprite>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasUniqueSprite>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasUniqueSprite>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasUniqueSprite>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("HasUniqueSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace On.JollyCoop.JollyMenu
 			{
 				// The Type order must match the constructor exactly. The two Vector2s are pos then
 				// size, and the strings follow the order of orig_ctor's parameters.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Menu.Menu),
 					typeof(global::Menu.MenuObject),
@@ -85,7 +85,7 @@ namespace On.JollyCoop.JollyMenu
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::Menu.Menu),
 					typeof(global::Menu.MenuObject),
@@ -105,11 +105,11 @@ namespace On.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadIcon>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadIcon>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadIcon>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadIcon>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("LoadIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -117,11 +117,11 @@ namespace On.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Toggle>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Toggle>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Toggle>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Toggle>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Toggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -133,11 +133,11 @@ namespace On.JollyCoop.JollyMenu
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::JollyCoop.JollyMenu.SymbolButtonTogglePupButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 	}

@@ -23,13 +23,13 @@ namespace IL.Menu.Remix.MixedUI
                 // parameter list, so this names the constructor taking (Vector2, float, string,
                 // float). If the game changes that signature, GetConstructor returns null and the
                 // cast passes null on to Modify.
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
             }
             remove
             {
                 // Removal repeats the same lookup and must pass the very delegate that was added;
                 // a different delegate instance with the same body is not the one registered.
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.String), typeof(System.Single) }, null), value);
             }
         }
 
@@ -41,11 +41,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(System.String), typeof(System.Single) }, null), value);
             }
         }
 
@@ -55,11 +55,11 @@ namespace IL.Menu.Remix.MixedUI
             {
                 // An empty Type array matches only the overload with no parameters, so an overload
                 // of DisplayDescription that takes arguments is never selected here.
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -67,11 +67,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -91,11 +91,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Change", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -107,11 +107,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
         }
 
@@ -119,11 +119,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -135,11 +135,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SetProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
             }
         }
 
@@ -147,11 +147,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -159,11 +159,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("SoundLoopKill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -171,11 +171,11 @@ namespace IL.Menu.Remix.MixedUI
         {
             add
             {
-                HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton).GetMethod("Freeze", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -194,11 +194,11 @@ namespace IL.Menu.Remix.MixedUI
             {
                 add
                 {
-                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
             }
 
@@ -213,11 +213,11 @@ namespace IL.Menu.Remix.MixedUI
                     // GetMethod is handed both the name and the full parameter list, so even a
                     // private _InitializeThisQueue is found as long as its signature still
                     // matches.
-                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueCircular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
             }
         }
@@ -232,11 +232,11 @@ namespace IL.Menu.Remix.MixedUI
             {
                 add
                 {
-                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(System.String), typeof(System.Single), typeof(System.Object) }, null), value);
                 }
             }
 
@@ -247,11 +247,11 @@ namespace IL.Menu.Remix.MixedUI
                     // As with the circular queue, the trailing float parameter is passed by
                     // reference and has to be described with MakeByRefType for the lookup to
                     // succeed.
-                    HookEndpointManager.Modify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify((MethodBase) typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OpHoldButton.QueueRectangular).GetMethod("_InitializeThisQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(System.Single), typeof(System.Single).MakeByRefType() }, null), value);
                 }
             }
         }

@@ -23,13 +23,13 @@ public static event MonoMod.Cil.ILContext.Manipulator ctor_Vector2_Vector2_strin
 		// The constructor is looked up by its exact parameter types (Vector2, Vector2, string) so
 		// that it is told apart from the Texture2D overload; both overloads share a name and
 		// differ only here.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_string>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(string)}, null), value);
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_string>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(string)}, null), value);
 	}
 	remove
 	{
 		// Removal must look up the same constructor and pass the same delegate instance as the
 		// add, or the earlier manipulator is not found and stays in place.
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_string>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(string)}, null), value);
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_string>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(string)}, null), value);
 	}
 }
 
@@ -39,11 +39,11 @@ public static event MonoMod.Cil.ILContext.Manipulator ctor_Vector2_Vector2_Textu
 	{
 		// This overload takes a Texture2D where the other takes a string; swapping the third type
 		// hooks the wrong constructor.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_Texture2D>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D)}, null), value);
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_Texture2D>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D)}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_Texture2D>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D)}, null), value);
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ctor_Vector2_Vector2_Texture2D>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D)}, null), value);
 	}
 }
 
@@ -53,12 +53,12 @@ public static event MonoMod.Cil.ILContext.Manipulator Change
 	{
 		// An empty type array selects the parameterless Change, so an overload with arguments
 		// would not be matched by this lookup.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Change>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Change"
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Change"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Change>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Change"
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Change"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
 	}
 }
@@ -68,12 +68,12 @@ public static event MonoMod.Cil.ILContext.Manipulator GrafUpdate
 	add
 	{
 		// GrafUpdate is matched by its single float parameter.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_GrafUpdate>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("GrafUpdate"
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("GrafUpdate"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_GrafUpdate>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("GrafUpdate"
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("GrafUpdate"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
 	}
 }
@@ -84,12 +84,12 @@ public static event MonoMod.Cil.ILContext.Manipulator ChangeImage
 	{
 		// ChangeImage is matched by its Texture2D parameter, and ChangeElement below by its string
 		// parameter; both replace what the button shows.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeImage>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeImage"
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeImage>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeImage"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Texture2D)}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeImage>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeImage"
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeImage>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeImage"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Texture2D)}, null), value);
 	}
 }
@@ -98,12 +98,12 @@ public static event MonoMod.Cil.ILContext.Manipulator ChangeElement
 {
 	add
 	{
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeElement>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeElement"
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeElement>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeElement"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeElement>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeElement"
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_ChangeElement>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("ChangeElement"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
 	}
 }
@@ -113,12 +113,12 @@ public static event MonoMod.Cil.ILContext.Manipulator Unload
 	add
 	{
 		// Unload is matched as parameterless, like Change.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Unload>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Unload"
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Unload>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Unload"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Unload>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Unload"
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.hook_Unload>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton).GetMethod("Unload"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
 	}
 }
@@ -135,11 +135,11 @@ public static event MonoMod.Cil.ILContext.Manipulator ctor
 	{
 		// The QueueTexture constructor is matched by (Texture2D, string, object); the first
 		// argument is the only difference from QueueSprite's constructor.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Texture2D), typeof(string), typeof(object)}, null), value);
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Texture2D), typeof(string), typeof(object)}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Texture2D), typeof(string), typeof(object)}, null), value);
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(UnityEngine.Texture2D), typeof(string), typeof(object)}, null), value);
 	}
 }
 
@@ -154,12 +154,12 @@ public static event MonoMod.Cil.ILContext.Manipulator _InitializeThisQueue
 		// The third parameter is typeof(float).MakeByRefType() because the target takes that float
 		// by ref; a plain typeof(float) would not match the signature, GetMethod would return
 		// null, and the hook could not attach.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetMethod("_InitializeThisQueue"
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetMethod("_InitializeThisQueue"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType()}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetMethod("_InitializeThisQueue"
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueTexture).GetMethod("_InitializeThisQueue"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType()}, null), value);
 	}
 }
@@ -176,11 +176,11 @@ public static event MonoMod.Cil.ILContext.Manipulator ctor
 	{
 		// The first string here stands where QueueTexture takes a Texture2D, so the two
 		// constructors cannot be confused by signature.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(string), typeof(string), typeof(object)}, null), value);
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(string), typeof(string), typeof(object)}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook_ctor>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(string), typeof(string), typeof(object)}, null), value);
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(string), typeof(string), typeof(object)}, null), value);
 	}
 }
 
@@ -191,12 +191,12 @@ public static event MonoMod.Cil.ILContext.Manipulator _InitializeThisQueue
 		// This must target QueueSprite's own _InitializeThisQueue; a method of the same name and
 		// signature exists on QueueTexture, and the declaring type passed to typeof is the only
 		// thing that tells them apart.
-		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetMethod("_InitializeThisQueue"
+		HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetMethod("_InitializeThisQueue"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType()}, null), value);
 	}
 	remove
 	{
-		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook__InitializeThisQueue>((MethodBase) typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetMethod("_InitializeThisQueue"
+		HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpSimpleImageButton.QueueSprite).GetMethod("_InitializeThisQueue"
 		  , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType()}, null), value);
 	}
 }

@@ -15,7 +15,7 @@ namespace IL.Menu.Remix.MixedUI
       // overload. If the game changes the signature, GetConstructor returns null and the Modify
       // call gets no valid target.
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_Vector2>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[]
@@ -29,7 +29,7 @@ namespace IL.Menu.Remix.MixedUI
       // was added. Otherwise the manipulator registered for this constructor is not the one being
       // withdrawn.
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_Vector2>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[]
@@ -48,7 +48,7 @@ namespace IL.Menu.Remix.MixedUI
     public static event ILContext.Manipulator ctor_ConfigurableBase_Vector2_float
     {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_float>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[]
@@ -59,7 +59,7 @@ namespace IL.Menu.Remix.MixedUI
           }, (ParameterModifier[])null),
         (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_float>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[]
@@ -80,12 +80,12 @@ namespace IL.Menu.Remix.MixedUI
       // The generic argument names the matching On hook delegate type. The IL and On events for
       // the same method therefore share one endpoint in HookEndpointManager.
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_Reset>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Reset", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Reset>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Reset", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
@@ -98,13 +98,13 @@ namespace IL.Menu.Remix.MixedUI
     public static event ILContext.Manipulator ForceValue
     {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ForceValue>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ForceValue", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[1] { typeof(string) }, (ParameterModifier[])null),
         (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ForceValue>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ForceValue", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[1] { typeof(string) }, (ParameterModifier[])null),
@@ -114,12 +114,12 @@ namespace IL.Menu.Remix.MixedUI
     public static event ILContext.Manipulator ShowConfig
     {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ShowConfig>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ShowConfig", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ShowConfig>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ShowConfig", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
@@ -131,14 +131,14 @@ namespace IL.Menu.Remix.MixedUI
     public static event ILContext.Manipulator CopyFromClipboard
     {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyFromClipboard>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyFromClipboard", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[1]
           {
             typeof(string)
           }, (ParameterModifier[])null), (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyFromClipboard>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyFromClipboard", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[1]
           {
@@ -149,12 +149,12 @@ namespace IL.Menu.Remix.MixedUI
     public static event ILContext.Manipulator CopyToClipboard
     {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyToClipboard>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyToClipboard", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyToClipboard>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyToClipboard", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
@@ -163,12 +163,12 @@ namespace IL.Menu.Remix.MixedUI
     public static event ILContext.Manipulator Deactivate
     {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_Deactivate>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Deactivate", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Deactivate>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Deactivate", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
@@ -177,12 +177,12 @@ namespace IL.Menu.Remix.MixedUI
     public static event ILContext.Manipulator Unload
     {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_Unload>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Unload", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Unload>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Unload", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
@@ -198,12 +198,12 @@ namespace IL.Menu.Remix.MixedUI
       // rewrite to the method right away through HookEndpointManager, and unsubscribing asks it to
       // undo that rewrite.
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook__UndoCallChanges>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "_UndoCallChanges", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook__UndoCallChanges>(
-        (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
+        typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "_UndoCallChanges", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
           (ParameterModifier[])null), (Delegate)value);
@@ -223,7 +223,7 @@ namespace IL.Menu.Remix.MixedUI
       public static event ILContext.Manipulator ctor
       {
         add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.ConfigQueue.hook_ctor>(
-          (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig.ConfigQueue)
+          typeof(global::Menu.Remix.MixedUI.UIconfig.ConfigQueue)
             .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic |
               BindingFlags.Instance, (Binder)null, new Type[2]
               {
@@ -231,7 +231,7 @@ namespace IL.Menu.Remix.MixedUI
                 typeof(object)
               }, (ParameterModifier[])null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.ConfigQueue.hook_ctor>(
-          (MethodBase)typeof(global::Menu.Remix.MixedUI.UIconfig.ConfigQueue)
+          typeof(global::Menu.Remix.MixedUI.UIconfig.ConfigQueue)
             .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic |
               BindingFlags.Instance, (Binder)null, new Type[2]
               {

@@ -24,14 +24,14 @@ public static class UIelement  {
       // GetConstructor takes no name and searches Instance members only, because constructors are
       // instance members. The Public and NonPublic flags are both set so the member is found
       // whatever its access level.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (Vector2)
       }, (ParameterModifier[]) null), (Delegate) value);
       // Removal repeats the add lookup exactly. Unmodify is given the same member and the same
       // handler delegate, so pass the same delegate instance that was added.
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (Vector2)
@@ -43,12 +43,12 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator ctor_Vector2_float
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (float)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (float)
@@ -63,21 +63,21 @@ public static class UIelement  {
     {
       // An empty Type[0] asks for the parameterless overload only. A Reset that takes arguments
       // would not match this lookup.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     /// <summary>
     /// Hide and Show are separate events, and each reaches only its own method.
     /// </summary>
     public static event ILContext.Manipulator Hide
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     public static event ILContext.Manipulator Show
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Show>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Show>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
 
     /// <summary>
@@ -86,18 +86,18 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator GetPos
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     public static event ILContext.Manipulator SetPos
     {
       // SetPos is looked up by its single Vector2 parameter. An overload with other parameters
       // would need its own event.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (Vector2)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (Vector2)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -107,13 +107,13 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator MoveToBack
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     public static event ILContext.Manipulator MoveToFront
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     /// <summary>
     /// Handlers here rewrite the method that moves one element in front of another element passed
@@ -123,11 +123,11 @@ public static class UIelement  {
     {
       // The parameter type is the game's UIelement, written with global:: so that it does not
       // resolve to this static class of the same name.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -138,11 +138,11 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator MoveBehindElement
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -153,8 +153,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Change
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Change>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Change>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
 
     /// <summary>
@@ -163,8 +163,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Update
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Update>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Update>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     /// <summary>
     /// GrafUpdate is found by its single float parameter. The type must stay float, since a double
@@ -172,11 +172,11 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator GrafUpdate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (float)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (float)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -187,11 +187,11 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator PlaySound_SoundID
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (SoundID)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (SoundID)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -206,14 +206,14 @@ public static class UIelement  {
       // The generic argument names the matching On-side hook delegate type, and the two must be
       // the same member. The event name, this argument and the type array all encode the one
       // overload together, so change all three at once.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
       {
         typeof (SoundID),
         typeof (float),
         typeof (float),
         typeof (float)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
       {
         typeof (SoundID),
         typeof (float),
@@ -226,8 +226,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Unload
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     /// <summary>
     /// FrameMultiply is looked up with BindingFlags.Static instead of Instance. Using Instance here
@@ -235,11 +235,11 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator FrameMultiply
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (int)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (int)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -249,16 +249,16 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator DisplayDescription
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     /// <summary>
     /// Freeze is found as a parameterless instance method.
     /// </summary>
     public static event ILContext.Manipulator Freeze
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
 
     /// <summary>
@@ -267,12 +267,12 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator FLabelCreate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (string),
         typeof (bool)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (string),
         typeof (bool)
@@ -283,13 +283,13 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator FLabelPlaceAtCenter_FLabel_Vector2_Vector2
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
       {
         typeof (FLabel),
         typeof (Vector2),
         typeof (Vector2)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
       {
         typeof (FLabel),
         typeof (Vector2),
@@ -305,7 +305,7 @@ public static class UIelement  {
       // The type array must list FLabel followed by exactly four floats, in declaration order.
       // GetMethod matches parameter types exactly, so three or five floats would not find this
       // overload.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[5]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[5]
       {
         typeof (FLabel),
         typeof (float),
@@ -313,7 +313,7 @@ public static class UIelement  {
         typeof (float),
         typeof (float)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[5]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[5]
       {
         typeof (FLabel),
         typeof (float),
@@ -328,11 +328,11 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator ForceMenuMouseMode
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (bool?)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (bool?)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -343,13 +343,13 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Deactivate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     public static event ILContext.Manipulator Reactivate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     /// <summary>
     /// The underscore-prefixed members keep their leading underscore in the GetMethod name string.
@@ -359,11 +359,11 @@ public static class UIelement  {
     {
       // The argument type is qualified as global::Menu.Remix.MixedUI.OpScrollBox so it resolves to
       // the game type rather than to anything in this IL namespace.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpScrollBox)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpScrollBox)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -373,8 +373,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator _RemoveFromScrollBox
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
     /// <summary>
     /// _SetTab is found by its single OpTab parameter, qualified through global:: for the same
@@ -382,11 +382,11 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator _SetTab
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpTab)
       }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpTab)
       }, (ParameterModifier[]) null), (Delegate) value);
@@ -396,8 +396,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator _CenterPos
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
     }
   }
 }

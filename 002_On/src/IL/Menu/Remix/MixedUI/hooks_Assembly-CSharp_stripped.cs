@@ -20,7 +20,7 @@ namespace IL.Menu.Remix.MixedUI
 				// the same target in one group. Keep it paired with the member looked up here, or
 				// the edit lands on a different endpoint. The flags include both visibilities but
 				// not Static, so only instance constructors are searched.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ctor>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ctor>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::Menu.Remix.MixedUI.UIelement)
 				}, null), value);
@@ -29,7 +29,7 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				// Unmodify repeats exactly the lookup used in add. The same delegate instance that
 				// was added must be passed back, or nothing is detached.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ctor>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ctor>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::Menu.Remix.MixedUI.UIelement)
 				}, null), value);
@@ -42,14 +42,14 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				// This is GetColor(Color). The Color type comes from UnityEngine, so a same-named
 				// type from another assembly would not match.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_GetColor>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("GetColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_GetColor>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("GetColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(UnityEngine.Color)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_GetColor>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("GetColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_GetColor>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("GetColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(UnityEngine.Color)
 				}, null), value);
@@ -62,11 +62,11 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				// An empty type array selects only the parameterless Update. An overload that
 				// takes arguments would not be matched.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Update>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Update>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Update>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Update>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 		}
 
@@ -76,14 +76,14 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				// This is Sin(float), looked up as an instance member. A static Sin would not be
 				// found with these flags.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Sin>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Sin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Sin>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Sin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Sin>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Sin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_Sin>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("Sin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(float)
 				}, null), value);
@@ -94,14 +94,14 @@ namespace IL.Menu.Remix.MixedUI
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_IntVector2>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_IntVector2>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::RWCustom.IntVector2)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_IntVector2>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_IntVector2>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::RWCustom.IntVector2)
 				}, null), value);
@@ -115,7 +115,7 @@ namespace IL.Menu.Remix.MixedUI
 				// JoystickPress is overloaded, so the event name carries a suffix and the type
 				// array decides which overload is hooked. This one takes two ints, while
 				// JoystickPress_IntVector2 takes one IntVector2.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_int_int>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_int_int>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -123,7 +123,7 @@ namespace IL.Menu.Remix.MixedUI
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_int_int>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPress_int_int>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -136,14 +136,14 @@ namespace IL.Menu.Remix.MixedUI
 			add
 			{
 				// This is JoystickPressAxis(bool). It has its own name, so no suffix is needed.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPressAxis>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPressAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPressAxis>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPressAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(bool)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPressAxis>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPressAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickPressAxis>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickPressAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -156,7 +156,7 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				// The IntVector2 plus float overload of JoystickHeld. The parameter order in the
 				// array must match the declaration exactly.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_IntVector2_float>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_IntVector2_float>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(float)
@@ -164,7 +164,7 @@ namespace IL.Menu.Remix.MixedUI
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_IntVector2_float>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_IntVector2_float>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(float)
@@ -178,7 +178,7 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				// This is the three-argument JoystickHeld overload, two ints then a float. It is
 				// distinct from the IntVector2 plus float overload hooked above.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_int_int_float>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_int_int_float>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int),
 					typeof(int),
@@ -187,7 +187,7 @@ namespace IL.Menu.Remix.MixedUI
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_int_int_float>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeld_int_int_float>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int),
 					typeof(int),
@@ -201,7 +201,7 @@ namespace IL.Menu.Remix.MixedUI
 			add
 			{
 				// JoystickHeldAxis takes a bool then a float, in that order.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeldAxis>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeldAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeldAxis>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeldAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(bool),
 					typeof(float)
@@ -209,7 +209,7 @@ namespace IL.Menu.Remix.MixedUI
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeldAxis>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeldAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_JoystickHeldAxis>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("JoystickHeldAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(bool),
 					typeof(float)
@@ -223,14 +223,14 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				// ButtonType is a nested type of BumpBehaviour. The overload is matched on that
 				// exact enum or class, not on its underlying value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ButtonPress>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("ButtonPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ButtonPress>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("ButtonPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::Menu.Remix.MixedUI.BumpBehaviour.ButtonType)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ButtonPress>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("ButtonPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.BumpBehaviour.hook_ButtonPress>(typeof(global::Menu.Remix.MixedUI.BumpBehaviour).GetMethod("ButtonPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::Menu.Remix.MixedUI.BumpBehaviour.ButtonType)
 				}, null), value);
@@ -340,7 +340,7 @@ namespace On.Menu.Remix.MixedUI
 				// The four parameter types select this constructor overload by position:
 				// container, position, size, then the filled flag. If no constructor matches,
 				// GetConstructor returns null, and that null is what gets passed on.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_ctor>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_ctor>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::FContainer),
 					typeof(UnityEngine.Vector2),
@@ -352,7 +352,7 @@ namespace On.Menu.Remix.MixedUI
 			{
 				// Remove needs the same delegate instance that was passed to add. A fresh lambda
 				// with the same body does not match it.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_ctor>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_ctor>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(global::FContainer),
 					typeof(UnityEngine.Vector2),
@@ -368,14 +368,14 @@ namespace On.Menu.Remix.MixedUI
 			{
 				// One int parameter selects SideSprite(int). The same shape is used for the
 				// CornerSprite and fill variants below, so only the method name tells them apart.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_SideSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_SideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_SideSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_SideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -386,14 +386,14 @@ namespace On.Menu.Remix.MixedUI
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_CornerSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_CornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_CornerSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_CornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -404,14 +404,14 @@ namespace On.Menu.Remix.MixedUI
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_FillSideSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_FillSideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_FillSideSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_FillSideSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -422,14 +422,14 @@ namespace On.Menu.Remix.MixedUI
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_FillCornerSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_FillCornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_FillCornerSprite>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_FillCornerSprite>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -442,11 +442,11 @@ namespace On.Menu.Remix.MixedUI
 			{
 				// Update, SideSprites, Hide and Show are all looked up with an empty type array,
 				// so each matches only its parameterless instance overload.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_Update>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_Update>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_Update>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_Update>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 		}
 
@@ -454,11 +454,11 @@ namespace On.Menu.Remix.MixedUI
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_SideSprites>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_SideSprites>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_SideSprites>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_SideSprites>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 		}
 
@@ -468,14 +468,14 @@ namespace On.Menu.Remix.MixedUI
 			{
 				// This is GrafUpdate(float), the timeStacker overload. It is an instance method
 				// found under both public and non-public visibility.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_GrafUpdate>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_GrafUpdate>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[]
 				{
 					typeof(float)
 				}, null), value);
@@ -486,11 +486,11 @@ namespace On.Menu.Remix.MixedUI
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_Hide>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Hide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_Hide>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Hide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_Hide>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Hide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_Hide>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Hide", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 		}
 
@@ -498,11 +498,11 @@ namespace On.Menu.Remix.MixedUI
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_Show>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Show", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DyeableRect.hook_Show>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Show", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_Show>((System.Reflection.MethodBase)typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Show", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DyeableRect.hook_Show>(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("Show", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 			}
 		}
 	}

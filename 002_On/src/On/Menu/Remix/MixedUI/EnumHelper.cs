@@ -17,11 +17,11 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_GetEnumDesc GetEnumDesc
         {
-            add => HookEndpointManager.Add<hook_GetEnumDesc>((MethodBase)typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1]
+            add => HookEndpointManager.Add<hook_GetEnumDesc>(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1]
             {
                 typeof (Enum)
             }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetEnumDesc>((MethodBase)typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1]
+            remove => HookEndpointManager.Remove<hook_GetEnumDesc>(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1]
             {
                 typeof (Enum)
             }, null), (Delegate) value);

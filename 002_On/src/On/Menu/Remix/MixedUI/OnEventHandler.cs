@@ -19,13 +19,13 @@ namespace On.Menu.Remix.MixedUI
 		{
 			// Constructor lookup uses the same (object, IntPtr) list as the IL variant, so both
 			// attach to one constructor.
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
 			}, null), (Delegate)value);
 			
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
@@ -37,8 +37,8 @@ namespace On.Menu.Remix.MixedUI
 		/// </summary>
 		public static event hook_Invoke Invoke
 		{
-			add => HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 
 		/// <summary>
@@ -46,13 +46,13 @@ namespace On.Menu.Remix.MixedUI
 		/// </summary>
 		public static event hook_BeginInvoke BeginInvoke
 		{
-			add => HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(AsyncCallback),
 				typeof(object)
 			}, null), (Delegate)value);
 			
-			remove => HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(AsyncCallback),
 				typeof(object)
@@ -61,12 +61,12 @@ namespace On.Menu.Remix.MixedUI
 
 		public static event hook_EndInvoke EndInvoke
 		{
-			add => HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+			add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
 			}, null), (Delegate)value);
 			
-			remove => HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+			remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
 			}, null), (Delegate)value);

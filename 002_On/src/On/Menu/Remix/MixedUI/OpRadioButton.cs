@@ -23,8 +23,8 @@ namespace On.Menu.Remix.MixedUI {
         /// removal needs the same delegate instance that was added.
         /// </summary>
         public static event hook_ctor_Vector2 ctor_Vector2 {
-            add => HookEndpointManager.Add<hook_ctor_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor_Vector2>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_Vector2>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
         }
         /// <summary>
         /// Hidden from IntelliSense; mods use it only as the type of the orig argument.
@@ -43,8 +43,8 @@ namespace On.Menu.Remix.MixedUI {
         /// intercept calls made through this one unless it forwards to the other internally.
         /// </summary>
         public static event hook_ctor_float_float ctor_float_float {
-            add => HookEndpointManager.Add<hook_ctor_float_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_float_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor_float_float>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_float_float>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_float_float(global::Menu.Remix.MixedUI.OpRadioButton self, float posX, float posY);
@@ -56,8 +56,8 @@ namespace On.Menu.Remix.MixedUI {
         /// returning without calling orig drops the original text.
         /// </summary>
         public static event hook_DisplayDescription DisplayDescription {
-            add => HookEndpointManager.Add<hook_DisplayDescription>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_DisplayDescription>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_DisplayDescription(global::Menu.Remix.MixedUI.OpRadioButton self);
@@ -69,8 +69,8 @@ namespace On.Menu.Remix.MixedUI {
         /// different value to orig to override it.
         /// </summary>
         public static event hook_NonMouseSetHeld NonMouseSetHeld {
-            add => HookEndpointManager.Add<hook_NonMouseSetHeld>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_NonMouseSetHeld>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_NonMouseSetHeld(global::Menu.Remix.MixedUI.OpRadioButton self, bool newHeld);
@@ -82,8 +82,8 @@ namespace On.Menu.Remix.MixedUI {
         /// in step with other elements.
         /// </summary>
         public static event hook_GrafUpdate GrafUpdate {
-            add => HookEndpointManager.Add<hook_GrafUpdate>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GrafUpdate>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GrafUpdate(global::Menu.Remix.MixedUI.OpRadioButton self, float timeStacker);
@@ -94,8 +94,8 @@ namespace On.Menu.Remix.MixedUI {
         /// Runs each update tick, so work added here runs every frame the control is active.
         /// </summary>
         public static event hook_Update Update {
-            add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Update(global::Menu.Remix.MixedUI.OpRadioButton self);

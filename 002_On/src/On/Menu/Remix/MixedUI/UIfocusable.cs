@@ -33,14 +33,14 @@ namespace On.Menu.Remix.MixedUI
             // The Type[] of two Vector2s selects this constructor and not the Vector2, float one.
             // A hook runs in place of the constructor, so it must call orig before it reads any
             // field that the constructor sets.
-            add => HookEndpointManager.Add<hook_ctor_Vector2_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(Vector2),
                 typeof(Vector2)
             }, null), value);
             // Remove resolves the same constructor as add. A handler is only detached if it is
             // passed in as the same delegate that was added.
-            remove => HookEndpointManager.Remove<hook_ctor_Vector2_Vector2>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(Vector2),
                 typeof(Vector2)
@@ -60,12 +60,12 @@ namespace On.Menu.Remix.MixedUI
         {
             // If the float is changed to another type, this lookup resolves a different
             // constructor or none at all.
-            add => HookEndpointManager.Add<hook_ctor_Vector2_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(Vector2),
                 typeof(float)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_Vector2_float>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(Vector2),
                 typeof(float)
@@ -83,8 +83,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook__InvokeOnFocusGet _InvokeOnFocusGet
         {
-            add => HookEndpointManager.Add<hook__InvokeOnFocusGet>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusGet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook__InvokeOnFocusGet>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusGet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook__InvokeOnFocusGet>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusGet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook__InvokeOnFocusGet>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusGet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,8 +98,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook__InvokeOnFocusLose _InvokeOnFocusLose
         {
-            add => HookEndpointManager.Add<hook__InvokeOnFocusLose>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusLose", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook__InvokeOnFocusLose>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusLose", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook__InvokeOnFocusLose>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusLose", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook__InvokeOnFocusLose>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("_InvokeOnFocusLose", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -114,12 +114,12 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_SetNextFocusable_NextDirection_UIfocusable SetNextFocusable_NextDirection_UIfocusable
         {
-            add => HookEndpointManager.Add<hook_SetNextFocusable_NextDirection_UIfocusable>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_SetNextFocusable_NextDirection_UIfocusable>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable.NextDirection),
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetNextFocusable_NextDirection_UIfocusable>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_SetNextFocusable_NextDirection_UIfocusable>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable.NextDirection),
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
@@ -137,11 +137,11 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_SetNextFocusable_UIfocusableArray SetNextFocusable_UIfocusableArray
         {
-            add => HookEndpointManager.Add<hook_SetNextFocusable_UIfocusableArray>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_SetNextFocusable_UIfocusableArray>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable[])
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetNextFocusable_UIfocusableArray>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_SetNextFocusable_UIfocusableArray>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("SetNextFocusable", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable[])
             }, null), value);
@@ -164,12 +164,12 @@ namespace On.Menu.Remix.MixedUI
         {
             // Both parameter types are the same, so the Type[] cannot show which is left and which
             // is right. That order is fixed only by the delegate signature above.
-            add => HookEndpointManager.Add<hook_MutualHorizontalFocusableBind>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualHorizontalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_MutualHorizontalFocusableBind>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualHorizontalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable),
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_MutualHorizontalFocusableBind>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualHorizontalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_MutualHorizontalFocusableBind>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualHorizontalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable),
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
@@ -190,12 +190,12 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_MutualVerticalFocusableBind MutualVerticalFocusableBind
         {
-            add => HookEndpointManager.Add<hook_MutualVerticalFocusableBind>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualVerticalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_MutualVerticalFocusableBind>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualVerticalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable),
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_MutualVerticalFocusableBind>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualVerticalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_MutualVerticalFocusableBind>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("MutualVerticalFocusableBind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable),
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
@@ -213,11 +213,11 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_NonMouseSetHeld NonMouseSetHeld
         {
-            add => HookEndpointManager.Add<hook_NonMouseSetHeld>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(bool)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_NonMouseSetHeld>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(bool)
             }, null), value);
@@ -234,11 +234,11 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_GrafUpdate GrafUpdate
         {
-            add => HookEndpointManager.Add<hook_GrafUpdate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(float)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_GrafUpdate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(float)
             }, null), value);
@@ -254,8 +254,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -269,8 +269,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_Deactivate Deactivate
         {
-            add => HookEndpointManager.Add<hook_Deactivate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Deactivate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_Deactivate>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Deactivate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Deactivate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Deactivate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -284,11 +284,11 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_FocusMoveDisallow FocusMoveDisallow
         {
-            add => HookEndpointManager.Add<hook_FocusMoveDisallow>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("FocusMoveDisallow", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            add => HookEndpointManager.Add<hook_FocusMoveDisallow>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("FocusMoveDisallow", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_FocusMoveDisallow>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("FocusMoveDisallow", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+            remove => HookEndpointManager.Remove<hook_FocusMoveDisallow>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("FocusMoveDisallow", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
             {
                 typeof(global::Menu.Remix.MixedUI.UIfocusable)
             }, null), value);
@@ -305,8 +305,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_Freeze Freeze
         {
-            add => HookEndpointManager.Add<hook_Freeze>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_Freeze>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIfocusable).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
         }
         
         /// <summary>
@@ -329,11 +329,11 @@ namespace On.Menu.Remix.MixedUI
             {
                 // Looks up the constructor on the nested type, not on UIfocusable itself. The
                 // lookup would fail on the outer type.
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable.FocusableQueue).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.UIfocusable.FocusableQueue).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(object)
                 }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Menu.Remix.MixedUI.UIfocusable.FocusableQueue).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.UIfocusable.FocusableQueue).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(object)
                 }, null), value);
