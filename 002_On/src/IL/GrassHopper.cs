@@ -21,7 +21,7 @@ public static class GrassHopper
 			{
 				typeof(global::Room),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		// Unmodify takes the manipulator off again. It must get the same delegate instance that
 		// was added, and the lookup must match the one in add.
@@ -31,7 +31,7 @@ public static class GrassHopper
 			{
 				typeof(global::Room),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -42,11 +42,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
 		}
 	}
 
@@ -54,11 +54,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 	}
 
@@ -69,11 +69,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -81,11 +81,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -101,7 +101,7 @@ public static class GrassHopper
 			{
 				typeof(global::RWCustom.IntVector2),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -109,7 +109,7 @@ public static class GrassHopper
 			{
 				typeof(global::RWCustom.IntVector2),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -117,11 +117,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassHopper.hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassHopper.hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 	}
 
@@ -133,7 +133,7 @@ public static class GrassHopper
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -141,7 +141,7 @@ public static class GrassHopper
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -159,7 +159,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -169,7 +169,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -185,7 +185,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(global::RoomPalette)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -194,7 +194,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(global::RoomPalette)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace IL
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_SlimeSprite>(typeof (global::LizardSpit).GetMethod("SlimeSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (int)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
@@ -31,7 +31,7 @@ namespace IL
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_SlimeSprite>(typeof (global::LizardSpit).GetMethod("SlimeSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (int)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -50,7 +50,7 @@ namespace IL
           typeof (UnityEngine.Vector2),
           typeof (UnityEngine.Vector2),
           typeof (global::Lizard)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
@@ -59,7 +59,7 @@ namespace IL
           typeof (UnityEngine.Vector2),
           typeof (UnityEngine.Vector2),
           typeof (global::Lizard)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -72,14 +72,14 @@ namespace IL
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_Update>(typeof (global::LizardSpit).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (bool)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_Update>(typeof (global::LizardSpit).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (bool)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -92,7 +92,7 @@ namespace IL
         {
           typeof (int),
           typeof (float)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
@@ -100,7 +100,7 @@ namespace IL
         {
           typeof (int),
           typeof (float)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -113,7 +113,7 @@ namespace IL
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
@@ -121,7 +121,7 @@ namespace IL
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -136,7 +136,7 @@ namespace IL
           typeof (global::RoomCamera),
           typeof (float),
           typeof (UnityEngine.Vector2)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
@@ -146,7 +146,7 @@ namespace IL
           typeof (global::RoomCamera),
           typeof (float),
           typeof (UnityEngine.Vector2)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -161,7 +161,7 @@ namespace IL
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::RoomPalette)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
@@ -170,7 +170,7 @@ namespace IL
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::RoomPalette)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -184,7 +184,7 @@ namespace IL
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::FContainer)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
@@ -193,7 +193,7 @@ namespace IL
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::FContainer)
-        }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        }, (System.Reflection.ParameterModifier[]) null), value);
       }
     }
   }

@@ -31,7 +31,7 @@ public static class VultureMask
 			{
 				typeof(global::AbstractPhysicalObject),
 				typeof(World)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -42,7 +42,7 @@ public static class VultureMask
 			{
 				typeof(global::AbstractPhysicalObject),
 				typeof(World)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -56,14 +56,14 @@ public static class VultureMask
 			HookEndpointManager.Modify<On.VultureMask.hook_PlaceInRoom>(typeof(global::VultureMask).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
 			{
 				typeof(Room)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
 			HookEndpointManager.Unmodify<On.VultureMask.hook_PlaceInRoom>(typeof(global::VultureMask).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
 			{
 				typeof(Room)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -78,14 +78,14 @@ public static class VultureMask
 			HookEndpointManager.Modify<On.VultureMask.hook_Update>(typeof(global::VultureMask).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
 			HookEndpointManager.Unmodify<On.VultureMask.hook_Update>(typeof(global::VultureMask).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -96,14 +96,14 @@ public static class VultureMask
 			HookEndpointManager.Modify<On.VultureMask.hook_PickedUp>(typeof(global::VultureMask).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
 			{
 				typeof(Creature)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
 			HookEndpointManager.Unmodify<On.VultureMask.hook_PickedUp>(typeof(global::VultureMask).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
 			{
 				typeof(Creature)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -121,7 +121,7 @@ public static class VultureMask
 				typeof(IntVector2),
 				typeof(float),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -131,7 +131,7 @@ public static class VultureMask
 				typeof(IntVector2),
 				typeof(float),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -148,7 +148,7 @@ public static class VultureMask
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -156,7 +156,7 @@ public static class VultureMask
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -174,7 +174,7 @@ public static class VultureMask
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -184,7 +184,7 @@ public static class VultureMask
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -197,7 +197,7 @@ public static class VultureMask
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(RoomPalette)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -206,7 +206,7 @@ public static class VultureMask
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(RoomPalette)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -219,7 +219,7 @@ public static class VultureMask
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(FContainer)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -228,7 +228,7 @@ public static class VultureMask
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(FContainer)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -254,7 +254,7 @@ public static class VultureMask
 					typeof(EntityID),
 					typeof(int),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -266,7 +266,7 @@ public static class VultureMask
 					typeof(EntityID),
 					typeof(int),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -288,7 +288,7 @@ public static class VultureMask
 					typeof(bool),
 					typeof(bool),
 					typeof(string)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -302,7 +302,7 @@ public static class VultureMask
 					typeof(bool),
 					typeof(bool),
 					typeof(string)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -315,11 +315,11 @@ public static class VultureMask
 			{
 				// A null result would come from GetMethod if no matching instance method exists on
 				// the type.
-				HookEndpointManager.Modify<On.VultureMask.AbstractVultureMask.hook_ToString>(typeof(global::VultureMask.AbstractVultureMask).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.VultureMask.AbstractVultureMask.hook_ToString>(typeof(global::VultureMask.AbstractVultureMask).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.VultureMask.AbstractVultureMask.hook_ToString>(typeof(global::VultureMask.AbstractVultureMask).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.VultureMask.AbstractVultureMask.hook_ToString>(typeof(global::VultureMask.AbstractVultureMask).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -337,7 +337,7 @@ public static class VultureMask
 				{
 					typeof(string),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -345,7 +345,7 @@ public static class VultureMask
 				{
 					typeof(string),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 	}

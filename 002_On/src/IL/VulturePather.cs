@@ -24,7 +24,7 @@ public static class VulturePather
 				typeof(ArtificialIntelligence),
 				typeof(World),
 				typeof(global::AbstractCreature)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -33,7 +33,7 @@ public static class VulturePather
 				typeof(ArtificialIntelligence),
 				typeof(World),
 				typeof(global::AbstractCreature)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -49,7 +49,7 @@ public static class VulturePather
 				typeof(PathFinder.PathingCell),
 				typeof(MovementConnection),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -59,7 +59,7 @@ public static class VulturePather
 				typeof(PathFinder.PathingCell),
 				typeof(MovementConnection),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -71,7 +71,7 @@ public static class VulturePather
 			{
 				typeof(PathFinder.PathingCell),
 				typeof(PathCost)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -79,7 +79,7 @@ public static class VulturePather
 			{
 				typeof(PathFinder.PathingCell),
 				typeof(PathCost)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -95,7 +95,7 @@ public static class VulturePather
 			{
 				typeof(WorldCoordinate),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -103,7 +103,7 @@ public static class VulturePather
 			{
 				typeof(WorldCoordinate),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 }

@@ -20,11 +20,11 @@ namespace On
 			{
 				// An empty Type array matches only the parameterless overload. Without it, the
 				// lookup would not accept just any overload with this name.
-				HookEndpointManager.Add<hook_ClassMechanicsSpearmaster>(typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ClassMechanicsSpearmaster>(typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ClassMechanicsSpearmaster>(typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ClassMechanicsSpearmaster>(typeof(global::Player).GetMethod("ClassMechanicsSpearmaster", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -36,11 +36,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_InitChatLog>(typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_InitChatLog>(typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_InitChatLog>(typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_InitChatLog>(typeof(global::Player).GetMethod("InitChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::MoreSlugcats.ChatlogData.ChatlogID) }, null), value);
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ProcessChatLog>(typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ProcessChatLog>(typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ProcessChatLog>(typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ProcessChatLog>(typeof(global::Player).GetMethod("ProcessChatLog", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_CanBeGrabbed>(typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_CanBeGrabbed>(typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_CanBeGrabbed>(typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_CanBeGrabbed>(typeof(global::Player).GetMethod("CanBeGrabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature) }, null), value);
 			}
 		}
 
@@ -76,11 +76,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_SetMalnourished>(typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_SetMalnourished>(typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_SetMalnourished>(typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_SetMalnourished>(typeof(global::Player).GetMethod("SetMalnourished", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_AddFood>(typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_AddFood>(typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_AddFood>(typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_AddFood>(typeof(global::Player).GetMethod("AddFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_FoodInRoom_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_FoodInRoom_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_FoodInRoom_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_FoodInRoom_bool>(typeof(global::Player).GetMethod("FoodInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace On
 				{
 					typeof(global::Room),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -138,7 +138,7 @@ namespace On
 				{
 					typeof(global::Room),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -146,11 +146,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ObjectCountsAsFood>(typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_ObjectCountsAsFood>(typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ObjectCountsAsFood>(typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ObjectCountsAsFood>(typeof(global::Player).GetMethod("ObjectCountsAsFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::PhysicalObject) }, null), value);
 			}
 		}
 
@@ -158,11 +158,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_AerobicIncrease>(typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_AerobicIncrease>(typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_AerobicIncrease>(typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_AerobicIncrease>(typeof(global::Player).GetMethod("AerobicIncrease", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace On
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -188,7 +188,7 @@ namespace On
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -196,11 +196,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_InitiateGraphicsModule>(typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_InitiateGraphicsModule>(typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_InitiateGraphicsModule>(typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_InitiateGraphicsModule>(typeof(global::Player).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -208,11 +208,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RemoveGraphicsModule>(typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_RemoveGraphicsModule>(typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RemoveGraphicsModule>(typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_RemoveGraphicsModule>(typeof(global::Player).GetMethod("RemoveGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -220,11 +220,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Deafen>(typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Deafen>(typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Deafen>(typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Deafen>(typeof(global::Player).GetMethod("Deafen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 		}
 
@@ -236,11 +236,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::Player).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace On
 				{
 					typeof(bool),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -264,7 +264,7 @@ namespace On
 				{
 					typeof(bool),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -276,11 +276,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_checkInput>(typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_checkInput>(typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_checkInput>(typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_checkInput>(typeof(global::Player).GetMethod("checkInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -288,11 +288,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Blink>(typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Blink>(typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Blink>(typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Blink>(typeof(global::Player).GetMethod("Blink", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 		}
 
@@ -307,11 +307,11 @@ namespace On
 			{
 				// The RainWorldGame parameter is the whole signature of the static target.
 				// Handlers receive no Player instance.
-				HookEndpointManager.Add<hook_PyroDeathThreshold>(typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_PyroDeathThreshold>(typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_PyroDeathThreshold>(typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_PyroDeathThreshold>(typeof(global::Player).GetMethod("PyroDeathThreshold", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RainWorldGame) }, null), value);
 			}
 		}
 
@@ -319,11 +319,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_LungUpdate>(typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_LungUpdate>(typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_LungUpdate>(typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_LungUpdate>(typeof(global::Player).GetMethod("LungUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -331,11 +331,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_DepleteSwarmRoom>(typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_DepleteSwarmRoom>(typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_DepleteSwarmRoom>(typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_DepleteSwarmRoom>(typeof(global::Player).GetMethod("DepleteSwarmRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace On
 					typeof(global::PhysicalObject),
 					typeof(int),
 					typeof(int)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -361,7 +361,7 @@ namespace On
 					typeof(global::PhysicalObject),
 					typeof(int),
 					typeof(int)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -379,7 +379,7 @@ namespace On
 					typeof(global::RWCustom.IntVector2),
 					typeof(float),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -389,7 +389,7 @@ namespace On
 					typeof(global::RWCustom.IntVector2),
 					typeof(float),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -401,11 +401,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Die>(typeof(global::Player).GetMethod("Die", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -415,11 +415,11 @@ namespace On
 			{
 				// Grasp is a type nested inside Creature, so it is referenced as Creature.Grasp
 				// rather than through a namespace.
-				HookEndpointManager.Add<hook_Grabbed>(typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Grabbed>(typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Grabbed>(typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Grabbed>(typeof(global::Player).GetMethod("Grabbed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Creature.Grasp) }, null), value);
 			}
 		}
 
@@ -431,11 +431,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Stun>(typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Stun>(typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Stun>(typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Stun>(typeof(global::Player).GetMethod("Stun", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 			}
 		}
 
@@ -447,11 +447,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_AddQuarterFood>(typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_AddQuarterFood>(typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_AddQuarterFood>(typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_AddQuarterFood>(typeof(global::Player).GetMethod("AddQuarterFood", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -459,11 +459,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_SleepUpdate>(typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_SleepUpdate>(typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_SleepUpdate>(typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_SleepUpdate>(typeof(global::Player).GetMethod("SleepUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -471,11 +471,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ShortCutColor>(typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ShortCutColor>(typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ShortCutColor>(typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ShortCutColor>(typeof(global::Player).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -492,7 +492,7 @@ namespace On
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -501,7 +501,7 @@ namespace On
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
 					typeof(bool)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -514,11 +514,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_GetOwnerType>(typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_GetOwnerType>(typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_GetOwnerType>(typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_GetOwnerType>(typeof(global::Player).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -36,13 +36,13 @@ namespace On
 			{
 				// Instance, Public and NonPublic are all set so the lookup finds the routine
 				// whatever its access level; static members are never matched.
-				HookEndpointManager.Add<hook_NewRoom>(typeof(global::BigEelAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Room) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_NewRoom>(typeof(global::BigEelAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Room) }, null), value);
 			}
 			remove
 			{
 				// Remove must be given the same delegate instance that was added; a new lambda
 				// with the same body does not match and leaves the hook in place.
-				HookEndpointManager.Remove<hook_NewRoom>(typeof(global::BigEelAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Room) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_NewRoom>(typeof(global::BigEelAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Room) }, null), value);
 			}
 		}
 
@@ -52,11 +52,11 @@ namespace On
 			{
 				// Type.EmptyTypes selects only the parameterless Update overload, so an overload
 				// that takes arguments is never hooked by this event.
-				HookEndpointManager.Add<hook_Update>(typeof(global::BigEelAI).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::BigEelAI).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Update>(typeof(global::BigEelAI).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::BigEelAI).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_WantToSnapJaw>(typeof(global::BigEelAI).GetMethod("WantToSnapJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_WantToSnapJaw>(typeof(global::BigEelAI).GetMethod("WantToSnapJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_WantToSnapJaw>(typeof(global::BigEelAI).GetMethod("WantToSnapJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_WantToSnapJaw>(typeof(global::BigEelAI).GetMethod("WantToSnapJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -76,11 +76,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_WantToChargeJaw>(typeof(global::BigEelAI).GetMethod("WantToChargeJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_WantToChargeJaw>(typeof(global::BigEelAI).GetMethod("WantToChargeJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_WantToChargeJaw>(typeof(global::BigEelAI).GetMethod("WantToChargeJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_WantToChargeJaw>(typeof(global::BigEelAI).GetMethod("WantToChargeJaw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace On
 				{
 					typeof(global::UnityEngine.Vector2),
 					typeof(float)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -102,7 +102,7 @@ namespace On
 				{
 					typeof(global::UnityEngine.Vector2),
 					typeof(float)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -110,11 +110,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_WantToStayInDenUntilEndOfCycle>(typeof(global::BigEelAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_WantToStayInDenUntilEndOfCycle>(typeof(global::BigEelAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_WantToStayInDenUntilEndOfCycle>(typeof(global::BigEelAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_WantToStayInDenUntilEndOfCycle>(typeof(global::BigEelAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace On
 				{
 					typeof(bool),
 					typeof(global::Tracker.CreatureRepresentation)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -136,7 +136,7 @@ namespace On
 				{
 					typeof(bool),
 					typeof(global::Tracker.CreatureRepresentation)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -144,11 +144,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_CreateTrackerRepresentationForCreature>(typeof(global::BigEelAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::AbstractCreature) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_CreateTrackerRepresentationForCreature>(typeof(global::BigEelAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::AbstractCreature) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_CreateTrackerRepresentationForCreature>(typeof(global::BigEelAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::AbstractCreature) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_CreateTrackerRepresentationForCreature>(typeof(global::BigEelAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::AbstractCreature) }, null), value);
 			}
 		}
 
@@ -159,11 +159,11 @@ namespace On
 				// The name is the explicit interface implementation's metadata name, so it
 				// includes the interface prefix and a dot; a plain "ModuleToTrackRelationship"
 				// lookup would not find this method.
-				HookEndpointManager.Add<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::CreatureTemplate.Relationship) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::CreatureTemplate.Relationship) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 		}
 
@@ -174,11 +174,11 @@ namespace On
 				// Looked up by its explicit interface implementation name; if the interface is
 				// renamed or the method becomes implicit, GetMethod returns null and the hook
 				// cannot attach.
-				HookEndpointManager.Add<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 
@@ -188,11 +188,11 @@ namespace On
 			{
 				// Explicit interface implementation name again; the event keeps the dot replaced
 				// by an underscore because a dot is not legal in a C# identifier.
-				HookEndpointManager.Add<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Add<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				HookEndpointManager.Remove<hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::BigEelAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 

@@ -63,19 +63,19 @@ namespace On {
 				// The constructor is found by its exact parameter list, AbstractCreature then
 				// World. If the game's signature changes, GetConstructor returns null and the hook
 				// is not applied.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_NewRoom NewRoom {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
 			}
 		}
 
@@ -83,37 +83,37 @@ namespace On {
 			add {
 				// The empty Type array selects the parameterless Update overload. Passing null
 				// instead would not select by signature and would be ambiguous if overloads exist.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_CreatureSpotted CreatureSpotted {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_VisualScore VisualScore {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature CreateTrackerRepresentationForCreature {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 		}
 
@@ -122,55 +122,55 @@ namespace On {
 				// The name string includes the interface prefix and a dot, because explicitly
 				// implemented interface methods are emitted under that qualified name. A plain
 				// "ModuleToTrackRelationship" would not be found.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState IUseARelationshipTracker_CreateTrackedCreatureState {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship IUseARelationshipTracker_UpdateDynamicRelationship {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_TravelPreference TravelPreference {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle WantToStayInDenUntilEndOfCycle {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyAI.hook_ReactToNoise ReactToNoise {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value);
 			}
 		}
 
@@ -184,10 +184,10 @@ namespace On {
 				add {
 					// This targets the Behavior constructor taking (string, bool). The hook_ctor
 					// it references is the Behavior one, not the DaddyAI one.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove {
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 		}
@@ -204,21 +204,21 @@ namespace IL {
 				// Modify is passed the matching On hook type only to identify the endpoint. The
 				// manipulator edits the same method body that the On detours wrap, so IL edits and
 				// On hooks on one target combine.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
 			}
 			remove {
 				// Unmodify reverts a manipulator only when it is handed the same delegate instance
 				// that was added.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_ctor>(typeof(global::DaddyAI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator NewRoom {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_NewRoom>(typeof(global::DaddyAI).GetMethod("NewRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
 			}
 		}
 
@@ -227,37 +227,37 @@ namespace IL {
 				// A manipulator on Update changes the body that runs every tick. An IL pattern
 				// match that fails when it is applied throws at subscription time, not during
 				// play.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_Update>(typeof(global::DaddyAI).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator CreatureSpotted {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_CreatureSpotted>(typeof(global::DaddyAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator VisualScore {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_VisualScore>(typeof(global::DaddyAI).GetMethod("VisualScore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float) }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator CreateTrackerRepresentationForCreature {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DaddyAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 		}
 
@@ -265,55 +265,55 @@ namespace IL {
 			add {
 				// The dotted explicit-interface name is needed here for the same reason as in the
 				// On event, otherwise the lookup misses the method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator IUseARelationshipTracker_CreateTrackedCreatureState {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator IUseARelationshipTracker_UpdateDynamicRelationship {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DaddyAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator TravelPreference {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_TravelPreference>(typeof(global::DaddyAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator WantToStayInDenUntilEndOfCycle {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DaddyAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator ReactToNoise {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.hook_ReactToNoise>(typeof(global::DaddyAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value);
 			}
 		}
 
@@ -324,10 +324,10 @@ namespace IL {
 					// The IL hook for the Behavior constructor keys on the
 					// On.DaddyAI.Behavior.hook_ctor type, which is why that nested On class must
 					// exist.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove {
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DaddyAI.Behavior.hook_ctor>(typeof(global::DaddyAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 		}

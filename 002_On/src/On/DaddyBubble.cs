@@ -34,10 +34,10 @@ namespace On {
 				// The constructor is matched on (DaddyBubbleOwner, Vector2, float, float, float).
 				// The three floats are told apart only by position, so reordering them in the game
 				// would still match while passing values to the wrong parameters.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_ctor>(typeof(global::DaddyBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DaddyGraphics.DaddyBubbleOwner), typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_ctor>(typeof(global::DaddyBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DaddyGraphics.DaddyBubbleOwner), typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_ctor>(typeof(global::DaddyBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DaddyGraphics.DaddyBubbleOwner), typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_ctor>(typeof(global::DaddyBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DaddyGraphics.DaddyBubbleOwner), typeof(global::UnityEngine.Vector2), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -45,19 +45,19 @@ namespace On {
 			add {
 				// The lookup selects Update(bool) specifically. A parameterless Update on
 				// DaddyBubble would not be hooked by this event.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_Update>(typeof(global::DaddyBubble).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_Update>(typeof(global::DaddyBubble).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_Update>(typeof(global::DaddyBubble).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_Update>(typeof(global::DaddyBubble).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyBubble.hook_InitiateSprites InitiateSprites {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_InitiateSprites>(typeof(global::DaddyBubble).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_InitiateSprites>(typeof(global::DaddyBubble).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_InitiateSprites>(typeof(global::DaddyBubble).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_InitiateSprites>(typeof(global::DaddyBubble).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
 			}
 		}
 
@@ -65,28 +65,28 @@ namespace On {
 			add {
 				// DrawSprites is found by (SpriteLeaser, RoomCamera, float, Vector2). Any change
 				// to that signature makes GetMethod return null, and the hook is not applied.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_DrawSprites>(typeof(global::DaddyBubble).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_DrawSprites>(typeof(global::DaddyBubble).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_DrawSprites>(typeof(global::DaddyBubble).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_DrawSprites>(typeof(global::DaddyBubble).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyBubble.hook_ApplyPalette ApplyPalette {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_ApplyPalette>(typeof(global::DaddyBubble).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_ApplyPalette>(typeof(global::DaddyBubble).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_ApplyPalette>(typeof(global::DaddyBubble).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_ApplyPalette>(typeof(global::DaddyBubble).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
 			}
 		}
 
 		public static event global::On.DaddyBubble.hook_AddToContainer AddToContainer {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_AddToContainer>(typeof(global::DaddyBubble).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DaddyBubble.hook_AddToContainer>(typeof(global::DaddyBubble).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_AddToContainer>(typeof(global::DaddyBubble).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DaddyBubble.hook_AddToContainer>(typeof(global::DaddyBubble).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
 			}
 		}
 	}

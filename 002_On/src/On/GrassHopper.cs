@@ -36,7 +36,7 @@ public static class GrassHopper
 			{
 				typeof(global::Room),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		// Remove repeats the lookup from add, so both must name the same signature. Otherwise
 		// remove targets a different member and the hook is not taken off.
@@ -46,7 +46,7 @@ public static class GrassHopper
 			{
 				typeof(global::Room),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -70,11 +70,11 @@ public static class GrassHopper
 		{
 			// Update is hooked as an instance member, so static overloads are not matched even
 			// when they take one bool.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::GrassHopper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
 		}
 	}
 
@@ -91,11 +91,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::GrassHopper).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 	}
 
@@ -115,11 +115,11 @@ public static class GrassHopper
 		{
 			// An empty Type array asks for the overload with no parameters. A null array here
 			// would not mean the same thing.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Act>(typeof(global::GrassHopper).GetMethod("Act", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -133,11 +133,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Jump>(typeof(global::GrassHopper).GetMethod("Jump", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -159,7 +159,7 @@ public static class GrassHopper
 			{
 				typeof(global::RWCustom.IntVector2),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -167,7 +167,7 @@ public static class GrassHopper
 			{
 				typeof(global::RWCustom.IntVector2),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -184,11 +184,11 @@ public static class GrassHopper
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmergeFromGround>(typeof(global::GrassHopper).GetMethod("EmergeFromGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 		}
 	}
 
@@ -210,7 +210,7 @@ public static class GrassHopper
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -218,7 +218,7 @@ public static class GrassHopper
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -242,7 +242,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -252,7 +252,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(global::UnityEngine.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -274,7 +274,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(global::RoomPalette)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -283,7 +283,7 @@ public static class GrassHopper
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(global::RoomPalette)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 }

@@ -67,7 +67,7 @@ public static class VulturePather
 				typeof(ArtificialIntelligence),
 				typeof(World),
 				typeof(global::AbstractCreature)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -76,7 +76,7 @@ public static class VulturePather
 				typeof(ArtificialIntelligence),
 				typeof(World),
 				typeof(global::AbstractCreature)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -92,7 +92,7 @@ public static class VulturePather
 				typeof(PathFinder.PathingCell),
 				typeof(MovementConnection),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -102,7 +102,7 @@ public static class VulturePather
 				typeof(PathFinder.PathingCell),
 				typeof(MovementConnection),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -114,7 +114,7 @@ public static class VulturePather
 			{
 				typeof(PathFinder.PathingCell),
 				typeof(PathCost)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -122,7 +122,7 @@ public static class VulturePather
 			{
 				typeof(PathFinder.PathingCell),
 				typeof(PathCost)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -134,7 +134,7 @@ public static class VulturePather
 			{
 				typeof(WorldCoordinate),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -142,7 +142,7 @@ public static class VulturePather
 			{
 				typeof(WorldCoordinate),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 }

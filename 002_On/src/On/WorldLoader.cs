@@ -9,8 +9,8 @@ namespace On {
         /// handler only detaches it when it is passed the same delegate instance that was added.
         /// </summary>
         public static event global::On.WorldLoader.hook_ReturnWorld ReturnWorld { add => HookEndpointManager.Add<global::On.WorldLoader.hook_ReturnWorld>(typeof(global::WorldLoader).GetMethod("ReturnWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ReturnWorld>(typeof(global::WorldLoader).GetMethod("ReturnWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ReturnWorld>(typeof(global::WorldLoader).GetMethod("ReturnWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         /// <summary>
         /// This constructor overload is told apart from the next one only by the missing
         /// LoadingContext parameter. A handler attached here does not run when the game uses the
@@ -23,14 +23,14 @@ namespace On {
                     typeof(string),
                     typeof(global::Region),
                     typeof(global::RainWorldGame.SetupValues)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ctor_RainWorldGame_Name_bool_string_Region_SetupValues>(typeof(global::WorldLoader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ctor_RainWorldGame_Name_bool_string_Region_SetupValues>(typeof(global::WorldLoader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::RainWorldGame),
                     typeof(global::SlugcatStats.Name),
                     typeof(bool),
                     typeof(string),
                     typeof(global::Region),
                     typeof(global::RainWorldGame.SetupValues)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         /// <summary>
         /// Same as the previous constructor, plus a trailing WorldLoader.LoadingContext. The
         /// parameter list must stay in this exact order, or the lookup will not match the
@@ -44,7 +44,7 @@ namespace On {
                     typeof(global::Region),
                     typeof(global::RainWorldGame.SetupValues),
                     typeof(global::WorldLoader.LoadingContext)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ctor_RainWorldGame_Name_bool_string_Region_SetupValues_LoadingContext>(typeof(global::WorldLoader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ctor_RainWorldGame_Name_bool_string_Region_SetupValues_LoadingContext>(typeof(global::WorldLoader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::RainWorldGame),
                     typeof(global::SlugcatStats.Name),
                     typeof(bool),
@@ -52,32 +52,32 @@ namespace On {
                     typeof(global::Region),
                     typeof(global::RainWorldGame.SetupValues),
                     typeof(global::WorldLoader.LoadingContext)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         public static event global::On.WorldLoader.hook_NextActivity NextActivity { add => HookEndpointManager.Add<global::On.WorldLoader.hook_NextActivity>(typeof(global::WorldLoader).GetMethod("NextActivity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_NextActivity>(typeof(global::WorldLoader).GetMethod("NextActivity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_NextActivity>(typeof(global::WorldLoader).GetMethod("NextActivity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_Update Update { add => HookEndpointManager.Add<global::On.WorldLoader.hook_Update>(typeof(global::WorldLoader).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_Update>(typeof(global::WorldLoader).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_Update>(typeof(global::WorldLoader).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_UpdateThread UpdateThread { add => HookEndpointManager.Add<global::On.WorldLoader.hook_UpdateThread>(typeof(global::WorldLoader).GetMethod("UpdateThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_UpdateThread>(typeof(global::WorldLoader).GetMethod("UpdateThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_UpdateThread>(typeof(global::WorldLoader).GetMethod("UpdateThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_MappingRooms MappingRooms { add => HookEndpointManager.Add<global::On.WorldLoader.hook_MappingRooms>(typeof(global::WorldLoader).GetMethod("MappingRooms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_MappingRooms>(typeof(global::WorldLoader).GetMethod("MappingRooms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_MappingRooms>(typeof(global::WorldLoader).GetMethod("MappingRooms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_FindingCreatures FindingCreatures { add => HookEndpointManager.Add<global::On.WorldLoader.hook_FindingCreatures>(typeof(global::WorldLoader).GetMethod("FindingCreatures", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindingCreatures>(typeof(global::WorldLoader).GetMethod("FindingCreatures", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindingCreatures>(typeof(global::WorldLoader).GetMethod("FindingCreatures", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_AddSpawnersFromString AddSpawnersFromString { add => HookEndpointManager.Add<global::On.WorldLoader.hook_AddSpawnersFromString>(typeof(global::WorldLoader).GetMethod("AddSpawnersFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string[])
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_AddSpawnersFromString>(typeof(global::WorldLoader).GetMethod("AddSpawnersFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_AddSpawnersFromString>(typeof(global::WorldLoader).GetMethod("AddSpawnersFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string[])
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         public static event global::On.WorldLoader.hook_AddLineageFromString AddLineageFromString { add => HookEndpointManager.Add<global::On.WorldLoader.hook_AddLineageFromString>(typeof(global::WorldLoader).GetMethod("AddLineageFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string[])
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_AddLineageFromString>(typeof(global::WorldLoader).GetMethod("AddLineageFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_AddLineageFromString>(typeof(global::WorldLoader).GetMethod("AddLineageFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string[])
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         /// <summary>
         /// This lookup uses Static instead of Instance, so the orig and hook delegates for this
         /// method take no WorldLoader self. The handler receives only the string and returns the
@@ -85,37 +85,37 @@ namespace On {
         /// </summary>
         public static event global::On.WorldLoader.hook_CreatureTypeFromString CreatureTypeFromString { add => HookEndpointManager.Add<global::On.WorldLoader.hook_CreatureTypeFromString>(typeof(global::WorldLoader).GetMethod("CreatureTypeFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(string)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatureTypeFromString>(typeof(global::WorldLoader).GetMethod("CreatureTypeFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatureTypeFromString>(typeof(global::WorldLoader).GetMethod("CreatureTypeFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(string)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         public static event global::On.WorldLoader.hook_FindingBatBlockages FindingBatBlockages { add => HookEndpointManager.Add<global::On.WorldLoader.hook_FindingBatBlockages>(typeof(global::WorldLoader).GetMethod("FindingBatBlockages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindingBatBlockages>(typeof(global::WorldLoader).GetMethod("FindingBatBlockages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindingBatBlockages>(typeof(global::WorldLoader).GetMethod("FindingBatBlockages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_CreatingAbstractRooms CreatingAbstractRooms { add => HookEndpointManager.Add<global::On.WorldLoader.hook_CreatingAbstractRooms>(typeof(global::WorldLoader).GetMethod("CreatingAbstractRooms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatingAbstractRooms>(typeof(global::WorldLoader).GetMethod("CreatingAbstractRooms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatingAbstractRooms>(typeof(global::WorldLoader).GetMethod("CreatingAbstractRooms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_CappingBrokenExits CappingBrokenExits { add => HookEndpointManager.Add<global::On.WorldLoader.hook_CappingBrokenExits>(typeof(global::WorldLoader).GetMethod("CappingBrokenExits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CappingBrokenExits>(typeof(global::WorldLoader).GetMethod("CappingBrokenExits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CappingBrokenExits>(typeof(global::WorldLoader).GetMethod("CappingBrokenExits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_CreatingWorld CreatingWorld { add => HookEndpointManager.Add<global::On.WorldLoader.hook_CreatingWorld>(typeof(global::WorldLoader).GetMethod("CreatingWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatingWorld>(typeof(global::WorldLoader).GetMethod("CreatingWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatingWorld>(typeof(global::WorldLoader).GetMethod("CreatingWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         /// <summary>
         /// Matched on a single bool parameter, fresh.
         /// </summary>
         public static event global::On.WorldLoader.hook_GeneratePopulation GeneratePopulation { add => HookEndpointManager.Add<global::On.WorldLoader.hook_GeneratePopulation>(typeof(global::WorldLoader).GetMethod("GeneratePopulation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(bool)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_GeneratePopulation>(typeof(global::WorldLoader).GetMethod("GeneratePopulation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_GeneratePopulation>(typeof(global::WorldLoader).GetMethod("GeneratePopulation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(bool)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         /// <summary>
         /// Matched on a single int parameter, spawnerNumber.
         /// </summary>
         public static event global::On.WorldLoader.hook_ShouldThisCritterRespawn ShouldThisCritterRespawn { add => HookEndpointManager.Add<global::On.WorldLoader.hook_ShouldThisCritterRespawn>(typeof(global::WorldLoader).GetMethod("ShouldThisCritterRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(int)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ShouldThisCritterRespawn>(typeof(global::WorldLoader).GetMethod("ShouldThisCritterRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_ShouldThisCritterRespawn>(typeof(global::WorldLoader).GetMethod("ShouldThisCritterRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(int)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         /// <summary>
         /// Matched on (int, int), which are spawnerNumber and max in that order. Swapping them
         /// still matches the lookup, because both are ints.
@@ -123,13 +123,13 @@ namespace On {
         public static event global::On.WorldLoader.hook_HowManyOfThisCritterShouldRespawn HowManyOfThisCritterShouldRespawn { add => HookEndpointManager.Add<global::On.WorldLoader.hook_HowManyOfThisCritterShouldRespawn>(typeof(global::WorldLoader).GetMethod("HowManyOfThisCritterShouldRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(int),
                     typeof(int)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_HowManyOfThisCritterShouldRespawn>(typeof(global::WorldLoader).GetMethod("HowManyOfThisCritterShouldRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_HowManyOfThisCritterShouldRespawn>(typeof(global::WorldLoader).GetMethod("HowManyOfThisCritterShouldRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(int),
                     typeof(int)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         public static event global::On.WorldLoader.hook_SimulateUpdate SimulateUpdate { add => HookEndpointManager.Add<global::On.WorldLoader.hook_SimulateUpdate>(typeof(global::WorldLoader).GetMethod("SimulateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_SimulateUpdate>(typeof(global::WorldLoader).GetMethod("SimulateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_SimulateUpdate>(typeof(global::WorldLoader).GetMethod("SimulateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         /// <summary>
         /// This is a static lookup, so the delegates start with World rather than a WorldLoader
         /// instance. The four parameter types must match in this order: World, string,
@@ -140,12 +140,12 @@ namespace On {
                     typeof(string),
                     typeof(global::AbstractRoom),
                     typeof(global::RainWorldGame.SetupValues)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_LoadAbstractRoom>(typeof(global::WorldLoader).GetMethod("LoadAbstractRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_LoadAbstractRoom>(typeof(global::WorldLoader).GetMethod("LoadAbstractRoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::World),
                     typeof(string),
                     typeof(global::AbstractRoom),
                     typeof(global::RainWorldGame.SetupValues)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         /// <summary>
         /// This is a static lookup with the parameters (string, bool, string). Whatever string the
         /// handler returns is used as the room file result in place of the value from orig.
@@ -154,33 +154,33 @@ namespace On {
                     typeof(string),
                     typeof(bool),
                     typeof(string)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindRoomFile>(typeof(global::WorldLoader).GetMethod("FindRoomFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindRoomFile>(typeof(global::WorldLoader).GetMethod("FindRoomFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(string),
                     typeof(bool),
                     typeof(string)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         /// <summary>
         /// Matched on a single World.CreatureSpawner parameter.
         /// </summary>
         public static event global::On.WorldLoader.hook_SpawnerStabilityCheck SpawnerStabilityCheck { add => HookEndpointManager.Add<global::On.WorldLoader.hook_SpawnerStabilityCheck>(typeof(global::WorldLoader).GetMethod("SpawnerStabilityCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::World.CreatureSpawner)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_SpawnerStabilityCheck>(typeof(global::WorldLoader).GetMethod("SpawnerStabilityCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_SpawnerStabilityCheck>(typeof(global::WorldLoader).GetMethod("SpawnerStabilityCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::World.CreatureSpawner)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         /// <summary>
         /// Matched on a single SlugcatStats.Name parameter.
         /// </summary>
         public static event global::On.WorldLoader.hook_OverseerSpawnConditions OverseerSpawnConditions { add => HookEndpointManager.Add<global::On.WorldLoader.hook_OverseerSpawnConditions>(typeof(global::WorldLoader).GetMethod("OverseerSpawnConditions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::SlugcatStats.Name)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_OverseerSpawnConditions>(typeof(global::WorldLoader).GetMethod("OverseerSpawnConditions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_OverseerSpawnConditions>(typeof(global::WorldLoader).GetMethod("OverseerSpawnConditions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::SlugcatStats.Name)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
         public static event global::On.WorldLoader.hook_CreatingAbstractRoomsThread CreatingAbstractRoomsThread { add => HookEndpointManager.Add<global::On.WorldLoader.hook_CreatingAbstractRoomsThread>(typeof(global::WorldLoader).GetMethod("CreatingAbstractRoomsThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatingAbstractRoomsThread>(typeof(global::WorldLoader).GetMethod("CreatingAbstractRoomsThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_CreatingAbstractRoomsThread>(typeof(global::WorldLoader).GetMethod("CreatingAbstractRoomsThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static event global::On.WorldLoader.hook_FindingCreaturesThread FindingCreaturesThread { add => HookEndpointManager.Add<global::On.WorldLoader.hook_FindingCreaturesThread>(typeof(global::WorldLoader).GetMethod("FindingCreaturesThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindingCreaturesThread>(typeof(global::WorldLoader).GetMethod("FindingCreaturesThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (System.Delegate)value);}
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.hook_FindingCreaturesThread>(typeof(global::WorldLoader).GetMethod("FindingCreaturesThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);}
         public static class BatMigrationBlockage {
             /// <summary>
             /// The constructor is matched on two strings, fromRoom and destRoom, in that order.
@@ -188,10 +188,10 @@ namespace On {
             public static event global::On.WorldLoader.BatMigrationBlockage.hook_ctor ctor { add => HookEndpointManager.Add<global::On.WorldLoader.BatMigrationBlockage.hook_ctor>(typeof(global::WorldLoader.BatMigrationBlockage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(string)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.BatMigrationBlockage.hook_ctor>(typeof(global::WorldLoader.BatMigrationBlockage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.BatMigrationBlockage.hook_ctor>(typeof(global::WorldLoader.BatMigrationBlockage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(string)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
             /// <summary>
             /// The self parameter is passed by ref. A handler that changes self, or that skips
             /// orig, changes the value being constructed in place.
@@ -212,10 +212,10 @@ namespace On {
             public static event global::On.WorldLoader.Activity.hook_ctor ctor { add => HookEndpointManager.Add<global::On.WorldLoader.Activity.hook_ctor>(typeof(global::WorldLoader.Activity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(bool)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.Activity.hook_ctor>(typeof(global::WorldLoader.Activity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.Activity.hook_ctor>(typeof(global::WorldLoader.Activity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(bool)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
             /// <summary>
             /// The static-constructor delegate types are declared here, but this class exposes no
             /// event that uses them.
@@ -239,11 +239,11 @@ namespace On {
                     typeof(string),
                     typeof(string),
                     typeof(string)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.ConditionalLink.hook_ctor>(typeof(global::WorldLoader.ConditionalLink).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.ConditionalLink.hook_ctor>(typeof(global::WorldLoader.ConditionalLink).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(string),
                     typeof(string)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
             /// <summary>
             /// As with BatMigrationBlockage, self is passed by ref, so any edits the handler makes
             /// apply directly to the value under construction.
@@ -260,10 +260,10 @@ namespace On {
             public static event global::On.WorldLoader.LoadingContext.hook_ctor ctor { add => HookEndpointManager.Add<global::On.WorldLoader.LoadingContext.hook_ctor>(typeof(global::WorldLoader.LoadingContext).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(bool)
-                }, null), (System.Delegate)value);remove => HookEndpointManager.Remove<global::On.WorldLoader.LoadingContext.hook_ctor>(typeof(global::WorldLoader.LoadingContext).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);remove => HookEndpointManager.Remove<global::On.WorldLoader.LoadingContext.hook_ctor>(typeof(global::WorldLoader.LoadingContext).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(string),
                     typeof(bool)
-                }, null), (System.Delegate)value);}
+                }, null), value);}
             /// <summary>
             /// As with Activity, these static-constructor delegate types are declared with no event
             /// using them.

@@ -28,11 +28,11 @@ namespace IL.AssemblyCSharp{
       {
         // The Instance flag is required because constructors are instance members. Static flags
         // would miss this constructor.
-        HookEndpointManager.Modify<On.AssemblyCSharp.MinHeap.hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.AssemblyCSharp.MinHeap.hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.AssemblyCSharp.MinHeap.hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.AssemblyCSharp.MinHeap.hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
   }

@@ -21,11 +21,11 @@ public static class DirectionalSoundHandle
 		{
 			// OnCirclePos is matched by its single Vector2 parameter. If a second overload is
 			// added with different parameters, this hook still picks the Vector2 one.
-			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_OnCirclePos>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("OnCirclePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Vector2) }, null), value);
 		}
 	}
 
@@ -44,7 +44,7 @@ public static class DirectionalSoundHandle
 				typeof(global::DirectionalSound),
 				typeof(Vector2),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -58,7 +58,7 @@ public static class DirectionalSoundHandle
 				typeof(global::DirectionalSound),
 				typeof(Vector2),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -66,11 +66,11 @@ public static class DirectionalSoundHandle
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Update>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -78,11 +78,11 @@ public static class DirectionalSoundHandle
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.DirectionalSoundHandle.hook_Refresh>(typeof(global::DevInterface.DirectionalSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

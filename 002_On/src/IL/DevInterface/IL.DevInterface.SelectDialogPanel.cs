@@ -9,10 +9,10 @@ namespace IL.DevInterface {
         /// constructor share one endpoint; the Type array must match the On version exactly.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_ctor>(typeof(global::DevInterface.SelectDialogPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string[]) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_ctor>(typeof(global::DevInterface.SelectDialogPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string[]) }, null), value);
             // Unmodify looks the target up again and removes only the same Manipulator instance
             // that was added.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_ctor>(typeof(global::DevInterface.SelectDialogPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string[]) }, null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_ctor>(typeof(global::DevInterface.SelectDialogPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(string[]) }, null), value);
         }
 
         /// <summary>
@@ -20,16 +20,16 @@ namespace IL.DevInterface {
         /// the ones made by PrevPage and NextPage if they go through it.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator PopulateDialogButtons {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_PopulateDialogButtons>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PopulateDialogButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_PopulateDialogButtons>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PopulateDialogButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_PopulateDialogButtons>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PopulateDialogButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_PopulateDialogButtons>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PopulateDialogButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
 
         /// <summary>
         /// Empty Type array: only the parameterless PrevPage is edited.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator PrevPage {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_PrevPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PrevPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_PrevPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PrevPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_PrevPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PrevPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_PrevPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("PrevPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace IL.DevInterface {
         /// lookups must stay identical.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator NextPage {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_NextPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("NextPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_NextPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("NextPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DevInterface.SelectDialogPanel.hook_NextPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("NextPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DevInterface.SelectDialogPanel.hook_NextPage>(typeof(global::DevInterface.SelectDialogPanel).GetMethod("NextPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }

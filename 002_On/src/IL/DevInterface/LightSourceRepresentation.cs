@@ -27,7 +27,7 @@ namespace IL.DevInterface
 					typeof(global::DevInterface.DevUINode),
 					typeof(global::PlacedObject),
 					typeof(string)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -40,7 +40,7 @@ namespace IL.DevInterface
 					typeof(global::DevInterface.DevUINode),
 					typeof(global::PlacedObject),
 					typeof(string)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -54,11 +54,11 @@ namespace IL.DevInterface
 			{
 				// An empty Type array selects the parameterless Refresh overload only; without it,
 				// GetMethod by name alone could be ambiguous if an overload is ever added.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace IL.DevInterface
 						typeof(string),
 						typeof(global::DevInterface.DevUINode),
 						typeof(global::UnityEngine.Vector2)
-					}, null), (global::System.Delegate)value);
+					}, null), value);
 				}
 				remove
 				{
@@ -91,7 +91,7 @@ namespace IL.DevInterface
 						typeof(string),
 						typeof(global::DevInterface.DevUINode),
 						typeof(global::UnityEngine.Vector2)
-					}, null), (global::System.Delegate)value);
+					}, null), value);
 				}
 			}
 
@@ -103,11 +103,11 @@ namespace IL.DevInterface
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Move>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Move", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector2) }, null), value);
 				}
 			}
 
@@ -115,11 +115,11 @@ namespace IL.DevInterface
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 				}
 			}
 
@@ -138,7 +138,7 @@ namespace IL.DevInterface
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
 						typeof(string)
-					}, null), (global::System.Delegate)value);
+					}, null), value);
 				}
 				remove
 				{
@@ -147,7 +147,7 @@ namespace IL.DevInterface
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
 						typeof(string)
-					}, null), (global::System.Delegate)value);
+					}, null), value);
 				}
 			}
 
@@ -170,7 +170,7 @@ namespace IL.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(global::UnityEngine.Vector2),
 							typeof(string)
-						}, null), (global::System.Delegate)value);
+						}, null), value);
 					}
 					remove
 					{
@@ -181,7 +181,7 @@ namespace IL.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(global::UnityEngine.Vector2),
 							typeof(string)
-						}, null), (global::System.Delegate)value);
+						}, null), value);
 					}
 				}
 
@@ -189,11 +189,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 					}
 				}
 
@@ -207,11 +207,11 @@ namespace IL.DevInterface
 					{
 						// The float type pins the one-argument overload; the value's range is set
 						// by the game, not by this hook.
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.LightControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value);
 					}
 				}
 			}
@@ -236,7 +236,7 @@ namespace IL.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(global::UnityEngine.Vector2),
 							typeof(string)
-						}, null), (global::System.Delegate)value);
+						}, null), value);
 					}
 					remove
 					{
@@ -247,7 +247,7 @@ namespace IL.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(global::UnityEngine.Vector2),
 							typeof(string)
-						}, null), (global::System.Delegate)value);
+						}, null), value);
 					}
 				}
 
@@ -255,11 +255,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0] { }, null), value);
 					}
 				}
 
@@ -271,11 +271,11 @@ namespace IL.DevInterface
 				{
 					add
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value);
 					}
 					remove
 					{
-						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), (global::System.Delegate)value);
+						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightSourceRepresentation.LightControlPanel.RateControlSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(float) }, null), value);
 					}
 				}
 			}

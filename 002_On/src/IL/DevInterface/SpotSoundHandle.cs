@@ -30,7 +30,7 @@ public static class SpotSoundHandle
 				typeof(global::SpotSound),
 				typeof(Vector2),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		// Unmodify must be given the same delegate instance that was passed to Modify. A new
 		// lambda with the same body is not found, and the rewrite stays in place.
@@ -44,7 +44,7 @@ public static class SpotSoundHandle
 				typeof(global::SpotSound),
 				typeof(Vector2),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -54,11 +54,11 @@ public static class SpotSoundHandle
 		{
 			// An empty Type array selects the parameterless overload only. An Update overload that
 			// takes arguments would not be matched.
-			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Update>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -70,11 +70,11 @@ public static class SpotSoundHandle
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.SpotSoundHandle.hook_Refresh>(typeof(global::DevInterface.SpotSoundHandle).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

@@ -27,7 +27,7 @@ public static class TriggersPage
 				typeof(string),
 				typeof(global::DevInterface.DevUINode),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -37,7 +37,7 @@ public static class TriggersPage
 				typeof(string),
 				typeof(global::DevInterface.DevUINode),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -45,11 +45,11 @@ public static class TriggersPage
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Update>(typeof(global::DevInterface.TriggersPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -64,7 +64,7 @@ public static class TriggersPage
 				typeof(global::DevInterface.DevUISignalType),
 				typeof(global::DevInterface.DevUINode),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -73,7 +73,7 @@ public static class TriggersPage
 				typeof(global::DevInterface.DevUISignalType),
 				typeof(global::DevInterface.DevUINode),
 				typeof(string)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -83,11 +83,11 @@ public static class TriggersPage
 		{
 			// RemoveObject takes a DevUINode. A null result from GetMethod would only surface when
 			// a handler is attached.
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_RemoveObject>(typeof(global::DevInterface.TriggersPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::DevInterface.DevUINode) }, null), value);
 		}
 	}
 
@@ -95,11 +95,11 @@ public static class TriggersPage
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_Refresh>(typeof(global::DevInterface.TriggersPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -109,11 +109,11 @@ public static class TriggersPage
 		{
 			// CreateTriggerRep is keyed on the nested EventTrigger.TriggerType. The global::
 			// prefix keeps it from resolving to a same-named type under the IL or On namespaces.
-			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DevInterface.TriggersPage.hook_CreateTriggerRep>(typeof(global::DevInterface.TriggersPage).GetMethod("CreateTriggerRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::EventTrigger.TriggerType) }, null), value);
 		}
 	}
 }

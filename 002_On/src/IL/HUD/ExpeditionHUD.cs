@@ -22,13 +22,13 @@ namespace IL.HUD
 				// The generic argument is the On-side hook delegate for the same member. It must
 				// stay paired with the member looked up here, or the IL and On hooks for one
 				// method will not line up.
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_ctor>(typeof(global::HUD.ExpeditionHUD).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::HUD.HUD), typeof(FContainer) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_ctor>(typeof(global::HUD.ExpeditionHUD).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::HUD.HUD), typeof(FContainer) }, null), value);
             }
 			remove
 			{
 				// Removal repeats the same lookup and must be given the same delegate instance
 				// that was added. A new lambda with the same body does not match.
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_ctor>(typeof(global::HUD.ExpeditionHUD).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::HUD.HUD), typeof(FContainer) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_ctor>(typeof(global::HUD.ExpeditionHUD).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::HUD.HUD), typeof(FContainer) }, null), value);
 			}
 		}
 
@@ -42,11 +42,11 @@ namespace IL.HUD
 			{
 				// BindingFlags include NonPublic so that private or internal members are found
 				// too. Static members are left out, so only instance methods match.
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_Update>(typeof(global::HUD.ExpeditionHUD).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_Update>(typeof(global::HUD.ExpeditionHUD).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_Update>(typeof(global::HUD.ExpeditionHUD).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_Update>(typeof(global::HUD.ExpeditionHUD).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -58,11 +58,11 @@ namespace IL.HUD
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_Draw>(typeof(global::HUD.ExpeditionHUD).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_Draw>(typeof(global::HUD.ExpeditionHUD).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_Draw>(typeof(global::HUD.ExpeditionHUD).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_Draw>(typeof(global::HUD.ExpeditionHUD).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 			}
 		}
 
@@ -73,11 +73,11 @@ namespace IL.HUD
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_CompleteMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("CompleteMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_CompleteMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("CompleteMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_CompleteMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("CompleteMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_CompleteMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("CompleteMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -88,11 +88,11 @@ namespace IL.HUD
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_RevealMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("RevealMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_RevealMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("RevealMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_RevealMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("RevealMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_RevealMode>(typeof(global::HUD.ExpeditionHUD).GetMethod("RevealMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -103,11 +103,11 @@ namespace IL.HUD
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_InitCompleteSprites>(typeof(global::HUD.ExpeditionHUD).GetMethod("InitCompleteSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_InitCompleteSprites>(typeof(global::HUD.ExpeditionHUD).GetMethod("InitCompleteSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_InitCompleteSprites>(typeof(global::HUD.ExpeditionHUD).GetMethod("InitCompleteSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_InitCompleteSprites>(typeof(global::HUD.ExpeditionHUD).GetMethod("InitCompleteSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -118,11 +118,11 @@ namespace IL.HUD
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_UpdateChallengeLabels>(typeof(global::HUD.ExpeditionHUD).GetMethod("UpdateChallengeLabels", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_UpdateChallengeLabels>(typeof(global::HUD.ExpeditionHUD).GetMethod("UpdateChallengeLabels", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_UpdateChallengeLabels>(typeof(global::HUD.ExpeditionHUD).GetMethod("UpdateChallengeLabels", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_UpdateChallengeLabels>(typeof(global::HUD.ExpeditionHUD).GetMethod("UpdateChallengeLabels", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -133,11 +133,11 @@ namespace IL.HUD
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_DrawPos>(typeof(global::HUD.ExpeditionHUD).GetMethod("DrawPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.HUD.ExpeditionHUD.hook_DrawPos>(typeof(global::HUD.ExpeditionHUD).GetMethod("DrawPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_DrawPos>(typeof(global::HUD.ExpeditionHUD).GetMethod("DrawPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HUD.ExpeditionHUD.hook_DrawPos>(typeof(global::HUD.ExpeditionHUD).GetMethod("DrawPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 			}
 		}
 	}

@@ -30,41 +30,41 @@ namespace IL.LizardCosmetics {
         /// was attached to.
         /// </summary>
         public static event ILContext.Manipulator ScaleSprite {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ScaleSprite>(Method("ScaleSprite", new Type[2] { typeof(int), typeof(int) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ScaleSprite>(Method("ScaleSprite", new Type[2] { typeof(int), typeof(int) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ScaleSprite>(Method("ScaleSprite", new Type[2] { typeof(int), typeof(int) }), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ScaleSprite>(Method("ScaleSprite", new Type[2] { typeof(int), typeof(int) }), value);
         }
 
         /// <summary>
         /// The instance constructor taking the graphics object and an int index.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ctor>(Constructor(new Type[2] { typeof(LizardGraphics), typeof(int) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ctor>(Constructor(new Type[2] { typeof(LizardGraphics), typeof(int) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ctor>(Constructor(new Type[2] { typeof(LizardGraphics), typeof(int) }), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ctor>(Constructor(new Type[2] { typeof(LizardGraphics), typeof(int) }), value);
         }
 
         public static event ILContext.Manipulator Reset {
             // Empty type list here selects the parameterless Reset overload.
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_Reset>(Method("Reset"), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_Reset>(Method("Reset"), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_Reset>(Method("Reset"), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_Reset>(Method("Reset"), value);
         }
         public static event ILContext.Manipulator Update {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_Update>(Method("Update"), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_Update>(Method("Update"), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_Update>(Method("Update"), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_Update>(Method("Update"), value);
         }
 
         public static event ILContext.Manipulator InitiateSprites {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_InitiateSprites>(Method("InitiateSprites", new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }), value);
         }
 
         public static event ILContext.Manipulator DrawSprites {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_DrawSprites>(Method("DrawSprites", new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }), value);
         }
 
         public static event ILContext.Manipulator ApplyPalette {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }), (Delegate)value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.WingScales.hook_ApplyPalette>(Method("ApplyPalette", new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(RoomPalette) }), value);
         }
     }
 }

@@ -13,10 +13,10 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetRegionOrder
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetRegionOrder>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionOrder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetRegionOrder>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionOrder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             // Unmodify has to find the same method as Modify, so the lookup flags and parameter
             // types here must match those in the add accessor exactly.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetRegionOrder>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionOrder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetRegionOrder>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionOrder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>
         /// The constructor is found by the parameter types (ProcessManager, ProcessID), the same
@@ -24,8 +24,8 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_ctor>(typeof(global::Menu.FastTravelScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager), typeof(global::ProcessManager.ProcessID) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_ctor>(typeof(global::Menu.FastTravelScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager), typeof(global::ProcessManager.ProcessID) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_ctor>(typeof(global::Menu.FastTravelScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager), typeof(global::ProcessManager.ProcessID) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_ctor>(typeof(global::Menu.FastTravelScreen).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ProcessManager), typeof(global::ProcessManager.ProcessID) }, null), value);
         }
         /// <summary>
         /// Update takes no parameters, and the empty type array keeps it apart from any overload
@@ -33,8 +33,8 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_Update>(typeof(global::Menu.FastTravelScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_Update>(typeof(global::Menu.FastTravelScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_Update>(typeof(global::Menu.FastTravelScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_Update>(typeof(global::Menu.FastTravelScreen).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>
         /// GrafUpdate takes a single float, and that type is part of the lookup, so a change to the
@@ -42,16 +42,16 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GrafUpdate
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GrafUpdate>(typeof(global::Menu.FastTravelScreen).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GrafUpdate>(typeof(global::Menu.FastTravelScreen).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GrafUpdate>(typeof(global::Menu.FastTravelScreen).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GrafUpdate>(typeof(global::Menu.FastTravelScreen).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// The method name is used as spelled, Singal, because reflection matches names exactly.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Singal
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_Singal>(typeof(global::Menu.FastTravelScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_Singal>(typeof(global::Menu.FastTravelScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_Singal>(typeof(global::Menu.FastTravelScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_Singal>(typeof(global::Menu.FastTravelScreen).GetMethod("Singal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.MenuObject), typeof(string) }, null), value);
         }
         /// <summary>
         /// ShutDownProcess is looked up with no parameters; a manipulator added here edits only
@@ -59,8 +59,8 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ShutDownProcess
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_ShutDownProcess>(typeof(global::Menu.FastTravelScreen).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_ShutDownProcess>(typeof(global::Menu.FastTravelScreen).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_ShutDownProcess>(typeof(global::Menu.FastTravelScreen).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_ShutDownProcess>(typeof(global::Menu.FastTravelScreen).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>
         /// StepRegion, InitiateRegionSwitch, FinalizeRegionSwitch,
@@ -69,8 +69,8 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator StepRegion
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_StepRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("StepRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_StepRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("StepRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_StepRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("StepRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_StepRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("StepRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
         /// <summary>
         /// InitiateRegionSwitch and FinalizeRegionSwitch are separate targets, so an edit to one
@@ -78,13 +78,13 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator InitiateRegionSwitch
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_InitiateRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("InitiateRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_InitiateRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("InitiateRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_InitiateRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("InitiateRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_InitiateRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("InitiateRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator FinalizeRegionSwitch
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_FinalizeRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("FinalizeRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_FinalizeRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("FinalizeRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_FinalizeRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("FinalizeRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_FinalizeRegionSwitch>(typeof(global::Menu.FastTravelScreen).GetMethod("FinalizeRegionSwitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
         /// <summary>
         /// GetSubtitleLabelOffset is static and takes a MenuScene.SceneID, so it is looked up with
@@ -92,8 +92,8 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetSubtitleLabelOffset
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetSubtitleLabelOffset>(typeof(global::Menu.FastTravelScreen).GetMethod("GetSubtitleLabelOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.MenuScene.SceneID) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetSubtitleLabelOffset>(typeof(global::Menu.FastTravelScreen).GetMethod("GetSubtitleLabelOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.MenuScene.SceneID) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetSubtitleLabelOffset>(typeof(global::Menu.FastTravelScreen).GetMethod("GetSubtitleLabelOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.MenuScene.SceneID) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetSubtitleLabelOffset>(typeof(global::Menu.FastTravelScreen).GetMethod("GetSubtitleLabelOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.MenuScene.SceneID) }, null), value);
         }
         /// <summary>
         /// GetAccessibleShelterNamesOfRegion takes a single string parameter, and that type must
@@ -101,21 +101,21 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetAccessibleShelterNamesOfRegion
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetAccessibleShelterNamesOfRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("GetAccessibleShelterNamesOfRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetAccessibleShelterNamesOfRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("GetAccessibleShelterNamesOfRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetAccessibleShelterNamesOfRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("GetAccessibleShelterNamesOfRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetAccessibleShelterNamesOfRegion>(typeof(global::Menu.FastTravelScreen).GetMethod("GetAccessibleShelterNamesOfRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator AddWorldLoaderResultToLoadedWorlds
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_AddWorldLoaderResultToLoadedWorlds>(typeof(global::Menu.FastTravelScreen).GetMethod("AddWorldLoaderResultToLoadedWorlds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_AddWorldLoaderResultToLoadedWorlds>(typeof(global::Menu.FastTravelScreen).GetMethod("AddWorldLoaderResultToLoadedWorlds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_AddWorldLoaderResultToLoadedWorlds>(typeof(global::Menu.FastTravelScreen).GetMethod("AddWorldLoaderResultToLoadedWorlds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_AddWorldLoaderResultToLoadedWorlds>(typeof(global::Menu.FastTravelScreen).GetMethod("AddWorldLoaderResultToLoadedWorlds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
         /// <summary>
         /// SelectNewShelter takes an int and is matched by name and that parameter type.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SelectNewShelter
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_SelectNewShelter>(typeof(global::Menu.FastTravelScreen).GetMethod("SelectNewShelter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_SelectNewShelter>(typeof(global::Menu.FastTravelScreen).GetMethod("SelectNewShelter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_SelectNewShelter>(typeof(global::Menu.FastTravelScreen).GetMethod("SelectNewShelter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_SelectNewShelter>(typeof(global::Menu.FastTravelScreen).GetMethod("SelectNewShelter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
         /// <summary>
         /// GetOwnerType is an instance method with no parameters; the hook_GetOwnerType type
@@ -123,8 +123,8 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetOwnerType
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetOwnerType>(typeof(global::Menu.FastTravelScreen).GetMethod("GetOwnerType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetOwnerType>(typeof(global::Menu.FastTravelScreen).GetMethod("GetOwnerType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetOwnerType>(typeof(global::Menu.FastTravelScreen).GetMethod("GetOwnerType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetOwnerType>(typeof(global::Menu.FastTravelScreen).GetMethod("GetOwnerType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>
         /// PlayHUDSound is matched on a SoundID parameter; an overload taking other types is not
@@ -132,13 +132,13 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator PlayHUDSound
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_PlayHUDSound>(typeof(global::Menu.FastTravelScreen).GetMethod("PlayHUDSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SoundID) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_PlayHUDSound>(typeof(global::Menu.FastTravelScreen).GetMethod("PlayHUDSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SoundID) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_PlayHUDSound>(typeof(global::Menu.FastTravelScreen).GetMethod("PlayHUDSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SoundID) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_PlayHUDSound>(typeof(global::Menu.FastTravelScreen).GetMethod("PlayHUDSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SoundID) }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator FoodCountDownDone
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_FoodCountDownDone>(typeof(global::Menu.FastTravelScreen).GetMethod("FoodCountDownDone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_FoodCountDownDone>(typeof(global::Menu.FastTravelScreen).GetMethod("FoodCountDownDone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_FoodCountDownDone>(typeof(global::Menu.FastTravelScreen).GetMethod("FoodCountDownDone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_FoodCountDownDone>(typeof(global::Menu.FastTravelScreen).GetMethod("FoodCountDownDone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>
         /// SpawnChoiceMenu and DestroyChoiceMenu are paired targets with no parameters, each hooked
@@ -146,21 +146,21 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SpawnChoiceMenu
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_SpawnChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_SpawnChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_SpawnChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_SpawnChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator DestroyChoiceMenu
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_DestroyChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroyChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_DestroyChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroyChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_DestroyChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroyChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_DestroyChoiceMenu>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroyChoiceMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>
         /// GetRegionsVisited is matched on a SlugcatStats.Name parameter.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetRegionsVisited
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetRegionsVisited>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionsVisited", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetRegionsVisited>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionsVisited", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_GetRegionsVisited>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionsVisited", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_GetRegionsVisited>(typeof(global::Menu.FastTravelScreen).GetMethod("GetRegionsVisited", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), value);
         }
         /// <summary>
         /// SpawnSlugcatButtons and DestroySlugcatButtons are parameterless instance methods hooked
@@ -168,13 +168,13 @@ namespace IL.Menu
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SpawnSlugcatButtons
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_SpawnSlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnSlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_SpawnSlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnSlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_SpawnSlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnSlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_SpawnSlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("SpawnSlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator DestroySlugcatButtons
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_DestroySlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroySlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_DestroySlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroySlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.FastTravelScreen.hook_DestroySlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroySlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.FastTravelScreen.hook_DestroySlugcatButtons>(typeof(global::Menu.FastTravelScreen).GetMethod("DestroySlugcatButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 }

@@ -14,30 +14,30 @@ namespace IL.Menu {
             add {
                 // Modify is keyed on the same hook_ctor type and the same constructor lookup as
                 // the On binding, so both kinds of hook target one member.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_ctor>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string[]), typeof(string[]), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_ctor>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string[]), typeof(string[]), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(bool) }, null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance that was passed to add; a new
                 // lambda with the same body does not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_ctor>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string[]), typeof(string[]), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_ctor>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(string), typeof(string[]), typeof(string[]), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(bool) }, null), value);
             }
         }
     
         public static event MonoMod.Cil.ILContext.Manipulator RemoveSprites {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_RemoveSprites>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_RemoveSprites>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_RemoveSprites>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_RemoveSprites>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
     
         public static event MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_Update>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_Update>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_Update>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_Update>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
     
@@ -47,10 +47,10 @@ namespace IL.Menu {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CalculateDialogBoxSize {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_CalculateDialogBoxSize>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("CalculateDialogBoxSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.DialogBoxMultiButtonNotify.hook_CalculateDialogBoxSize>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("CalculateDialogBoxSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(bool) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_CalculateDialogBoxSize>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("CalculateDialogBoxSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.DialogBoxMultiButtonNotify.hook_CalculateDialogBoxSize>(typeof(global::Menu.DialogBoxMultiButtonNotify).GetMethod("CalculateDialogBoxSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(bool) }, null), value);
             }
         }
     }

@@ -10,10 +10,10 @@ namespace IL.Menu {
             add {
                 // Keyed on hook_ctor from the On class, so the constructor lookup here has to stay
                 // identical to the one there.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuContainer.hook_ctor>(typeof(global::Menu.MenuContainer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuContainer.hook_ctor>(typeof(global::Menu.MenuContainer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuContainer.hook_ctor>(typeof(global::Menu.MenuContainer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuContainer.hook_ctor>(typeof(global::Menu.MenuContainer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
     
@@ -21,20 +21,20 @@ namespace IL.Menu {
             add {
                 // The float parameter array must match the On binding, or the manipulator lands on
                 // a different overload or on null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuContainer.hook_GrafUpdate>(typeof(global::Menu.MenuContainer).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuContainer.hook_GrafUpdate>(typeof(global::Menu.MenuContainer).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuContainer.hook_GrafUpdate>(typeof(global::Menu.MenuContainer).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuContainer.hook_GrafUpdate>(typeof(global::Menu.MenuContainer).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
     
         public static event MonoMod.Cil.ILContext.Manipulator RemoveSprites {
             add {
                 // Edits the body of the parameterless RemoveSprites.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuContainer.hook_RemoveSprites>(typeof(global::Menu.MenuContainer).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuContainer.hook_RemoveSprites>(typeof(global::Menu.MenuContainer).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuContainer.hook_RemoveSprites>(typeof(global::Menu.MenuContainer).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuContainer.hook_RemoveSprites>(typeof(global::Menu.MenuContainer).GetMethod("RemoveSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
     }

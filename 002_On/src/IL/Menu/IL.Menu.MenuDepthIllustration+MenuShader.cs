@@ -22,14 +22,14 @@ namespace IL.Menu
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuDepthIllustration.MenuShader.hook_ctor>(typeof(global::Menu.MenuDepthIllustration.MenuShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                             typeof(string),
                                 typeof(bool)
-                    }, null), (System.Delegate)value);
+                    }, null), value);
                 }
                 remove
                 {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuDepthIllustration.MenuShader.hook_ctor>(typeof(global::Menu.MenuDepthIllustration.MenuShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                             typeof(string),
                                 typeof(bool)
-                    }, null), (System.Delegate)value);
+                    }, null), value);
                 }
             }
         }

@@ -20,7 +20,7 @@ namespace IL.Menu
                             typeof(UnityEngine.Vector2),
                             typeof(float),
                             typeof(global::Menu.MenuDepthIllustration.MenuShader)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             // Unmodify needs the same delegate instance passed to add; an equal-looking new
             // delegate is not found.
@@ -34,7 +34,7 @@ namespace IL.Menu
                             typeof(UnityEngine.Vector2),
                             typeof(float),
                             typeof(global::Menu.MenuDepthIllustration.MenuShader)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -51,14 +51,14 @@ namespace IL.Menu
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuDepthIllustration.hook_DepthAtPosition>(typeof(global::Menu.MenuDepthIllustration).GetMethod("DepthAtPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(UnityEngine.Vector2),
                             typeof(bool)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuDepthIllustration.hook_DepthAtPosition>(typeof(global::Menu.MenuDepthIllustration).GetMethod("DepthAtPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(UnityEngine.Vector2),
                             typeof(bool)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -73,13 +73,13 @@ namespace IL.Menu
                 // endpoint; value is still an ILContext.Manipulator.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.MenuDepthIllustration.hook_GrafUpdate>(typeof(global::Menu.MenuDepthIllustration).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.MenuDepthIllustration.hook_GrafUpdate>(typeof(global::Menu.MenuDepthIllustration).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
     }

@@ -13,14 +13,14 @@ namespace IL.Menu
                 // The empty type array matches only the parameterless overload; if none exists,
                 // GetMethod returns null before Modify sees it.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.GradientsContainer.hook_CreateButtonGradients>(typeof(global::Menu.GradientsContainer).GetMethod("CreateButtonGradients", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 // The lookup must match the add side exactly so Unmodify finds the same target
                 // method and removes the same manipulator.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.GradientsContainer.hook_CreateButtonGradients>(typeof(global::Menu.GradientsContainer).GetMethod("CreateButtonGradients", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -39,7 +39,7 @@ namespace IL.Menu
                         typeof(global::Menu.MenuObject),
                         typeof(UnityEngine.Vector2),
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
@@ -48,7 +48,7 @@ namespace IL.Menu
                         typeof(global::Menu.MenuObject),
                         typeof(UnityEngine.Vector2),
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
     }

@@ -20,14 +20,14 @@ public static class PlayerResultMenu
     {
         // Modify applies the manipulator to the body; Unmodify needs the same delegate instance to
         // undo it.
-        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), value);
     }
 
     public static event ILContext.Manipulator PlaySingleSound
     {
-        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), value);
     }
 
     /// <summary>
@@ -36,8 +36,8 @@ public static class PlayerResultMenu
     /// </summary>
     public static event ILContext.Manipulator ctor
     {
-        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), value);
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ public static class PlayerResultMenu
     /// </summary>
     public static event ILContext.Manipulator Update
     {
-        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.Menu.PlayerResultMenu.hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+        remove => HookEndpointManager.Unmodify<On.Menu.PlayerResultMenu.hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), value);
     }
 }

@@ -27,13 +27,13 @@ namespace IL.MoreSlugcats
 			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>(typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
-			}, null), (Delegate)value);
+			}, null), value);
 			// Remove must resolve the same MethodBase and pass the same delegate instance as add.
 			// Otherwise the earlier modification is not found and stays applied.
 			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ctor>(typeof(global::MoreSlugcats.CLOracleBehavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -45,11 +45,11 @@ namespace IL.MoreSlugcats
 			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Update>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -58,8 +58,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator Pain
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_Pain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("Pain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -70,11 +70,11 @@ namespace IL.MoreSlugcats
 			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(SoundID)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_AirVoice>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("AirVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(SoundID)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -86,11 +86,11 @@ namespace IL.MoreSlugcats
 			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampVectorInRoom>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampVectorInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -102,11 +102,11 @@ namespace IL.MoreSlugcats
 			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_ClampMediaPos>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("ClampMediaPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -115,8 +115,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator isCurrentlyCommunicating
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_isCurrentlyCommunicating>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("isCurrentlyCommunicating", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -124,8 +124,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator RandomRoomPoint
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_RandomRoomPoint>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("RandomRoomPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -137,11 +137,11 @@ namespace IL.MoreSlugcats
 			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UpdateNormal>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UpdateNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -150,8 +150,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator InitateConversation
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InitateConversation>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InitateConversation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -159,8 +159,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator InterruptRain
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_InterruptRain>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("InterruptRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -168,8 +168,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator TalkToDeadPlayer
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_TalkToDeadPlayer>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("TalkToDeadPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -178,8 +178,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator UnconciousUpdate
 		{
-			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.hook_UnconciousUpdate>(typeof(global::MoreSlugcats.CLOracleBehavior).GetMethod("UnconciousUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -199,13 +199,13 @@ namespace IL.MoreSlugcats
 				typeof(global::MoreSlugcats.SSOracleRotBehavior),
 				typeof(global::Conversation.ID),
 				typeof(global::HUD.DialogBox)
-				}, null), (Delegate)value);
+				}, null), value);
 				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_ctor>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				typeof(global::MoreSlugcats.SSOracleRotBehavior),
 				typeof(global::Conversation.ID),
 				typeof(global::HUD.DialogBox)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 
 			/// <summary>
@@ -213,8 +213,8 @@ namespace IL.MoreSlugcats
 			/// </summary>
 			public static event MonoMod.Cil.ILContext.Manipulator AddEvents
 			{
-				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				add => HookEndpointManager.Modify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.CLOracleBehavior.CLConversation.hook_AddEvents>(typeof(global::MoreSlugcats.CLOracleBehavior.CLConversation).GetMethod("AddEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -19,13 +19,13 @@ namespace IL.MoreSlugcats
                 // The constructor is looked up by its single Room parameter. If the constructor's
                 // parameter list changes, this array must change with it, or the lookup no longer
                 // finds the constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(Room) }, (ParameterModifier[])null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(Room) }, (ParameterModifier[])null), value);
             }
             remove
             {
                 // Removal repeats the same lookup and must receive the same manipulator instance
                 // that was added. Otherwise the rewrite made in add is not undone.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(Room) }, (ParameterModifier[])null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(Room) }, (ParameterModifier[])null), value);
             }
         }
 
@@ -35,11 +35,11 @@ namespace IL.MoreSlugcats
             {
                 // Update is found by name together with a single bool parameter. An overload with
                 // any other parameter list is never patched through this event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), value);
             }
         }
 
@@ -53,7 +53,7 @@ namespace IL.MoreSlugcats
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -61,7 +61,7 @@ namespace IL.MoreSlugcats
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -77,7 +77,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -87,7 +87,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -102,7 +102,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (RoomPalette)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -111,7 +111,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (RoomPalette)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -126,7 +126,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (FContainer)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -135,7 +135,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (FContainer)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
     }

@@ -12,10 +12,10 @@ namespace IL.MoreSlugcats
 			// The Type array must match the target constructor's parameter list exactly, in order:
 			// a float, an int, then six floats. If the game changes that signature, GetConstructor
 			// returns null and the lookup no longer finds the constructor.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single)}, null), value); }
 			// Removal repeats the same reflection lookup as add. The delegate passed in must be
 			// the same instance that was added, or Unmodify has nothing to match.
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single)}, null), (global::System.Delegate)value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Single), typeof(global::System.Int32), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single)}, null), value); }
 		}
 
 		/// <summary>
@@ -26,8 +26,8 @@ namespace IL.MoreSlugcats
 		{
 			// An empty Type array selects the parameterless overload only. An overload of ResetMe
 			// that takes arguments would not be affected by this hook.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ResetMe>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetMe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ResetMe>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetMe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ResetMe>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetMe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ResetMe>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetMe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
 		}
 
 		/// <summary>
@@ -35,8 +35,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ResetNoPositionChange
 		{
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ResetNoPositionChange>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetNoPositionChange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ResetNoPositionChange>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetNoPositionChange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ResetNoPositionChange>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetNoPositionChange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ResetNoPositionChange>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetNoPositionChange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
 		}
 
 		/// <summary>
@@ -44,8 +44,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ResetPosition
 		{
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ResetPosition>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ResetPosition>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ResetPosition>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ResetPosition>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ResetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
 		}
 
 		/// <summary>
@@ -55,8 +55,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator resetKeyFrames
 		{
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_resetKeyFrames>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetKeyFrames", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_resetKeyFrames>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetKeyFrames", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_resetKeyFrames>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetKeyFrames", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_resetKeyFrames>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetKeyFrames", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
 		}
 
 		/// <summary>
@@ -64,8 +64,8 @@ namespace IL.MoreSlugcats
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator resetDepth
 		{
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_resetDepth>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetDepth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_resetDepth>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetDepth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_resetDepth>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetDepth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_resetDepth>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetDepth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
 		}
 
 		/// <summary>
@@ -76,16 +76,16 @@ namespace IL.MoreSlugcats
 		{
 			// The single Boolean parameter follows the game's usual Update(bool eu) shape. The
 			// type list has to stay in step with it for the lookup to succeed.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_Update>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_Update>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_Update>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_Update>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), value); }
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
 		{
 			// InitiateSprites is matched by (SpriteLeaser, RoomCamera), the same parameter pair
 			// GhostPing's InitiateSprites delegate uses below.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_InitiateSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_InitiateSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_InitiateSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_InitiateSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value); }
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
@@ -93,30 +93,30 @@ namespace IL.MoreSlugcats
 			// The parameter order is SpriteLeaser, RoomCamera, Single, Vector2. The Single is the
 			// frame-interpolation value and the Vector2 is the camera position, as the GhostPing
 			// DrawSprites delegate names them.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_DrawSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_DrawSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_DrawSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_DrawSprites>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), value); }
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
 		{
 			// IL edit point for ApplyPalette, matched by (SpriteLeaser, RoomCamera, RoomPalette).
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ApplyPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ApplyPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_ApplyPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_ApplyPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value); }
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator resetPalette
 		{
 			// resetPalette takes only the SpriteLeaser, unlike ApplyPalette. Its type list has one
 			// entry for that reason.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_resetPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_resetPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_resetPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_resetPalette>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("resetPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser)}, null), value); }
 		}
 
 		public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
 		{
 			// IL edit point for AddToContainer, matched by (SpriteLeaser, RoomCamera, FContainer).
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_AddToContainer>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_AddToContainer>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.hook_AddToContainer>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.hook_AddToContainer>(typeof(global::MoreSlugcats.FairyParticle).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value); }
 		}
 
 		/// <summary>
@@ -133,8 +133,8 @@ namespace IL.MoreSlugcats
 			{
 				// The LerpMethod constructor is matched as (String, Boolean). Because
 				// BindingFlags.Instance is used, a static constructor is never selected.
-				add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.LerpMethod.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle.LerpMethod).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::System.Boolean)}, null), (global::System.Delegate)value); }
-				remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.LerpMethod.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle.LerpMethod).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::System.Boolean)}, null), (global::System.Delegate)value); }
+				add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticle.LerpMethod.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle.LerpMethod).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::System.Boolean)}, null), value); }
+				remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticle.LerpMethod.hook_ctor>(typeof(global::MoreSlugcats.FairyParticle.LerpMethod).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::System.Boolean)}, null), value); }
 			}
 		}
 	}
@@ -192,50 +192,50 @@ namespace On.MoreSlugcats
 		{
 			// The ctor lookup needs the Room parameter type. If it returns null, no detour can be
 			// installed.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Room)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Room)}, null), value); }
 			// Unsubscribe with the same delegate instance that was subscribed. A new lambda with
 			// the same body will not remove the earlier hook.
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Room)}, null), (global::System.Delegate)value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_ctor>(typeof(global::MoreSlugcats.GhostPing).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Room)}, null), value); }
 		}
 
 		public static event global::On.MoreSlugcats.GhostPing.hook_Update Update
 		{
 			// Handlers on Update run every tick. When several mods hook the same method, each
 			// handler's orig leads to the next one, and the last leads to the game's method.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_Update>(typeof(global::MoreSlugcats.GhostPing).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), value); }
 		}
 
 		public static event global::On.MoreSlugcats.GhostPing.hook_InitiateSprites InitiateSprites
 		{
 			// Sprites created by orig are stored on sLeaser. Any changes to them must come after
 			// orig returns.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_InitiateSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_InitiateSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_InitiateSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_InitiateSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value); }
 		}
 
 		public static event global::On.MoreSlugcats.GhostPing.hook_DrawSprites DrawSprites
 		{
 			// DrawSprites runs every rendered frame. timeStacker and camPos are passed straight
 			// through to orig.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_DrawSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_DrawSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_DrawSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_DrawSprites>(typeof(global::MoreSlugcats.GhostPing).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2)}, null), value); }
 		}
 
 		public static event global::On.MoreSlugcats.GhostPing.hook_ApplyPalette ApplyPalette
 		{
 			// Palette hook; the palette object is passed to orig unchanged unless the handler
 			// substitutes another.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_ApplyPalette>(typeof(global::MoreSlugcats.GhostPing).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_ApplyPalette>(typeof(global::MoreSlugcats.GhostPing).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_ApplyPalette>(typeof(global::MoreSlugcats.GhostPing).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_ApplyPalette>(typeof(global::MoreSlugcats.GhostPing).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value); }
 		}
 
 		public static event global::On.MoreSlugcats.GhostPing.hook_AddToContainer AddToContainer
 		{
 			// The container argument can be replaced before calling orig to move the sprites into
 			// a different FContainer.
-			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_AddToContainer>(typeof(global::MoreSlugcats.GhostPing).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), (global::System.Delegate)value); }
-			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_AddToContainer>(typeof(global::MoreSlugcats.GhostPing).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), (global::System.Delegate)value); }
+			add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.GhostPing.hook_AddToContainer>(typeof(global::MoreSlugcats.GhostPing).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value); }
+			remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.GhostPing.hook_AddToContainer>(typeof(global::MoreSlugcats.GhostPing).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)}, null), value); }
 		}
 
 	}

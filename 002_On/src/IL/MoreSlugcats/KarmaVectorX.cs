@@ -23,7 +23,7 @@ namespace IL.MoreSlugcats
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -35,7 +35,7 @@ namespace IL.MoreSlugcats
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -49,7 +49,7 @@ namespace IL.MoreSlugcats
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -57,7 +57,7 @@ namespace IL.MoreSlugcats
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -71,7 +71,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -81,7 +81,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -96,7 +96,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -105,7 +105,7 @@ namespace IL.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
     }

@@ -26,14 +26,14 @@ namespace IL.MoreSlugcats
                     // The constructor is looked up by its exact parameter list, a single Room,
                     // with both public and non-public instance binding, so a change to that
                     // signature makes GetConstructor return null and the hook has no target.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
                     // Unmodify must resolve the same MethodBase and receive the same delegate
                     // instance that was passed to Modify, or the manipulator is not found and
                     // stays applied.
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
 
@@ -47,11 +47,11 @@ namespace IL.MoreSlugcats
                 {
                     // The empty Type array means only the parameterless PausedUpdate overload
                     // matches; an overload with parameters would not be picked up here.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_PausedUpdate>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("PausedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_PausedUpdate>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("PausedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_PausedUpdate>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("PausedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_PausedUpdate>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("PausedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
             }
 
@@ -66,13 +66,13 @@ namespace IL.MoreSlugcats
                     // Update is looked up with a single bool parameter; the lookup must agree with
                     // the target's signature, and a mismatch yields null instead of a different
                     // overload.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
                     // The remove path repeats the exact reflection lookup from add, so both must
                     // be changed together if the target signature changes.
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SH_GOR02.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SH_GOR02).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -87,11 +87,11 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
             public static event ILContext.Manipulator Update
@@ -100,11 +100,11 @@ namespace IL.MoreSlugcats
                 {
                     // Update(bool) lookup; keep the add and remove lookups identical so the
                     // manipulator can be detached.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_CORESTARTUPHEART).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -116,11 +116,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Constructor lookup keyed on a single Room parameter, public or non-public.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
 
@@ -129,11 +129,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Update(bool) lookup, mirrored in the remove accessor below.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_HEARTWARP).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -146,11 +146,11 @@ namespace IL.MoreSlugcats
                 {
                     // Constructor lookup keyed on a single Room parameter; the type name is used
                     // exactly as it stands in the target assembly.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
 
@@ -159,11 +159,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Update(bool) lookup, mirrored in the remove accessor below.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_bitterstart).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -175,11 +175,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Constructor lookup keyed on a single Room parameter.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
             public static event ILContext.Manipulator Update
@@ -187,11 +187,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Update(bool) lookup, mirrored in the remove accessor below.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_SAINTENDING).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -203,11 +203,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Constructor lookup keyed on a single Room parameter.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
 
@@ -216,11 +216,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Update(bool) lookup, mirrored in the remove accessor below.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.MS_COMMS_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -232,11 +232,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Constructor lookup keyed on a single Room parameter.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
 
@@ -245,11 +245,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Update(bool) lookup, mirrored in the remove accessor below.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.GW_E02_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -261,11 +261,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Constructor lookup keyed on a single Room parameter.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
 
@@ -274,11 +274,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Update(bool) lookup, mirrored in the remove accessor below.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SI_A07_RivEnding).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }
@@ -294,11 +294,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Update(bool) lookup, mirrored in the remove accessor below.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_Update>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
             public static event ILContext.Manipulator ctor
@@ -306,11 +306,11 @@ namespace IL.MoreSlugcats
                 add
                 {
                     // Constructor lookup keyed on a single Room parameter.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.SL_AI_Behavior).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
         }
@@ -325,11 +325,11 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_ctor>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }
             }
             /// <summary>
@@ -342,11 +342,11 @@ namespace IL.MoreSlugcats
                 {
                     // GetInput is matched by a single int parameter; an overload with another
                     // parameter list would not be chosen.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_GetInput>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_GetInput>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_GetInput>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_GetInput>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -356,11 +356,11 @@ namespace IL.MoreSlugcats
                 {
                     // SpawnAmbientCritters, SceneSetup and CameraSetup are each looked up as
                     // parameterless instance methods.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SpawnAmbientCritters>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SpawnAmbientCritters", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SpawnAmbientCritters>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SpawnAmbientCritters", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SpawnAmbientCritters>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SpawnAmbientCritters", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SpawnAmbientCritters>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SpawnAmbientCritters", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
             }
             /// <summary>
@@ -371,11 +371,11 @@ namespace IL.MoreSlugcats
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SceneSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SceneSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SceneSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SceneSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SceneSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SceneSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_SceneSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("SceneSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
             }
             public static event ILContext.Manipulator CameraSetup
@@ -384,11 +384,11 @@ namespace IL.MoreSlugcats
                 {
                     // Parameterless CameraSetup lookup; keep it identical in add and remove so
                     // removal finds the applied manipulator.
-                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_CameraSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("CameraSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_CameraSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("CameraSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_CameraSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("CameraSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1.hook_CameraSetup>(typeof(global::MoreSlugcats.MSCRoomSpecificScript.ArtificerDream_1).GetMethod("CameraSetup", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
             }
         }

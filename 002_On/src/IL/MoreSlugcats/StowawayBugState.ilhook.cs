@@ -23,13 +23,13 @@ namespace IL.MoreSlugcats {
             add => HookEndpointManager.Modify<global::On.MoreSlugcats.StowawayBugState.hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             // Unmodify finds the manipulator by delegate identity, so pass the same instance that
             // was added, or the edit stays in place.
             remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.StowawayBugState.hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
         /// <summary>
         /// Matched by name with a single int parameter. An overload with a different signature
@@ -39,11 +39,11 @@ namespace IL.MoreSlugcats {
             add => HookEndpointManager.Modify<global::On.MoreSlugcats.StowawayBugState.hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.StowawayBugState.hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
         /// <summary>
         /// IL edits to StartDigestion must leave the stack balanced for a void return, or the
@@ -53,11 +53,11 @@ namespace IL.MoreSlugcats {
             add => HookEndpointManager.Modify<global::On.MoreSlugcats.StowawayBugState.hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.StowawayBugState.hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
         /// <summary>
         /// CurrentlyDigesting returns a bool, so any edited path must still leave exactly one bool
@@ -67,11 +67,11 @@ namespace IL.MoreSlugcats {
             add => HookEndpointManager.Modify<global::On.MoreSlugcats.StowawayBugState.hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.StowawayBugState.hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
     }
 }

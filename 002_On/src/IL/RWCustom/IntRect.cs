@@ -23,24 +23,24 @@ namespace IL.RWCustom
 			{
 				// Modify registers the manipulator against the four-int constructor. If the lookup
 				// gives null, there is no method for the edit to apply to.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 			}
 			remove
 			{
 				// Unmodify needs the same Manipulator instance that was added. A different
 				// delegate leaves the edited instructions in place.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator ToFloatRect
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		/// <summary>
@@ -51,22 +51,22 @@ namespace IL.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator ExpandToInclude
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 		/// <summary>
@@ -77,11 +77,11 @@ namespace IL.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
 		}
 	}

@@ -15,12 +15,12 @@ namespace IL.Smoke {
       // parameters exactly, and GetMethod returns null when nothing matches.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::PhysicalObject)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       // The method lookup here must stay identical to the one in add. Unmodify has to be given the
       // same manipulator instance that was added, or that manipulator stays applied.
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::PhysicalObject)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -33,12 +33,12 @@ namespace IL.Smoke {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::Room),
   typeof(global::Vulture)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       // Uses the same constructor lookup as add, so removal reaches the same endpoint.
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::Room),
   typeof(global::Vulture)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -47,9 +47,9 @@ namespace IL.Smoke {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator CreateParticle {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -60,11 +60,11 @@ namespace IL.Smoke {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -75,9 +75,9 @@ namespace IL.Smoke {
       public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
         // Only the parameterless constructor of the particle is matched here.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -89,13 +89,13 @@ namespace IL.Smoke {
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::Smoke.SmokeSystem),
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -105,10 +105,10 @@ namespace IL.Smoke {
       public static event global::MonoMod.Cil.ILContext.Manipulator Update {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(bool)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(bool)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -121,13 +121,13 @@ namespace IL.Smoke {
   typeof(float),
   typeof(float),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(int),
   typeof(float),
   typeof(float),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -137,11 +137,11 @@ namespace IL.Smoke {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::RoomCamera.SpriteLeaser),
   typeof(global::RoomCamera)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::RoomCamera.SpriteLeaser),
   typeof(global::RoomCamera)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -154,13 +154,13 @@ namespace IL.Smoke {
   typeof(global::RoomCamera),
   typeof(float),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::RoomCamera.SpriteLeaser),
   typeof(global::RoomCamera),
   typeof(float),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -170,10 +170,10 @@ namespace IL.Smoke {
       public static event global::MonoMod.Cil.ILContext.Manipulator VultureSmokeColor {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
     }
   }

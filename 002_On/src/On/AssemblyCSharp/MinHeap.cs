@@ -21,11 +21,11 @@ namespace On.AssemblyCSharp{
       {
         // The constructor is resolved with the same flags and empty type array as the IL side, so
         // both attach to one target.
-        HookEndpointManager.Add<hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Add<hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Remove<hook_ctor>(typeof (global::AssemblyCSharp.MinHeap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
   }

@@ -27,7 +27,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             // Removal resolves the same constructor and passes the same delegate instance. A
             // handler that was never added, or a fresh delegate built from the same method group,
@@ -38,7 +38,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -53,11 +53,11 @@ namespace On.DevInterface
             {
                 // A Refresh hook that never calls orig skips the whole original refresh of the
                 // panel.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace On.DevInterface
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove
             {
@@ -87,7 +87,7 @@ namespace On.DevInterface
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -154,7 +154,7 @@ namespace On.DevInterface
             typeof (global::DevInterface.DevUINode),
             typeof (global::UnityEngine.Vector2),
             typeof (string)
-          }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+          }, (global::System.Reflection.ParameterModifier[])null), value);
                 }
                 remove
                 {
@@ -165,7 +165,7 @@ namespace On.DevInterface
             typeof (global::DevInterface.DevUINode),
             typeof (global::UnityEngine.Vector2),
             typeof (string)
-          }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+          }, (global::System.Reflection.ParameterModifier[])null), value);
                 }
             }
 
@@ -177,11 +177,11 @@ namespace On.DevInterface
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
                 }
             }
 
@@ -198,14 +198,14 @@ namespace On.DevInterface
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
           {
             typeof (float)
-          }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+          }, (global::System.Reflection.ParameterModifier[])null), value);
                 }
                 remove
                 {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
           {
             typeof (float)
-          }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+          }, (global::System.Reflection.ParameterModifier[])null), value);
                 }
             }
 
@@ -283,13 +283,13 @@ namespace IL.DevInterface
       {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
       // Unmodify needs the same delegate instance that was passed to Modify.
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_ctor>(typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
       {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -297,8 +297,8 @@ namespace IL.DevInterface
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
     {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -311,13 +311,13 @@ namespace IL.DevInterface
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Signal>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
       {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -337,7 +337,7 @@ namespace IL.DevInterface
           typeof (global::DevInterface.DevUINode),
           typeof (global::UnityEngine.Vector2),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::DevInterface.DevUI),
@@ -345,13 +345,13 @@ namespace IL.DevInterface
           typeof (global::DevInterface.DevUINode),
           typeof (global::UnityEngine.Vector2),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
 
       public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
       {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
       }
 
       /// <summary>
@@ -363,11 +363,11 @@ namespace IL.DevInterface
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
   }

@@ -24,7 +24,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove
             {
@@ -34,7 +34,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -46,11 +46,11 @@ namespace On.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -67,7 +67,7 @@ namespace On.DevInterface
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove
             {
@@ -76,7 +76,7 @@ namespace On.DevInterface
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+        }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -133,19 +133,19 @@ namespace IL.DevInterface
             {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-            }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            }, (global::System.Reflection.ParameterModifier[]) null), value);
             // Unmodify takes the same Manipulator instance that was passed to Modify.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>(typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
             {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-            }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -159,13 +159,13 @@ namespace IL.DevInterface
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-            }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
             {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-            }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
     }
 }

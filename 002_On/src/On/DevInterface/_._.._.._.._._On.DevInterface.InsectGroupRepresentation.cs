@@ -29,7 +29,7 @@ namespace On.DevInterface {
   typeof(global::DevInterface.DevUINode),
   typeof(global::PlacedObject),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       // Remove looks the constructor up again with the same five types. The same delegate instance
       // that was added must be passed to detach it.
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
@@ -38,7 +38,7 @@ namespace On.DevInterface {
   typeof(global::DevInterface.DevUINode),
   typeof(global::PlacedObject),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -52,11 +52,11 @@ namespace On.DevInterface {
     /// </summary>
     public static event global::On.DevInterface.InsectGroupRepresentation.hook_Refresh Refresh {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       // Remove resolves the method the same way as add, so the pair always targets the same
       // endpoint.
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -80,13 +80,13 @@ namespace On.DevInterface {
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -101,9 +101,9 @@ namespace On.DevInterface {
       /// </summary>
       public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh Refresh {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -125,12 +125,12 @@ namespace On.DevInterface {
   typeof(global::DevInterface.DevUISignalType),
   typeof(global::DevInterface.DevUINode),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUISignalType),
   typeof(global::DevInterface.DevUINode),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
       }
 
       /// <summary>
@@ -154,14 +154,14 @@ namespace On.DevInterface {
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
           remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -175,9 +175,9 @@ namespace On.DevInterface {
         /// </summary>
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh Refresh {
           add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
           remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -193,11 +193,11 @@ namespace On.DevInterface {
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged NubDragged {
           add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
           // The lookup and delegate type must match add exactly for the detour to be removed.
           remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+}, (global::System.Reflection.ParameterModifier[])null), value);
         }
       }
     }

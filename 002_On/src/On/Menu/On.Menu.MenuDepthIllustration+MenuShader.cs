@@ -45,7 +45,7 @@ namespace On.Menu
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuDepthIllustration.MenuShader.hook_ctor>(typeof(global::Menu.MenuDepthIllustration.MenuShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                             typeof(string),
                                 typeof(bool)
-                    }, null), (System.Delegate)value);
+                    }, null), value);
                 }
                 // Removal needs the same delegate instance that was added; a new lambda with the
                 // same body matches nothing.
@@ -54,7 +54,7 @@ namespace On.Menu
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuDepthIllustration.MenuShader.hook_ctor>(typeof(global::Menu.MenuDepthIllustration.MenuShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                             typeof(string),
                                 typeof(bool)
-                    }, null), (System.Delegate)value);
+                    }, null), value);
                 }
             }
         }

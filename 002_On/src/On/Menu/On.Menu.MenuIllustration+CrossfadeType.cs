@@ -42,7 +42,7 @@ namespace On.Menu
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuIllustration.CrossfadeType.hook_ctor>(typeof(global::Menu.MenuIllustration.CrossfadeType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                             typeof(string),
                                 typeof(bool)
-                    }, null), (System.Delegate)value);
+                    }, null), value);
                 }
                 // Uses the same lookup as add so the same endpoint is found when unhooking.
                 remove
@@ -50,7 +50,7 @@ namespace On.Menu
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuIllustration.CrossfadeType.hook_ctor>(typeof(global::Menu.MenuIllustration.CrossfadeType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                             typeof(string),
                                 typeof(bool)
-                    }, null), (System.Delegate)value);
+                    }, null), value);
                 }
             }
         }

@@ -84,7 +84,7 @@ namespace On.Menu
                             typeof(UnityEngine.Vector2),
                             typeof(bool),
                             typeof(bool)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             // Lookup must stay identical to add so the same constructor is unhooked.
             remove
@@ -97,7 +97,7 @@ namespace On.Menu
                             typeof(UnityEngine.Vector2),
                             typeof(bool),
                             typeof(bool)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -109,12 +109,12 @@ namespace On.Menu
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuIllustration.hook_Update>(typeof(global::Menu.MenuIllustration).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuIllustration.hook_Update>(typeof(global::Menu.MenuIllustration).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -127,13 +127,13 @@ namespace On.Menu
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuIllustration.hook_GrafUpdate>(typeof(global::Menu.MenuIllustration).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuIllustration.hook_GrafUpdate>(typeof(global::Menu.MenuIllustration).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -145,12 +145,12 @@ namespace On.Menu
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuIllustration.hook_RemoveSprites>(typeof(global::Menu.MenuIllustration).GetMethod("RemoveSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuIllustration.hook_RemoveSprites>(typeof(global::Menu.MenuIllustration).GetMethod("RemoveSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -163,12 +163,12 @@ namespace On.Menu
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuIllustration.hook_LoadFile>(typeof(global::Menu.MenuIllustration).GetMethod("LoadFile", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuIllustration.hook_LoadFile>(typeof(global::Menu.MenuIllustration).GetMethod("LoadFile", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -183,13 +183,13 @@ namespace On.Menu
                 // LoadFile event.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuIllustration.hook_LoadFile_string>(typeof(global::Menu.MenuIllustration).GetMethod("LoadFile", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(string)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuIllustration.hook_LoadFile_string>(typeof(global::Menu.MenuIllustration).GetMethod("LoadFile", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(string)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
     }

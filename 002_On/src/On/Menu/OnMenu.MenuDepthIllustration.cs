@@ -65,7 +65,7 @@ namespace On.Menu
                             typeof(UnityEngine.Vector2),
                             typeof(float),
                             typeof(global::Menu.MenuDepthIllustration.MenuShader)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             // Must resolve to the same constructor as add, otherwise Remove targets an endpoint
             // that never held this hook.
@@ -79,7 +79,7 @@ namespace On.Menu
                             typeof(UnityEngine.Vector2),
                             typeof(float),
                             typeof(global::Menu.MenuDepthIllustration.MenuShader)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -94,14 +94,14 @@ namespace On.Menu
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuDepthIllustration.hook_DepthAtPosition>(typeof(global::Menu.MenuDepthIllustration).GetMethod("DepthAtPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(UnityEngine.Vector2),
                             typeof(bool)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuDepthIllustration.hook_DepthAtPosition>(typeof(global::Menu.MenuDepthIllustration).GetMethod("DepthAtPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(UnityEngine.Vector2),
                             typeof(bool)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
         
@@ -115,13 +115,13 @@ namespace On.Menu
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MenuDepthIllustration.hook_GrafUpdate>(typeof(global::Menu.MenuDepthIllustration).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MenuDepthIllustration.hook_GrafUpdate>(typeof(global::Menu.MenuDepthIllustration).GetMethod("GrafUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{
                         typeof(float)
-                }, null), (System.Delegate)value);
+                }, null), value);
             }
         }
     }

@@ -22,8 +22,8 @@ namespace On.Menu
             // The constructor is matched by its three parameter types. Removing a handler resolves
             // the same constructor again, so add and remove must keep identical type lists or the
             // handler cannot be found for removal.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), value);
         }
 
         /// <summary>
@@ -32,8 +32,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_IconReleased IconReleased
         {
-            add => HookEndpointManager.Add<hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), value);
+            remove => HookEndpointManager.Remove<hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), value);
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_Bump Bump
         {
-            add => HookEndpointManager.Add<hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_GrafUpdate GrafUpdate
         {
-            add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -130,34 +130,34 @@ namespace IL.Menu
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_ctor>(typeof(global::Menu.TrashBin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject), typeof(global::Menu.SandboxEditorSelector) }, null), value);
         }
 
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_Update>(typeof(global::Menu.TrashBin).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event ILContext.Manipulator IconReleased
         {
             // The IL manipulator is handed the method body. Adding or removing it triggers the
             // target to be rebuilt with every manipulator still registered.
-            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_IconReleased>(typeof(global::Menu.TrashBin).GetMethod("IconReleased", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::ArenaBehaviors.SandboxEditor.PlacedIcon) }, null), value);
         }
 
         public static event ILContext.Manipulator Bump
         {
-            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_Bump>(typeof(global::Menu.TrashBin).GetMethod("Bump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event ILContext.Manipulator GrafUpdate
         {
-            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.Menu.TrashBin.hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Menu.TrashBin.hook_GrafUpdate>(typeof(global::Menu.TrashBin).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
         }
     }
 

@@ -29,8 +29,8 @@ public static class PlayerResultMenu
     {
         // The float parameter type picks this overload; if the method's signature changes,
         // GetMethod returns null and the hook cannot attach.
-        add => HookEndpointManager.Add<hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), value);
+        remove => HookEndpointManager.Remove<hook_AllBoxesInPlaceFac>(typeof(global::Menu.PlayerResultMenu).GetMethod("AllBoxesInPlaceFac", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(float) }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -42,8 +42,8 @@ public static class PlayerResultMenu
     /// </summary>
     public static event hook_PlaySingleSound PlaySingleSound
     {
-        add => HookEndpointManager.Add<hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), value);
+        remove => HookEndpointManager.Remove<hook_PlaySingleSound>(typeof(global::Menu.PlayerResultMenu).GetMethod("PlaySingleSound", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::SoundID) }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -58,8 +58,8 @@ public static class PlayerResultMenu
     {
         // The parameter types and their order must match the constructor exactly, including the
         // generic List of ArenaPlayer.
-        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.PlayerResultMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::ProcessManager), typeof(global::ArenaSitting), typeof(List<global::ArenaSitting.ArenaPlayer>), typeof(global::ProcessManager.ProcessID) }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -72,7 +72,7 @@ public static class PlayerResultMenu
     public static event hook_Update Update
     {
         // An empty type array selects only the parameterless Update overload.
-        add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.PlayerResultMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0] { }, null), value);
     }
 }

@@ -20,8 +20,8 @@ namespace On.Menu
         {
             // The constructor is matched on ProcessManager, RainWorldGame and SandboxOverlayOwner.
             // A change to any of these types in the game makes the lookup return null.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.SandboxOverlay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ProcessManager), typeof(global::RainWorldGame), typeof(global::SandboxOverlayOwner) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.SandboxOverlay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ProcessManager), typeof(global::RainWorldGame), typeof(global::SandboxOverlayOwner) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.SandboxOverlay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ProcessManager), typeof(global::RainWorldGame), typeof(global::SandboxOverlayOwner) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.SandboxOverlay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ProcessManager), typeof(global::RainWorldGame), typeof(global::SandboxOverlayOwner) }, null), value);
         }
 
         /// <summary>
@@ -30,20 +30,20 @@ namespace On.Menu
         /// </summary>
         public static event hook_Initiate Initiate
         {
-            add => HookEndpointManager.Add<hook_Initiate>(typeof(global::Menu.SandboxOverlay).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_Initiate>(typeof(global::Menu.SandboxOverlay).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_Initiate>(typeof(global::Menu.SandboxOverlay).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Initiate>(typeof(global::Menu.SandboxOverlay).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
 
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.SandboxOverlay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.SandboxOverlay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.SandboxOverlay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.SandboxOverlay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_GrafUpdate GrafUpdate
         {
-            add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.SandboxOverlay).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.SandboxOverlay).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::Menu.SandboxOverlay).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::Menu.SandboxOverlay).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace On.Menu
         /// </summary>
         public static event hook_ShutDownProcess ShutDownProcess
         {
-            add => HookEndpointManager.Add<hook_ShutDownProcess>(typeof(global::Menu.SandboxOverlay).GetMethod("ShutDownProcess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ShutDownProcess>(typeof(global::Menu.SandboxOverlay).GetMethod("ShutDownProcess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ShutDownProcess>(typeof(global::Menu.SandboxOverlay).GetMethod("ShutDownProcess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_ShutDownProcess>(typeof(global::Menu.SandboxOverlay).GetMethod("ShutDownProcess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -100,14 +100,14 @@ namespace On.Menu
             {
                 // The dragger constructor is matched on Menu and MenuObject only, so it differs
                 // from TrashBin's three-argument constructor hook.
-                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Menu.Menu), typeof(global::Menu.MenuObject) }, null), value);
             }
 
             public static event hook_Update Update
             {
-                add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Update>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.SandboxOverlay.MouseDragger).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -34,10 +34,10 @@ namespace On.MoreSlugcats
             // World). If that list changes on ElectricSpear, the lookup returns null and the hook
             // cannot be attached. Instance binding is required because constructors are never
             // static here.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ElectricSpear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::AbstractPhysicalObject), typeof(global::World) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ElectricSpear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::AbstractPhysicalObject), typeof(global::World) }, null), value);
             // Removal repeats the same lookup so it resolves to the same constructor as the add.
             // Both lookups must stay identical, or a handler added here could not be taken off.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ElectricSpear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::AbstractPhysicalObject), typeof(global::World) }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ElectricSpear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::AbstractPhysicalObject), typeof(global::World) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -51,10 +51,10 @@ namespace On.MoreSlugcats
             // The type array selects the Update overload taking a single bool. Without it,
             // GetMethod could match several Update overloads across the weapon hierarchy and throw
             // an ambiguity error.
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), value);
             // This must mirror the add lookup exactly, so the handler detaches from the same
             // method it was attached to.
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -67,8 +67,8 @@ namespace On.MoreSlugcats
         {
             // Type.EmptyTypes limits the match to the parameterless Spark. Passing null instead
             // would match any overload and could become ambiguous.
-            add => HookEndpointManager.Add<hook_Spark>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Spark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Spark>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Spark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Spark>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Spark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_Spark>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Spark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -80,8 +80,8 @@ namespace On.MoreSlugcats
         public static event hook_Zap Zap
         {
             // Zap is a separate routine from Spark. Each needs its own subscription.
-            add => HookEndpointManager.Add<hook_Zap>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Zap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Zap>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Zap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Zap>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Zap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_Zap>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Zap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -94,8 +94,8 @@ namespace On.MoreSlugcats
         {
             // Electrocute is matched on PhysicalObject. Its hook delegate must keep that parameter
             // type, because the detour is built against the resolved signature.
-            add => HookEndpointManager.Add<hook_Electrocute>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Electrocute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::PhysicalObject) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Electrocute>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Electrocute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::PhysicalObject) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Electrocute>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Electrocute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::PhysicalObject) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Electrocute>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Electrocute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::PhysicalObject) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -108,8 +108,8 @@ namespace On.MoreSlugcats
         {
             // The order matters: Vector2, Vector2, float must follow the parameter order of
             // WeaponDeflect.
-            add => HookEndpointManager.Add<hook_WeaponDeflect>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("WeaponDeflect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_WeaponDeflect>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("WeaponDeflect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_WeaponDeflect>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("WeaponDeflect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_WeaponDeflect>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("WeaponDeflect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -122,8 +122,8 @@ namespace On.MoreSlugcats
         {
             // Weapon.Mode is the base weapon's mode type. The match uses it exactly, so a hook
             // sees every mode change made on this spear.
-            add => HookEndpointManager.Add<hook_ChangeMode>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Weapon.Mode) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ChangeMode>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Weapon.Mode) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ChangeMode>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Weapon.Mode) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ChangeMode>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Weapon.Mode) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -136,8 +136,8 @@ namespace On.MoreSlugcats
         {
             // The Vector2? entry must stay nullable. typeof(Vector2) would not match the Thrown
             // parameter, and the lookup would find nothing.
-            add => HookEndpointManager.Add<hook_Thrown>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[6] { typeof(global::Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Thrown>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[6] { typeof(global::Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Thrown>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[6] { typeof(global::Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Thrown>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[6] { typeof(global::Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -150,8 +150,8 @@ namespace On.MoreSlugcats
         {
             // PhysicalObject.Appendage is the nested Appendage type. The three types must match
             // HitSomethingWithoutStopping's parameters in order.
-            add => HookEndpointManager.Add<hook_HitSomethingWithoutStopping>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::PhysicalObject), typeof(global::BodyChunk), typeof(global::PhysicalObject.Appendage) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_HitSomethingWithoutStopping>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::PhysicalObject), typeof(global::BodyChunk), typeof(global::PhysicalObject.Appendage) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_HitSomethingWithoutStopping>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::PhysicalObject), typeof(global::BodyChunk), typeof(global::PhysicalObject.Appendage) }, null), value);
+            remove => HookEndpointManager.Remove<hook_HitSomethingWithoutStopping>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::PhysicalObject), typeof(global::BodyChunk), typeof(global::PhysicalObject.Appendage) }, null), value);
         }
 
         /// <summary>
@@ -168,8 +168,8 @@ namespace On.MoreSlugcats
         {
             // The percent argument is passed through unchanged. Any range check belongs to the
             // original routine, not to this hook.
-            add => HookEndpointManager.Add<hook_PointAlongSpear>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("PointAlongSpear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(float) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_PointAlongSpear>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("PointAlongSpear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(float) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_PointAlongSpear>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("PointAlongSpear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_PointAlongSpear>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("PointAlongSpear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(float) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -182,8 +182,8 @@ namespace On.MoreSlugcats
         {
             // The lookup matches ResetFluxSpeed by its single int parameter. That index reaches
             // the original unchanged when orig is called.
-            add => HookEndpointManager.Add<hook_ResetFluxSpeed>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ResetFluxSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ResetFluxSpeed>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ResetFluxSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ResetFluxSpeed>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ResetFluxSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ResetFluxSpeed>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ResetFluxSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -196,8 +196,8 @@ namespace On.MoreSlugcats
         {
             // Sprite hooks run inside the drawing pass. A handler that skips orig here leaves the
             // sprite leaser without the sprites the later draw hooks expect.
-            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -210,8 +210,8 @@ namespace On.MoreSlugcats
         {
             // This lookup matches the four drawing parameters in order. The timeStacker and camPos
             // values reach the original only if orig is called.
-            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -224,8 +224,8 @@ namespace On.MoreSlugcats
         {
             // The palette hook has the same ownership as the other sprite hooks. Skipping orig
             // leaves the spear's colours unset by the original routine.
-            add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -238,8 +238,8 @@ namespace On.MoreSlugcats
         {
             // The parameter name newContatiner follows the original method. Only the types take
             // part in the match, so the name has no effect on it.
-            add => HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            remove => HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -252,8 +252,8 @@ namespace On.MoreSlugcats
         {
             // ShortCircuit and ExplosiveShortCircuit are separate parameterless routines. Hooking
             // one does not intercept the other.
-            add => HookEndpointManager.Add<hook_ShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_ShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -269,8 +269,8 @@ namespace On.MoreSlugcats
         public static event hook_ZapperAttachPos ZapperAttachPos
         {
             // The float and int types must appear in this order to match ZapperAttachPos.
-            add => HookEndpointManager.Add<hook_ZapperAttachPos>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ZapperAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(float), typeof(int) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ZapperAttachPos>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ZapperAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(float), typeof(int) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ZapperAttachPos>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ZapperAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(float), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ZapperAttachPos>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ZapperAttachPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2] { typeof(float), typeof(int) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -283,8 +283,8 @@ namespace On.MoreSlugcats
         {
             // This lookup is matched by name with no parameters. It resolves independently of
             // ShortCircuit.
-            add => HookEndpointManager.Add<hook_ExplosiveShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ExplosiveShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ExplosiveShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ExplosiveShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ExplosiveShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ExplosiveShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_ExplosiveShortCircuit>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("ExplosiveShortCircuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -297,8 +297,8 @@ namespace On.MoreSlugcats
         {
             // Recharge is resolved each time a handler is added or removed. The reflection cost is
             // paid per subscription, not per call.
-            add => HookEndpointManager.Add<hook_Recharge>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Recharge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Recharge>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Recharge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Recharge>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Recharge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_Recharge>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("Recharge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -315,8 +315,8 @@ namespace On.MoreSlugcats
         {
             // The lookup matches on Creature, not PhysicalObject, unlike Electrocute. The
             // parameter type must stay Creature, or this lookup fails.
-            add => HookEndpointManager.Add<hook_CheckElectricCreature>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("CheckElectricCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Creature) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_CheckElectricCreature>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("CheckElectricCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Creature) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_CheckElectricCreature>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("CheckElectricCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Creature) }, null), value);
+            remove => HookEndpointManager.Remove<hook_CheckElectricCreature>(typeof(global::MoreSlugcats.ElectricSpear).GetMethod("CheckElectricCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1] { typeof(global::Creature) }, null), value);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace On.MoreSlugcats
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -56,7 +56,7 @@ namespace On.MoreSlugcats
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
         public static event global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites InitiateSprites
@@ -69,7 +69,7 @@ namespace On.MoreSlugcats
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -77,7 +77,7 @@ namespace On.MoreSlugcats
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
         public static event global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites DrawSprites
@@ -92,7 +92,7 @@ namespace On.MoreSlugcats
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -102,7 +102,7 @@ namespace On.MoreSlugcats
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
         public static event global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh UpdateMesh
@@ -116,7 +116,7 @@ namespace On.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
@@ -127,7 +127,7 @@ namespace On.MoreSlugcats
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), (global::System.Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
     }

@@ -32,11 +32,11 @@ namespace On.MoreSlugcats
 			add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.OracleBotResync).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.OracleBotResync).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::Oracle)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -51,11 +51,11 @@ namespace On.MoreSlugcats
 			add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -75,12 +75,12 @@ namespace On.MoreSlugcats
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -103,14 +103,14 @@ namespace On.MoreSlugcats
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 			remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.OracleBotResync).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 			{
 				typeof(global::RoomCamera.SpriteLeaser),
 				typeof(global::RoomCamera),
 				typeof(float),
 				typeof(Vector2)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -135,12 +135,12 @@ namespace On.MoreSlugcats
 				{
 					typeof(global::MoreSlugcats.OracleBotResync),
 					typeof(Vector2)
-				}, null), (Delegate)value);
+				}, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.OracleBotResync.Connection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::MoreSlugcats.OracleBotResync),
 					typeof(Vector2)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 	}

@@ -39,7 +39,7 @@ public static class StowawayBugGraphics
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]
       {
         typeof (global::PhysicalObject)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
         // Removal looks the constructor up again and hands the same delegate back to
         // HookEndpointManager, so a handler is detached only when the very delegate instance given
         // to add is passed here; a new lambda with the same body does not match.
@@ -47,7 +47,7 @@ public static class StowawayBugGraphics
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]
       {
         typeof (global::PhysicalObject)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -83,13 +83,13 @@ public static class StowawayBugGraphics
         {
           typeof (global::MoreSlugcats.StowawayBugGraphics),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::MoreSlugcats.StowawayBugGraphics),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -107,9 +107,9 @@ public static class StowawayBugGraphics
         /// </summary>
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_Update Update {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -139,13 +139,13 @@ public static class StowawayBugGraphics
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OneDimensionalTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OneDimensionalTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -171,13 +171,13 @@ public static class StowawayBugGraphics
         {
           typeof (Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -203,13 +203,13 @@ public static class StowawayBugGraphics
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubeDir>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubeDir", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -240,14 +240,14 @@ public static class StowawayBugGraphics
           typeof (int),
           typeof (Vector2),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_MoveSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("MoveSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (int),
           typeof (Vector2),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -280,14 +280,14 @@ public static class StowawayBugGraphics
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ public static class StowawayBugGraphics
           typeof (global::RoomCamera),
           typeof (float),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
             remove =>
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("DrawSprite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
@@ -330,7 +330,7 @@ public static class StowawayBugGraphics
           typeof (global::RoomCamera),
           typeof (float),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
         }
     }
 
@@ -352,9 +352,9 @@ public static class StowawayBugGraphics
     /// </summary>
     public static event StowawayBugGraphics.hook_Update Update {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -379,13 +379,13 @@ public static class StowawayBugGraphics
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -417,7 +417,7 @@ public static class StowawayBugGraphics
         typeof (global::RoomCamera),
         typeof (float),
         typeof (Vector2)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_DrawSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4]
       {
@@ -425,7 +425,7 @@ public static class StowawayBugGraphics
         typeof (global::RoomCamera),
         typeof (float),
         typeof (Vector2)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -454,14 +454,14 @@ public static class StowawayBugGraphics
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::RoomPalette)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ApplyPalette>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::RoomPalette)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -493,14 +493,14 @@ public static class StowawayBugGraphics
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::FContainer)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_AddToContainer>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::FContainer)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -529,13 +529,13 @@ public static class StowawayBugGraphics
       {
         typeof (global::Tracker.CreatureRepresentation),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_CreatureInterestBonus>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("CreatureInterestBonus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
       {
         typeof (global::Tracker.CreatureRepresentation),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -553,9 +553,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_ForcedLookCreature ForcedLookCreature {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -572,9 +572,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_LookAtNothing LookAtNothing {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -600,13 +600,13 @@ public static class StowawayBugGraphics
       {
         typeof (float),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_RadOfSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("RadOfSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
       {
         typeof (float),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+      }, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -624,9 +624,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_SpritesTotal_singlehead SpritesTotal_singlehead {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -643,9 +643,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_Reset Reset {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -662,9 +662,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_Bite Bite {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -685,8 +685,8 @@ public static class StowawayBugGraphics
     /// </summary>
     public static event StowawayBugGraphics.hook_KillerBite KillerBite {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
     }
 }

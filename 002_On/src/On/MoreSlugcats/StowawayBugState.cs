@@ -17,13 +17,13 @@ namespace On.MoreSlugcats {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             // Removal must resolve the same MethodBase as the add, so the flags and parameter
             // types here have to stay identical to the ones in the add accessor.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
         /// <summary>
         /// The lookup uses the name and a single int parameter, which is what lets it match even if
@@ -34,11 +34,11 @@ namespace On.MoreSlugcats {
             add => HookEndpointManager.Add<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             remove => HookEndpointManager.Remove<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
         /// <summary>
         /// StartDigestion takes an int cycle time and returns nothing, so a hook can replace the
@@ -48,11 +48,11 @@ namespace On.MoreSlugcats {
             add => HookEndpointManager.Add<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             remove => HookEndpointManager.Remove<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
         /// <summary>
         /// CurrentlyDigesting returns a bool, so a hook can change the result by returning its own
@@ -62,11 +62,11 @@ namespace On.MoreSlugcats {
             add => HookEndpointManager.Add<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
             remove => HookEndpointManager.Remove<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, (global::System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
         }
         /// <summary>
         /// The orig delegates give a hook the original body to call. Each one takes the instance as

@@ -36,14 +36,14 @@ namespace On.RWCustom
 			{
 				// GetConstructor needs this exact four-int parameter list. If the game's signature
 				// changes, the lookup gives null and the subscription cannot bind to any method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 			}
 			remove
 			{
 				// Removal must resolve the same constructor and get the same delegate instance
 				// that was added. A fresh lambda with identical code does not match, so the
 				// handler stays attached.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_ctor>(typeof(global::RWCustom.IntRect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 			}
 		}
 
@@ -61,11 +61,11 @@ namespace On.RWCustom
 			{
 				// The add and remove lookups must stay identical. Otherwise an unsubscribe targets
 				// a different method, or null, and the detour is never removed.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_ToFloatRect>(typeof(global::RWCustom.IntRect).GetMethod("ToFloatRect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -81,11 +81,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_MakeFromIntVector2>(typeof(global::RWCustom.IntRect).GetMethod("MakeFromIntVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 
@@ -101,11 +101,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_ExpandToInclude>(typeof(global::RWCustom.IntRect).GetMethod("ExpandToInclude", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 
@@ -121,11 +121,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntRect.hook_Grow>(typeof(global::RWCustom.IntRect).GetMethod("Grow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
 		}
 	}

@@ -25,11 +25,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ctor>(typeof(global::RWCustom.IntVector2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ctor>(typeof(global::RWCustom.IntVector2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ctor>(typeof(global::RWCustom.IntVector2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ctor>(typeof(global::RWCustom.IntVector2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 			}
 		}
 
@@ -49,11 +49,11 @@ namespace On.RWCustom
 				// The Type array containing typeof(object) is what picks this overload. Without
 				// the parameter types, GetMethod would find two Equals candidates and could not
 				// choose between them.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_Equals_object>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(object) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_Equals_object>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_Equals_object>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(object) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_Equals_object>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 		}
 
@@ -71,11 +71,11 @@ namespace On.RWCustom
 			{
 				// The IntVector2 parameter type separates this lookup from the Equals(object) one
 				// above. The add and remove calls must use the same array.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_Equals_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_Equals_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_Equals_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_Equals_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 
@@ -94,11 +94,11 @@ namespace On.RWCustom
 			{
 				// The empty parameter list and Instance flags select the type's own parameterless
 				// GetHashCode.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_GetHashCode>(typeof(global::RWCustom.IntVector2).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_GetHashCode>(typeof(global::RWCustom.IntVector2).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_GetHashCode>(typeof(global::RWCustom.IntVector2).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_GetHashCode>(typeof(global::RWCustom.IntVector2).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -118,11 +118,11 @@ namespace On.RWCustom
 				// Static flags together with one IntVector2 parameter resolve the static overload.
 				// Instance flags with an empty parameter list further down resolve the instance
 				// one.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ToVector2_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ToVector2_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ToVector2_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ToVector2_IntVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 
@@ -138,11 +138,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ClampAtOne>(typeof(global::RWCustom.IntVector2).GetMethod("ClampAtOne", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ClampAtOne>(typeof(global::RWCustom.IntVector2).GetMethod("ClampAtOne", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ClampAtOne>(typeof(global::RWCustom.IntVector2).GetMethod("ClampAtOne", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ClampAtOne>(typeof(global::RWCustom.IntVector2).GetMethod("ClampAtOne", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 
@@ -160,11 +160,11 @@ namespace On.RWCustom
 			{
 				// The five-element Type array must list IntVector2 first and then four ints, in
 				// the declared order, or the lookup fails.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_RectClamp>(typeof(global::RWCustom.IntVector2).GetMethod("RectClamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2), typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_RectClamp>(typeof(global::RWCustom.IntVector2).GetMethod("RectClamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_RectClamp>(typeof(global::RWCustom.IntVector2).GetMethod("RectClamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2), typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_RectClamp>(typeof(global::RWCustom.IntVector2).GetMethod("RectClamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 			}
 		}
 
@@ -180,11 +180,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ToVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ToVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ToVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ToVector2>(typeof(global::RWCustom.IntVector2).GetMethod("ToVector2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -200,11 +200,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_FromVector2>(typeof(global::RWCustom.IntVector2).GetMethod("FromVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_FromVector2>(typeof(global::RWCustom.IntVector2).GetMethod("FromVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_FromVector2>(typeof(global::RWCustom.IntVector2).GetMethod("FromVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_FromVector2>(typeof(global::RWCustom.IntVector2).GetMethod("FromVector2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
 			}
 		}
 
@@ -220,11 +220,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_FloatDist>(typeof(global::RWCustom.IntVector2).GetMethod("FloatDist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_FloatDist>(typeof(global::RWCustom.IntVector2).GetMethod("FloatDist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_FloatDist>(typeof(global::RWCustom.IntVector2).GetMethod("FloatDist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_FloatDist>(typeof(global::RWCustom.IntVector2).GetMethod("FloatDist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 
@@ -240,11 +240,11 @@ namespace On.RWCustom
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ToString>(typeof(global::RWCustom.IntVector2).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.RWCustom.IntVector2.hook_ToString>(typeof(global::RWCustom.IntVector2).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ToString>(typeof(global::RWCustom.IntVector2).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RWCustom.IntVector2.hook_ToString>(typeof(global::RWCustom.IntVector2).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
 			}
 		}
 	}

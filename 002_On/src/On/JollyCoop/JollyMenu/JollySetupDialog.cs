@@ -39,7 +39,7 @@ namespace On.JollyCoop.JollyMenu
                     typeof(global::SlugcatStats.Name),
                     typeof(global::ProcessManager),
                     typeof(UnityEngine.Vector2)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             // Removal must pass the same delegate instance that was added. A lambda written a
             // second time is a different instance and will not match, so the original handler
@@ -53,7 +53,7 @@ namespace On.JollyCoop.JollyMenu
                     typeof(global::SlugcatStats.Name),
                     typeof(global::ProcessManager),
                     typeof(UnityEngine.Vector2)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -80,14 +80,14 @@ namespace On.JollyCoop.JollyMenu
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_AddCancelButton>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("AddCancelButton", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(UnityEngine.Vector2)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_AddCancelButton>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("AddCancelButton", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(UnityEngine.Vector2)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -109,13 +109,13 @@ namespace On.JollyCoop.JollyMenu
                 // a wildcard that matches every overload.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_PlayDialogCloseSound>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("PlayDialogCloseSound", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_PlayDialogCloseSound>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("PlayDialogCloseSound", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -145,7 +145,7 @@ namespace On.JollyCoop.JollyMenu
                 {
                     typeof(global::Menu.MenuObject),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
@@ -153,7 +153,7 @@ namespace On.JollyCoop.JollyMenu
                 {
                     typeof(global::Menu.MenuObject),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -173,13 +173,13 @@ namespace On.JollyCoop.JollyMenu
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_RequestInputMenu>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("RequestInputMenu", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_RequestInputMenu>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("RequestInputMenu", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -203,13 +203,13 @@ namespace On.JollyCoop.JollyMenu
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_Update>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_Update>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -228,13 +228,13 @@ namespace On.JollyCoop.JollyMenu
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_RequestClose>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("RequestClose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_RequestClose>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("RequestClose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -255,14 +255,14 @@ namespace On.JollyCoop.JollyMenu
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_GrafUpdate>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_GrafUpdate>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -282,13 +282,13 @@ namespace On.JollyCoop.JollyMenu
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_ShutDownProcess>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_ShutDownProcess>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("ShutDownProcess", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -313,14 +313,14 @@ namespace On.JollyCoop.JollyMenu
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_GetFileIndex>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("GetFileIndex", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::SlugcatStats.Name)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_GetFileIndex>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("GetFileIndex", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::SlugcatStats.Name)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -345,14 +345,14 @@ namespace On.JollyCoop.JollyMenu
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_JollyOptions>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("JollyOptions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_JollyOptions>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("JollyOptions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -374,13 +374,13 @@ namespace On.JollyCoop.JollyMenu
                 // makes it run twice per call, and it must be removed twice to detach it fully.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.JollyCoop.JollyMenu.JollySetupDialog.hook_UpdateInfoText>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("UpdateInfoText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.JollyCoop.JollyMenu.JollySetupDialog.hook_UpdateInfoText>(typeof(global::JollyCoop.JollyMenu.JollySetupDialog).GetMethod("UpdateInfoText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }

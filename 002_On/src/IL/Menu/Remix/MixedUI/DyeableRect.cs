@@ -27,7 +27,7 @@ namespace IL.Menu.Remix.MixedUI
                 typeof (Vector2),
                 typeof (Vector2),
                 typeof (bool)
-            }, null), (Delegate) value);
+            }, null), value);
             // Removal has to repeat the identical lookup so it resolves to the same constructor
             // the manipulator was attached to.
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
@@ -36,7 +36,7 @@ namespace IL.Menu.Remix.MixedUI
                 typeof (Vector2),
                 typeof (Vector2),
                 typeof (bool)
-            }, null), (Delegate) value);
+            }, null), value);
         }
 
         /// <summary>
@@ -48,11 +48,11 @@ namespace IL.Menu.Remix.MixedUI
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
         }
 
         public static event ILContext.Manipulator CornerSprite
@@ -60,11 +60,11 @@ namespace IL.Menu.Remix.MixedUI
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("CornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
         }
 
         public static event ILContext.Manipulator FillSideSprite
@@ -72,11 +72,11 @@ namespace IL.Menu.Remix.MixedUI
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillSideSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
         }
 
         public static event ILContext.Manipulator FillCornerSprite
@@ -84,11 +84,11 @@ namespace IL.Menu.Remix.MixedUI
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("FillCornerSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (int)
-            }, null), (Delegate) value);
+            }, null), value);
         }
 
         /// <summary>
@@ -98,9 +98,9 @@ namespace IL.Menu.Remix.MixedUI
         public static event ILContext.Manipulator Update
         {
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
-                .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
-                .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                .GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -110,10 +110,10 @@ namespace IL.Menu.Remix.MixedUI
         {
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
-                (Delegate) value);
+                value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod("SideSprites",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
-                (Delegate) value);
+                value);
         }
 
         /// <summary>
@@ -123,9 +123,9 @@ namespace IL.Menu.Remix.MixedUI
         public static event ILContext.Manipulator GrafUpdate
         {
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod(nameof(GrafUpdate),
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(float)}, null), (Delegate) value);
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(float)}, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect).GetMethod(nameof(GrafUpdate),
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(float)}, null), (Delegate) value);
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(float)}, null), value);
         }
 
         /// <summary>
@@ -134,17 +134,17 @@ namespace IL.Menu.Remix.MixedUI
         public static event ILContext.Manipulator Hide
         {
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
-                .GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                .GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
-                .GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                .GetMethod("Hide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         public static event ILContext.Manipulator Show
         {
             add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
-                .GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                .GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.DyeableRect)
-                .GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                .GetMethod("Show", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }

@@ -17,12 +17,12 @@ namespace IL.Menu.Remix.MixedUI
 			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
 			{
 				typeof(Enum)
-			}, null), (Delegate)value);
+			}, null), value);
 			
 			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
 			{
 				typeof(Enum)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 }

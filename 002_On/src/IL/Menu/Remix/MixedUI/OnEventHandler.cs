@@ -20,13 +20,13 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				typeof(object),
 				typeof(IntPtr)
-			}, null), (Delegate)value);
+			}, null), value);
 			
 			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -34,8 +34,8 @@ namespace IL.Menu.Remix.MixedUI
 		/// </summary>
 		public static event ILContext.Manipulator Invoke
 		{
-			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -48,13 +48,13 @@ namespace IL.Menu.Remix.MixedUI
 			{
 				typeof(AsyncCallback),
 				typeof(object)
-			}, null), (Delegate)value);
+			}, null), value);
 			
 			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(AsyncCallback),
 				typeof(object)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -65,12 +65,12 @@ namespace IL.Menu.Remix.MixedUI
 			add => HookEndpointManager.Modify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
-			}, null), (Delegate)value);
+			}, null), value);
 			
 			remove => HookEndpointManager.Unmodify(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 }

@@ -17,10 +17,10 @@ namespace IL.Menu.Remix.MixedUI
         {
             // The constructor is found by exact parameter list, so only the Vector2 overload is
             // patched; the float pair overload is a separate method and needs its own event.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_Vector2>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_Vector2>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
             // Removal must pass the same delegate instance that was added, because Unmodify looks
             // the manipulator up by delegate against the same reflected constructor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_Vector2>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), (System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_Vector2>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value);
         }
 
         /// <summary>
@@ -29,8 +29,8 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator ctor_float_float
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_float_float>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_float_float>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_float_float>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_ctor_float_float>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator DisplayDescription
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("DisplayDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator NonMouseSetHeld
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("NonMouseSetHeld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator GrafUpdate
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("GrafUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace IL.Menu.Remix.MixedUI
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpRadioButton.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpRadioButton.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }

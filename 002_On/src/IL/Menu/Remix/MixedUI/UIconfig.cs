@@ -24,7 +24,7 @@ namespace IL.Menu.Remix.MixedUI
             typeof(Vector2),
             typeof(Vector2)
           }, (ParameterModifier[])null),
-        (Delegate)value);
+        value);
       // The remove side must resolve the same MethodBase and pass the same delegate instance that
       // was added. Otherwise the manipulator registered for this constructor is not the one being
       // withdrawn.
@@ -38,7 +38,7 @@ namespace IL.Menu.Remix.MixedUI
             typeof(Vector2),
             typeof(Vector2)
           }, (ParameterModifier[])null),
-        (Delegate)value);
+        value);
     }
 
     /// <summary>
@@ -57,7 +57,7 @@ namespace IL.Menu.Remix.MixedUI
             typeof(Vector2),
             typeof(float)
           }, (ParameterModifier[])null),
-        (Delegate)value);
+        value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_float>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
@@ -68,7 +68,7 @@ namespace IL.Menu.Remix.MixedUI
             typeof(Vector2),
             typeof(float)
           }, (ParameterModifier[])null),
-        (Delegate)value);
+        value);
     }
 
     /// <summary>
@@ -83,12 +83,12 @@ namespace IL.Menu.Remix.MixedUI
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Reset", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Reset>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Reset", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -102,13 +102,13 @@ namespace IL.Menu.Remix.MixedUI
           "ForceValue", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[1] { typeof(string) }, (ParameterModifier[])null),
-        (Delegate)value);
+        value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ForceValue>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ForceValue", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null,
           new Type[1] { typeof(string) }, (ParameterModifier[])null),
-        (Delegate)value);
+        value);
     }
 
     public static event ILContext.Manipulator ShowConfig
@@ -117,12 +117,12 @@ namespace IL.Menu.Remix.MixedUI
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ShowConfig", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ShowConfig>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ShowConfig", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -136,14 +136,14 @@ namespace IL.Menu.Remix.MixedUI
           BindingFlags.Instance, (Binder)null, new Type[1]
           {
             typeof(string)
-          }, (ParameterModifier[])null), (Delegate)value);
+          }, (ParameterModifier[])null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyFromClipboard>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyFromClipboard", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[1]
           {
             typeof(string)
-          }, (ParameterModifier[])null), (Delegate)value);
+          }, (ParameterModifier[])null), value);
     }
 
     public static event ILContext.Manipulator CopyToClipboard
@@ -152,12 +152,12 @@ namespace IL.Menu.Remix.MixedUI
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyToClipboard", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyToClipboard>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyToClipboard", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
     }
 
     public static event ILContext.Manipulator Deactivate
@@ -166,12 +166,12 @@ namespace IL.Menu.Remix.MixedUI
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Deactivate", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Deactivate>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Deactivate", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
     }
 
     public static event ILContext.Manipulator Unload
@@ -180,12 +180,12 @@ namespace IL.Menu.Remix.MixedUI
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Unload", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Unload>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Unload", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -201,12 +201,12 @@ namespace IL.Menu.Remix.MixedUI
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "_UndoCallChanges", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook__UndoCallChanges>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "_UndoCallChanges", BindingFlags.Public | BindingFlags.NonPublic |
           BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), (Delegate)value);
+          (ParameterModifier[])null), value);
     }
 
     /// <summary>
@@ -229,7 +229,7 @@ namespace IL.Menu.Remix.MixedUI
               {
                 typeof(global::ConfigurableBase),
                 typeof(object)
-              }, (ParameterModifier[])null), (Delegate)value);
+              }, (ParameterModifier[])null), value);
         remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.ConfigQueue.hook_ctor>(
           typeof(global::Menu.Remix.MixedUI.UIconfig.ConfigQueue)
             .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic |
@@ -237,7 +237,7 @@ namespace IL.Menu.Remix.MixedUI
               {
                 typeof(global::ConfigurableBase),
                 typeof(object)
-              }, (ParameterModifier[])null), (Delegate)value);
+              }, (ParameterModifier[])null), value);
       }
     }
   }

@@ -28,14 +28,14 @@ public static class UIelement  {
       {
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       // Removal repeats the add lookup exactly. Unmodify is given the same member and the same
       // handler delegate, so pass the same delegate instance that was added.
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// This event takes the (Vector2, float) constructor. The second type must stay float to keep
@@ -47,12 +47,12 @@ public static class UIelement  {
       {
         typeof (Vector2),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -63,21 +63,21 @@ public static class UIelement  {
     {
       // An empty Type[0] asks for the parameterless overload only. A Reset that takes arguments
       // would not match this lookup.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// Hide and Show are separate events, and each reaches only its own method.
     /// </summary>
     public static event ILContext.Manipulator Hide
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     public static event ILContext.Manipulator Show
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -86,8 +86,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator GetPos
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     public static event ILContext.Manipulator SetPos
     {
@@ -96,24 +96,24 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// MoveToBack and MoveToFront are parameterless instance methods, each with its own endpoint.
     /// </summary>
     public static event ILContext.Manipulator MoveToBack
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     public static event ILContext.Manipulator MoveToFront
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// Handlers here rewrite the method that moves one element in front of another element passed
@@ -126,11 +126,11 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// This event mirrors MoveInFrontOfElement, with the same UIelement parameter and the same
@@ -141,11 +141,11 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -153,8 +153,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Change
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -163,8 +163,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Update
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// GrafUpdate is found by its single float parameter. The type must stay float, since a double
@@ -175,11 +175,11 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// This event is the single-parameter PlaySound(SoundID) overload. The GetMethod name is
@@ -190,11 +190,11 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (SoundID)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (SoundID)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// PlaySound has two overloads, and only the four-entry type array tells this one apart from
@@ -212,22 +212,22 @@ public static class UIelement  {
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
       {
         typeof (SoundID),
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// Unload takes no parameters and is found as an instance method.
     /// </summary>
     public static event ILContext.Manipulator Unload
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// FrameMultiply is looked up with BindingFlags.Static instead of Instance. Using Instance here
@@ -238,27 +238,27 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// DisplayDescription is found as a parameterless instance method.
     /// </summary>
     public static event ILContext.Manipulator DisplayDescription
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// Freeze is found as a parameterless instance method.
     /// </summary>
     public static event ILContext.Manipulator Freeze
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
 
     /// <summary>
@@ -271,12 +271,12 @@ public static class UIelement  {
       {
         typeof (string),
         typeof (bool)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
       {
         typeof (string),
         typeof (bool)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// FLabelPlaceAtCenter is static, so both of its events search with Static.
@@ -288,13 +288,13 @@ public static class UIelement  {
         typeof (FLabel),
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
       {
         typeof (FLabel),
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// FLabelPlaceAtCenter is also overloaded. This event takes the FLabel-plus-four-floats form,
@@ -312,7 +312,7 @@ public static class UIelement  {
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[5]
       {
         typeof (FLabel),
@@ -320,7 +320,7 @@ public static class UIelement  {
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// The parameter is the nullable bool?, not bool. GetMethod matches exact types, so
@@ -331,11 +331,11 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (bool?)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (bool?)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// Deactivate and Reactivate are hooked separately. Adding a handler to one leaves the other
@@ -343,13 +343,13 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Deactivate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     public static event ILContext.Manipulator Reactivate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// The underscore-prefixed members keep their leading underscore in the GetMethod name string.
@@ -362,19 +362,19 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpScrollBox)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpScrollBox)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// This is the parameterless counterpart of _AddToScrollBox, hence the empty type array.
     /// </summary>
     public static event ILContext.Manipulator _RemoveFromScrollBox
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// _SetTab is found by its single OpTab parameter, qualified through global:: for the same
@@ -385,19 +385,19 @@ public static class UIelement  {
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpTab)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpTab)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
     /// <summary>
     /// _CenterPos is parameterless, so it matches only the overload with no arguments.
     /// </summary>
     public static event ILContext.Manipulator _CenterPos
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
     }
   }
 }

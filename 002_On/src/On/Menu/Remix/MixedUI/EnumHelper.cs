@@ -20,11 +20,11 @@ namespace On.Menu.Remix.MixedUI
             add => HookEndpointManager.Add<hook_GetEnumDesc>(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1]
             {
                 typeof (Enum)
-            }, null), (Delegate) value);
+            }, null), value);
             remove => HookEndpointManager.Remove<hook_GetEnumDesc>(typeof(global::Menu.Remix.MixedUI.EnumHelper).GetMethod("GetEnumDesc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1]
             {
                 typeof (Enum)
-            }, null), (Delegate) value);
+            }, null), value);
         }
 
         /// <summary>

@@ -15,12 +15,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LoremIpsum.hook_Generate>(typeof(global::Menu.Remix.MixedUI.LoremIpsum).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LoremIpsum.hook_Generate>(typeof(global::Menu.Remix.MixedUI.LoremIpsum).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LoremIpsum.hook_Generate>(typeof(global::Menu.Remix.MixedUI.LoremIpsum).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LoremIpsum.hook_Generate>(typeof(global::Menu.Remix.MixedUI.LoremIpsum).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
 

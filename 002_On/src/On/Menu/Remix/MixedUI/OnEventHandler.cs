@@ -23,13 +23,13 @@ namespace On.Menu.Remix.MixedUI
 			{
 				typeof(object),
 				typeof(IntPtr)
-			}, null), (Delegate)value);
+			}, null), value);
 			
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(object),
 				typeof(IntPtr)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		/// <summary>
@@ -37,8 +37,8 @@ namespace On.Menu.Remix.MixedUI
 		/// </summary>
 		public static event hook_Invoke Invoke
 		{
-			add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -50,13 +50,13 @@ namespace On.Menu.Remix.MixedUI
 			{
 				typeof(AsyncCallback),
 				typeof(object)
-			}, null), (Delegate)value);
+			}, null), value);
 			
 			remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(AsyncCallback),
 				typeof(object)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		public static event hook_EndInvoke EndInvoke
@@ -64,12 +64,12 @@ namespace On.Menu.Remix.MixedUI
 			add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
-			}, null), (Delegate)value);
+			}, null), value);
 			
 			remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Menu.Remix.MixedUI.OnEventHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 			{
 				typeof(IAsyncResult)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -26,9 +26,9 @@ namespace On.Menu.Remix.MixedUI
         {
             // Add registers a detour on the constructor taking Configurable<int>; the lookup must
             // match that parameter type exactly or subscription fails.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>) }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>) }, null), value);
             // Remove only detaches a hook if given the same delegate instance that was added.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>) }, null), (Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>) }, null), value);
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_SetButtons SetButtons
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.OpRadioButton[]) }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.OpRadioButton[]) }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.OpRadioButton[]) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.OpRadioButton[]) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -61,8 +61,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_Update Update
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_SetColorEdge SetColorEdge
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetColorEdge>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorEdge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetColorEdge>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorEdge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetColorEdge>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorEdge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetColorEdge>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorEdge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -96,8 +96,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_SetColorFill SetColorFill
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetColorFill>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorFill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetColorFill>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorFill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetColorFill>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorFill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetColorFill>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SetColorFill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_SwitchButtons SwitchButtons
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SwitchButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SwitchButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SwitchButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SwitchButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SwitchButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SwitchButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SwitchButtons>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("SwitchButtons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -130,8 +130,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_Change Change
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Change>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Change", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Change>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Change", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Change>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Change", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Change>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Change", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -145,8 +145,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_Deactivate Deactivate
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Deactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Deactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Deactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Deactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -161,8 +161,8 @@ namespace On.Menu.Remix.MixedUI
         /// </summary>
         public static event hook_Reactivate Reactivate
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Reactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Reactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Reactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup).GetMethod("Reactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -184,8 +184,8 @@ namespace On.Menu.Remix.MixedUI
             {
                 // All four parameter types must match exactly, in order, for the constructor to be
                 // found.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>), typeof(string[]), typeof(string[]), typeof(object) }, null), (Delegate)value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>), typeof(string[]), typeof(string[]), typeof(object) }, null), (Delegate)value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>), typeof(string[]), typeof(string[]), typeof(object) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Configurable<int>), typeof(string[]), typeof(string[]), typeof(object) }, null), value);
             }
 
             /// <summary>
@@ -206,8 +206,8 @@ namespace On.Menu.Remix.MixedUI
             {
                 // The third lookup type is built with MakeByRefType, because a plain float would
                 // not match the ref float parameter and the method would not be found.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), (Delegate)value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), (Delegate)value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpRadioButtonGroup.Queue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
     }

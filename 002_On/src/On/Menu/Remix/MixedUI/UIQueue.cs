@@ -14,12 +14,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -33,12 +33,12 @@ namespace On.Menu.Remix.MixedUI
             {
                 // The hook type passes offsetY as ref, so any change the hook or orig makes to it
                 // reaches the caller.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_InitializeThisQueue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
 
@@ -50,12 +50,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetPosY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetPosY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetPosY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetPosY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetPosY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetPosY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetPosY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetPosY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float) }, null), value);
             }
         }
 
@@ -67,12 +67,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetWidth>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetWidth>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float), typeof(float) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetWidth>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetWidth>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetWidth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -84,12 +84,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetHeight>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetHeight>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetHeight>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetHeight>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -101,12 +101,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_InitializeQueues>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("InitializeQueues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType(), typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_InitializeQueues>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("InitializeQueues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType(), typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_InitializeQueues>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("InitializeQueues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType(), typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_InitializeQueues>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("InitializeQueues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements), typeof(float), typeof(float).MakeByRefType(), typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), value);
             }
         }
 
@@ -117,12 +117,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_CalculateSizeY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("CalculateSizeY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_CalculateSizeY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("CalculateSizeY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_CalculateSizeY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("CalculateSizeY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_CalculateSizeY>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("CalculateSizeY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.UIQueue[]) }, null), value);
             }
         }
 
@@ -134,12 +134,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook__ResizeCanvas>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_ResizeCanvas", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements).MakeByRefType(), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook__ResizeCanvas>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_ResizeCanvas", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements).MakeByRefType(), typeof(float) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook__ResizeCanvas>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_ResizeCanvas", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements).MakeByRefType(), typeof(float) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook__ResizeCanvas>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("_ResizeCanvas", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Menu.Remix.MixedUI.IHoldUIelements).MakeByRefType(), typeof(float) }, null), value);
             }
         }
 
@@ -150,12 +150,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetFirstSentence>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetFirstSentence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_GetFirstSentence>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetFirstSentence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetFirstSentence>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetFirstSentence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_GetFirstSentence>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("GetFirstSentence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -167,12 +167,12 @@ namespace On.Menu.Remix.MixedUI
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_Translate>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("Translate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIQueue.hook_Translate>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("Translate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_Translate>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("Translate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIQueue.hook_Translate>(typeof(global::Menu.Remix.MixedUI.UIQueue).GetMethod("Translate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
 

@@ -31,12 +31,12 @@ namespace IL.Menu.Remix.MixedUI.ValueTypes{
       {
         // Public and NonPublic flags are both set, so a private static target is found the same
         // way as a public one.
-        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (float) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (float) }, null), value);
       }
       remove
       {
         // Unmodify must receive the same delegate instance that was added, or nothing is removed.
-        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (float) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (float) }, null), value);
       }
     }
     /// <summary>
@@ -47,11 +47,11 @@ namespace IL.Menu.Remix.MixedUI.ValueTypes{
     {
       add
       {
-        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueFloat>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat) }, null), value);
       }
     }
     
@@ -63,11 +63,11 @@ namespace IL.Menu.Remix.MixedUI.ValueTypes{
     {
       add
       {
-        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (int) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueFloat), typeof (int) }, null), value);
       }
     }
     /// <summary>
@@ -77,11 +77,11 @@ namespace IL.Menu.Remix.MixedUI.ValueTypes{
     {
       add
       {
-        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueInt) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueInt) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueInt) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueInt>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueInt) }, null), value);
       }
     }
     
@@ -92,22 +92,22 @@ namespace IL.Menu.Remix.MixedUI.ValueTypes{
     {
       add
       {
-        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool), typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool), typeof (bool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool), typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_SetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("SetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool), typeof (bool) }, null), value);
       }
     }
     public static event ILContext.Manipulator GetValueBool
     {
       add
       {
-        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.ValueTypes.ValueExt.hook_GetValueBool>(typeof (global::Menu.Remix.MixedUI.ValueTypes.ValueExt).GetMethod("GetValueBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof (IValueBool) }, null), value);
       }
     }
   }
