@@ -15,12 +15,10 @@ namespace IL.Expedition
         // Looks up the parameterless instance constructor, public or not, so the lookup still
         // finds it when the game declares it non-public. GetConstructor returns null when no
         // constructor matches the empty parameter list.
-        ConstructorInfo methodBase1 = typeof (global::Expedition.PearlDeliveryChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null);
-        ConstructorInfo methodBase2 = methodBase1;
         // The IL manipulator is registered under the hook_ctor delegate type from the On
         // namespace, so IL edits and On hooks for the same constructor are keyed by that shared
         // type.
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ctor>(methodBase2, value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ctor>(typeof (global::Expedition.PearlDeliveryChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {

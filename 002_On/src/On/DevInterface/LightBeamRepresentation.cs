@@ -55,13 +55,11 @@ namespace On.DevInterface
 		{
 			add
 			{
-				global::On.DevInterface.LightBeamRepresentation.hook_Refresh value2 = value;
-				HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value2);
+				HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				global::On.DevInterface.LightBeamRepresentation.hook_Refresh value2 = value;
-				HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value2);
+				HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -79,25 +77,23 @@ namespace On.DevInterface
 			{
 				add
 				{
-					global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_ctor value2 = value;
 					HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
 						typeof(global::DevInterface.DevUINode),
 						typeof(UnityEngine.Vector2)
-					}, null), value2);
+					}, null), value);
 				}
 				remove
 				{
-					global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_ctor value2 = value;
 					HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::DevInterface.DevUI),
 						typeof(string),
 						typeof(global::DevInterface.DevUINode),
 						typeof(UnityEngine.Vector2)
-					}, null), value2);
+					}, null), value);
 				}
 			}
 
@@ -109,7 +105,6 @@ namespace On.DevInterface
 			{
 				add
 				{
-					global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_Signal value2 = value;
 					// The three parameter types must stay in the declared order, or GetMethod
 					// finds nothing and the hook fails to install.
 					HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_Signal>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetMethod("Signal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
@@ -117,17 +112,16 @@ namespace On.DevInterface
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
 						typeof(string)
-					}, null), value2);
+					}, null), value);
 				}
 				remove
 				{
-					global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_Signal value2 = value;
 					HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.hook_Signal>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel).GetMethod("Signal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 					{
 						typeof(global::DevInterface.DevUISignalType),
 						typeof(global::DevInterface.DevUINode),
 						typeof(string)
-					}, null), value2);
+					}, null), value);
 				}
 			}
 
@@ -141,7 +135,6 @@ namespace On.DevInterface
 				{
 					add
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_ctor value2 = value;
 						// The trailing string parameter is the slider title, per the orig_ctor
 						// signature below.
 						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
@@ -151,11 +144,10 @@ namespace On.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(UnityEngine.Vector2),
 							typeof(string)
-						}, null), value2);
+						}, null), value);
 					}
 					remove
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_ctor value2 = value;
 						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 						{
 							typeof(global::DevInterface.DevUI),
@@ -163,7 +155,7 @@ namespace On.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(UnityEngine.Vector2),
 							typeof(string)
-						}, null), value2);
+						}, null), value);
 					}
 				}
 
@@ -171,13 +163,11 @@ namespace On.DevInterface
 				{
 					add
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh value2 = value;
-						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value2);
+						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
 					}
 					remove
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh value2 = value;
-						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value2);
+						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
 					}
 				}
 
@@ -189,19 +179,17 @@ namespace On.DevInterface
 				{
 					add
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_NubDragged value2 = value;
 						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 						{
 							typeof(float)
-						}, null), value2);
+						}, null), value);
 					}
 					remove
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_NubDragged value2 = value;
 						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.LightBeamSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 						{
 							typeof(float)
-						}, null), value2);
+						}, null), value);
 					}
 				}
 
@@ -246,7 +234,6 @@ namespace On.DevInterface
 				{
 					add
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_ctor value2 = value;
 						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 						{
 							typeof(global::DevInterface.DevUI),
@@ -254,11 +241,10 @@ namespace On.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(UnityEngine.Vector2),
 							typeof(string)
-						}, null), value2);
+						}, null), value);
 					}
 					remove
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_ctor value2 = value;
 						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 						{
 							typeof(global::DevInterface.DevUI),
@@ -266,7 +252,7 @@ namespace On.DevInterface
 							typeof(global::DevInterface.DevUINode),
 							typeof(UnityEngine.Vector2),
 							typeof(string)
-						}, null), value2);
+						}, null), value);
 					}
 				}
 
@@ -274,13 +260,11 @@ namespace On.DevInterface
 				{
 					add
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh value2 = value;
-						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value2);
+						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
 					}
 					remove
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh value2 = value;
-						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value2);
+						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_Refresh>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
 					}
 				}
 
@@ -288,19 +272,17 @@ namespace On.DevInterface
 				{
 					add
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_NubDragged value2 = value;
 						HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 						{
 							typeof(float)
-						}, null), value2);
+						}, null), value);
 					}
 					remove
 					{
-						global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_NubDragged value2 = value;
 						HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider.hook_NubDragged>(typeof(global::DevInterface.LightBeamRepresentation.LightBeamControlPanel.RateControlSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
 						{
 							typeof(float)
-						}, null), value2);
+						}, null), value);
 					}
 				}
 
