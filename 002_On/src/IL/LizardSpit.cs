@@ -19,19 +19,19 @@ namespace IL
         // with Public and NonPublic finds the method whatever its access, but never a static one.
         // GetMethod returns null when nothing matches, so if the game's signature changes, this
         // list must change with it.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_SlimeSprite>(typeof (global::LizardSpit).GetMethod("SlimeSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_SlimeSprite>(typeof (global::LizardSpit).GetMethod("SlimeSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (int)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
         // This lookup must stay identical to the one in add, so that both resolve the same method.
         // Callers should pass the same delegate instance they added.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_SlimeSprite>(typeof (global::LizardSpit).GetMethod("SlimeSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_SlimeSprite>(typeof (global::LizardSpit).GetMethod("SlimeSprite", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (int)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -45,21 +45,21 @@ namespace IL
       {
         // The types are matched in declared order. Swapping the two Vector2 entries would still
         // match, because both have the same type, so only the Lizard position is checked by type.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_ctor>(typeof (global::LizardSpit).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_ctor>(typeof (global::LizardSpit).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[3]
         {
           typeof (UnityEngine.Vector2),
           typeof (UnityEngine.Vector2),
           typeof (global::Lizard)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_ctor>(typeof (global::LizardSpit).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_ctor>(typeof (global::LizardSpit).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[3]
         {
           typeof (UnityEngine.Vector2),
           typeof (UnityEngine.Vector2),
           typeof (global::Lizard)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -69,17 +69,17 @@ namespace IL
       {
         // The bool parameter is part of the lookup. Only Update(bool) is patched, and an Update
         // with any other parameter list is left alone.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_Update>(typeof (global::LizardSpit).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_Update>(typeof (global::LizardSpit).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (bool)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_Update>(typeof (global::LizardSpit).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_Update>(typeof (global::LizardSpit).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (bool)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -88,19 +88,19 @@ namespace IL
       add
       {
         // The parameter order is int then float, and reversing it would find no method.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_StuckPosOfSlime>(typeof (global::LizardSpit).GetMethod("StuckPosOfSlime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_StuckPosOfSlime>(typeof (global::LizardSpit).GetMethod("StuckPosOfSlime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[2]
         {
           typeof (int),
           typeof (float)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_StuckPosOfSlime>(typeof (global::LizardSpit).GetMethod("StuckPosOfSlime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_StuckPosOfSlime>(typeof (global::LizardSpit).GetMethod("StuckPosOfSlime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[2]
         {
           typeof (int),
           typeof (float)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -109,19 +109,19 @@ namespace IL
       add
       {
         // Only the InitiateSprites overload taking (SpriteLeaser, RoomCamera) is matched.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_InitiateSprites>(typeof (global::LizardSpit).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_InitiateSprites>(typeof (global::LizardSpit).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[2]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_InitiateSprites>(typeof (global::LizardSpit).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_InitiateSprites>(typeof (global::LizardSpit).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[2]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -130,23 +130,23 @@ namespace IL
       add
       {
         // All four types must match DrawSprites exactly, including the trailing float and Vector2.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_DrawSprites>(typeof (global::LizardSpit).GetMethod("DrawSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[4]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_DrawSprites>(typeof (global::LizardSpit).GetMethod("DrawSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[4]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (float),
           typeof (UnityEngine.Vector2)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_DrawSprites>(typeof (global::LizardSpit).GetMethod("DrawSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[4]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_DrawSprites>(typeof (global::LizardSpit).GetMethod("DrawSprites", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[4]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (float),
           typeof (UnityEngine.Vector2)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -156,21 +156,21 @@ namespace IL
       {
         // The RoomPalette parameter is included, so only the three-argument ApplyPalette is
         // patched.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_ApplyPalette>(typeof (global::LizardSpit).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_ApplyPalette>(typeof (global::LizardSpit).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[3]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::RoomPalette)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_ApplyPalette>(typeof (global::LizardSpit).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_ApplyPalette>(typeof (global::LizardSpit).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[3]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::RoomPalette)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -179,21 +179,21 @@ namespace IL
       add
       {
         // The third parameter must be FContainer for AddToContainer to resolve.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_AddToContainer>(typeof (global::LizardSpit).GetMethod("AddToContainer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardSpit.hook_AddToContainer>(typeof (global::LizardSpit).GetMethod("AddToContainer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[3]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::FContainer)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_AddToContainer>(typeof (global::LizardSpit).GetMethod("AddToContainer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardSpit.hook_AddToContainer>(typeof (global::LizardSpit).GetMethod("AddToContainer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[3]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (global::FContainer)
-        }, (System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
   }

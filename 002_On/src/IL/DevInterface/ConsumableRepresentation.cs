@@ -30,16 +30,16 @@ namespace IL.DevInterface
 				// HookEndpointManager uses it to keep IL edits and On hooks for the same member
 				// under one endpoint.
 				HookEndpointManager.Modify<On.DevInterface.ConsumableRepresentation.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation).GetConstructor(
-					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 					new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(global::PlacedObject),typeof(string)}, 
-					(ParameterModifier[]) null), value);
+					null), value);
 			}
 			// Remove must resolve the same constructor with the same type array as add. Otherwise
 			// Unmodify looks up a different key and the manipulator stays applied.
 			remove
 			{
 				HookEndpointManager.Unmodify<On.DevInterface.ConsumableRepresentation.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation).GetConstructor(
-					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
 					new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(global::PlacedObject),typeof(string)}
 					, null), value);
@@ -79,14 +79,14 @@ namespace IL.DevInterface
 				add
 				{
 					HookEndpointManager.Modify<On.DevInterface.ConsumableRepresentation.ConsumableControlPanel.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 						new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}, 
-						(ParameterModifier[]) null), value);
+						null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.DevInterface.ConsumableRepresentation.ConsumableControlPanel.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
 						new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}
 						, null), value);
@@ -104,14 +104,14 @@ namespace IL.DevInterface
 					add
 					{
 						HookEndpointManager.Modify<On.DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetConstructor(
-							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 							new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}, 
-							(ParameterModifier[]) null), value);
+							null), value);
 					}
 					remove
 					{
 						HookEndpointManager.Unmodify<On.DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.ConsumableControlPanel.ConsumableSlider).GetConstructor(
-							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
 							new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}
 							, null), value);
@@ -175,14 +175,14 @@ namespace IL.DevInterface
 				add
 				{
 					HookEndpointManager.Modify<On.DevInterface.ConsumableRepresentation.DataPearlControlPanel.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 						new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}, 
-						(ParameterModifier[]) null), value);
+						null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.DevInterface.ConsumableRepresentation.DataPearlControlPanel.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.DataPearlControlPanel).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
 						new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}
 						, null), value);
@@ -241,14 +241,14 @@ namespace IL.DevInterface
 				add
 				{
 					HookEndpointManager.Modify<On.DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 						new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}, 
-						(ParameterModifier[]) null), value);
+						null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel.hook_ctor>(typeof(global::DevInterface.ConsumableRepresentation.VoidSpawnEggControlPanel).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
 						new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(Vector2),typeof(string)}
 						, null), value);

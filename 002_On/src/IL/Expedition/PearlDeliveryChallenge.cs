@@ -18,14 +18,14 @@ namespace IL.Expedition
         // The IL manipulator is registered under the hook_ctor delegate type from the On
         // namespace, so IL edits and On hooks for the same constructor are keyed by that shared
         // type.
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ctor>(typeof (global::Expedition.PearlDeliveryChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ctor>(typeof (global::Expedition.PearlDeliveryChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
         // Removal repeats the add-side lookup with the same flags and empty signature, so the same
         // constructor is resolved. The delegate passed here must be the one that was added, or
         // nothing matching is removed.
-        HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_ctor>(typeof (global::Expedition.PearlDeliveryChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_ctor>(typeof (global::Expedition.PearlDeliveryChallenge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -36,13 +36,13 @@ namespace IL.Expedition
       {
         // The empty Type array selects only the overload of UpdateDescription that takes no
         // parameters. A target method gaining parameters would make this lookup miss.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Expedition.PearlDeliveryChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (UpdateDescription), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Expedition.PearlDeliveryChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (UpdateDescription), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
         // The lookup here must keep matching the add accessor exactly, or the edit registered
         // there cannot be taken off.
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (UpdateDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (UpdateDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -53,11 +53,11 @@ namespace IL.Expedition
       {
         // Instance, Public and NonPublic together find Update whatever its access level, while
         // static methods of the same name stay excluded.
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Update>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Update>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_Update>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_Update>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -68,11 +68,11 @@ namespace IL.Expedition
       {
         // Generate is matched by name through nameof, so the event name and the target method name
         // have to stay identical.
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Generate>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Generate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Generate>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Generate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_Generate>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Generate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_Generate>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Generate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -81,11 +81,11 @@ namespace IL.Expedition
     {
       add
       {
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ChallengeName), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ChallengeName), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ChallengeName), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ChallengeName), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -96,11 +96,11 @@ namespace IL.Expedition
       {
         // The manipulator receives an ILContext for Points and can rewrite its instructions before
         // the method is next compiled.
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Points>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Points), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Points>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Points), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_Points>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Points), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_Points>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Points), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -109,11 +109,11 @@ namespace IL.Expedition
     {
       add
       {
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_RegionPoints>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (RegionPoints), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_RegionPoints>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (RegionPoints), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_RegionPoints>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (RegionPoints), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_RegionPoints>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (RegionPoints), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -124,19 +124,19 @@ namespace IL.Expedition
       {
         // The one-element signature with Challenge picks the Duplicable overload taking a single
         // Challenge, so an overload with other parameters is never chosen.
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Duplicable>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Duplicable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_Duplicable>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Duplicable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (global::Expedition.Challenge)
-        }, (ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
         // Removal uses the same single Challenge parameter signature as the add accessor, so both
         // resolve the same overload.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_Duplicable>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Duplicable), global::System.Reflection.BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_Duplicable>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (Duplicable), global::System.Reflection.BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[1]
         {
           typeof (global::Expedition.Challenge)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -147,14 +147,14 @@ namespace IL.Expedition
       {
         // ValidForThisSlugcat is matched on a SlugcatStats.Name parameter. A different parameter
         // type in the target would leave the lookup empty.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ValidForThisSlugcat>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ValidForThisSlugcat), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]{ typeof (global::SlugcatStats.Name) }, (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ValidForThisSlugcat>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ValidForThisSlugcat), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]{ typeof (global::SlugcatStats.Name) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_ValidForThisSlugcat>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ValidForThisSlugcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_ValidForThisSlugcat>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ValidForThisSlugcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (global::SlugcatStats.Name)
-        }, (ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -163,11 +163,11 @@ namespace IL.Expedition
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CombatRequired), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CombatRequired), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CombatRequired), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CombatRequired), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -178,11 +178,11 @@ namespace IL.Expedition
       {
         // ToString here is the challenge's own instance method found by reflection, not the
         // object.ToString of this static class.
-        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ToString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ToString), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_ToString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ToString), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_ToString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ToString), global::System.Reflection.BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_ToString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (ToString), global::System.Reflection.BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -193,14 +193,14 @@ namespace IL.Expedition
       {
         // FromString is matched on a single string parameter, the same shape its hook delegate
         // carries.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_FromString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]{ typeof (string) }, (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_FromString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]{ typeof (string) }, null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_FromString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Expedition.PearlDeliveryChallenge.hook_FromString>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -211,11 +211,11 @@ namespace IL.Expedition
       {
         // CanBeHidden is looked up with no parameters, so only the parameterless form gets the
         // manipulator.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CanBeHidden), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Expedition.PearlDeliveryChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CanBeHidden), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CanBeHidden), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+        HookEndpointManager.Unmodify<On.Expedition.PearlDeliveryChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlDeliveryChallenge).GetMethod(nameof (CanBeHidden), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
   }

@@ -17,8 +17,8 @@ namespace IL.Menu
             // The target is looked up by name and exact parameter types on every add and remove.
             // An empty Type array selects only the parameterless RemoveSprites, so an overload
             // with arguments is never matched.
-            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_RemoveSprites>(typeof(global::Menu.RainEffect).GetMethod("RemoveSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_RemoveSprites>(typeof(global::Menu.RainEffect).GetMethod("RemoveSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_RemoveSprites>(typeof(global::Menu.RainEffect).GetMethod("RemoveSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_RemoveSprites>(typeof(global::Menu.RainEffect).GetMethod("RemoveSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Matches only the GrafUpdate overload taking a single float. If the game's signature
@@ -26,24 +26,24 @@ namespace IL.Menu
         /// </summary>
         public static event ILContext.Manipulator GrafUpdate
         {
-            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_GrafUpdate>(typeof(global::Menu.RainEffect).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_GrafUpdate>(typeof(global::Menu.RainEffect).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_GrafUpdate>(typeof(global::Menu.RainEffect).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_GrafUpdate>(typeof(global::Menu.RainEffect).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// Both float parameters must match in order for the lookup to find this method.
         /// </summary>
         public static event ILContext.Manipulator LightningSpike
         {
-            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_LightningSpike>(typeof(global::Menu.RainEffect).GetMethod("LightningSpike", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_LightningSpike>(typeof(global::Menu.RainEffect).GetMethod("LightningSpike", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
         typeof (float),
         typeof (float)
-            }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_LightningSpike>(typeof(global::Menu.RainEffect).GetMethod("LightningSpike", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+            }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_LightningSpike>(typeof(global::Menu.RainEffect).GetMethod("LightningSpike", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
         typeof (float),
         typeof (float)
-            }, (ParameterModifier[])null), value);
+            }, null), value);
         }
         /// <summary>
         /// This Update event is separate from RainDrop.Update below. Each resolves its method on
@@ -51,8 +51,8 @@ namespace IL.Menu
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_Update>(typeof(global::Menu.RainEffect).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_Update>(typeof(global::Menu.RainEffect).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_Update>(typeof(global::Menu.RainEffect).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_Update>(typeof(global::Menu.RainEffect).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Constructor hook. It uses GetConstructor instead of GetMethod and is keyed to the (Menu,
@@ -62,16 +62,16 @@ namespace IL.Menu
         {
             // The generic argument names the matching On hook delegate type. Keep it paired with
             // the same target method, or the endpoint registered for that method will not line up.
-            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_ctor>(typeof(global::Menu.RainEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_ctor>(typeof(global::Menu.RainEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
         typeof (global::Menu.Menu),
         typeof (global::Menu.MenuObject)
-            }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_ctor>(typeof(global::Menu.RainEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+            }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_ctor>(typeof(global::Menu.RainEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
         typeof (global::Menu.Menu),
         typeof (global::Menu.MenuObject)
-            }, (ParameterModifier[])null), value);
+            }, null), value);
         }
         /// <summary>
         /// Resolves RainDir(float). Instance, Public and NonPublic flags are combined so the method
@@ -79,12 +79,12 @@ namespace IL.Menu
         /// </summary>
         public static event ILContext.Manipulator RainDir
         {
-            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_RainDir>(typeof(global::Menu.RainEffect).GetMethod("RainDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] {
+            add => HookEndpointManager.Modify<global::On.Menu.RainEffect.hook_RainDir>(typeof(global::Menu.RainEffect).GetMethod("RainDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
         typeof(float)
-            }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_RainDir>(typeof(global::Menu.RainEffect).GetMethod("RainDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] {
+            }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.hook_RainDir>(typeof(global::Menu.RainEffect).GetMethod("RainDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
         typeof(float)
-            }, (ParameterModifier[])null), value);
+            }, null), value);
         }
         #region RainDrop
         /// <summary>
@@ -95,13 +95,13 @@ namespace IL.Menu
         {
             public static event ILContext.Manipulator Reset
             {
-                add => HookEndpointManager.Modify<global::On.Menu.RainEffect.RainDrop.hook_Reset>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.RainDrop.hook_Reset>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
+                add => HookEndpointManager.Modify<global::On.Menu.RainEffect.RainDrop.hook_Reset>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.RainDrop.hook_Reset>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             public static event ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify<global::On.Menu.RainEffect.RainDrop.hook_Update>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.RainDrop.hook_Update>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
+                add => HookEndpointManager.Modify<global::On.Menu.RainEffect.RainDrop.hook_Update>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.RainDrop.hook_Update>(typeof(global::Menu.RainEffect.RainDrop).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             /// <summary>
             /// The raindrop constructor is matched on (RainEffect, int). The owning effect comes
@@ -109,16 +109,16 @@ namespace IL.Menu
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<global::On.Menu.RainEffect.RainDrop.hook_ctor>(typeof(global::Menu.RainEffect.RainDrop).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                add => HookEndpointManager.Modify<global::On.Menu.RainEffect.RainDrop.hook_ctor>(typeof(global::Menu.RainEffect.RainDrop).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
         typeof (global::Menu.RainEffect),
         typeof (int)
-            }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.RainDrop.hook_ctor>(typeof(global::Menu.RainEffect.RainDrop).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+            }, null), value);
+                remove => HookEndpointManager.Unmodify<global::On.Menu.RainEffect.RainDrop.hook_ctor>(typeof(global::Menu.RainEffect.RainDrop).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
         typeof (global::Menu.RainEffect),
         typeof (int)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
         }
         #endregion

@@ -24,25 +24,25 @@ namespace IL.MoreSlugcats
             // The type array must match the constructor's parameter list exactly, in order: DevUI,
             // string, DevUINode, PlacedObject, string. If the signature changes, GetConstructor
             // returns null and the manipulator has no target.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[5]
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[5]
             {
                 typeof (DevUI),
                 typeof (string),
                 typeof (DevUINode),
                 typeof (global::PlacedObject),
                 typeof (string)
-            }, (ParameterModifier[])null), value); }
+            }, null), value); }
             // Unmodify looks the manipulator up by the same constructor and delegate, so this
             // lookup must stay identical to the one in add. Otherwise the manipulator detached
             // here is not the one attached.
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[5]
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[5]
             {
                 typeof (DevUI),
                 typeof (string),
                 typeof (DevUINode),
                 typeof (global::PlacedObject),
                 typeof (string)
-            }, (ParameterModifier[])null), value); }
+            }, null), value); }
         }
 
         public static event ILContext.Manipulator Refresh
@@ -50,34 +50,34 @@ namespace IL.MoreSlugcats
             // An empty Type array selects the overload with no parameters. The name lookup takes
             // both public and non-public instance members, so a change in visibility does not
             // break it.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
             // The reflection call matches add, so removing a manipulator resolves the same
             // MethodInfo as adding it did.
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
         }
 
         public static event ILContext.Manipulator RefreshLoadPresets
         {
             // The target is resolved again on every subscribe rather than cached. Each add and
             // remove pays one reflection lookup.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_RefreshLoadPresets> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("RefreshLoadPresets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_RefreshLoadPresets> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("RefreshLoadPresets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_RefreshLoadPresets> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("RefreshLoadPresets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_RefreshLoadPresets> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("RefreshLoadPresets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
         }
 
         public static event ILContext.Manipulator LoadPreset
         {
             // This binds only the LoadPreset overload that takes a single string. An overload with
             // another signature is not reached through this event.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_LoadPreset> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("LoadPreset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[1]
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.hook_LoadPreset> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("LoadPreset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1]
             {
                 typeof (string)
-            }, (ParameterModifier[])null), value); }
+            }, null), value); }
             // Unsubscribing a manipulator that was never added still goes through Unmodify with
             // the same resolved method.
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_LoadPreset> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("LoadPreset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[1]
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.hook_LoadPreset> (typeof (global::MoreSlugcats.FairyParticleRepresentation).GetMethod("LoadPreset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1]
             {
                 typeof (string)
-            }, (ParameterModifier[])null), value); }
+            }, null), value); }
         }
 
         /// <summary>
@@ -94,21 +94,21 @@ namespace IL.MoreSlugcats
             {
                 // Vector2 is the UnityEngine struct. The exact type must be given for the
                 // constructor to match.
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[4]
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (DevUI),
                     typeof (string),
                     typeof (DevUINode),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), value); }
+                }, null), value); }
                 // Kept in step with add so that a detach reaches the same constructor.
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[4]
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (DevUI),
                     typeof (string),
                     typeof (DevUINode),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), value); }
+                }, null), value); }
             }
 
             /// <summary>
@@ -119,14 +119,14 @@ namespace IL.MoreSlugcats
             {
                 // The generic argument ties this manipulator to the On-side Move delegate of this
                 // nested type, not to the editor's.
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Move> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Move", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[1]
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Move> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Move", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1]
                 {
                     typeof (Vector2)
-                }, (ParameterModifier[])null), value); }
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Move> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Move", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[1]
+                }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Move> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Move", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1]
                 {
                     typeof (Vector2)
-                }, (ParameterModifier[])null), value); }
+                }, null), value); }
             }
 
             /// <summary>
@@ -135,8 +135,8 @@ namespace IL.MoreSlugcats
             /// </summary>
             public static event ILContext.Manipulator Refresh
             {
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
             }
 
             /// <summary>
@@ -147,18 +147,18 @@ namespace IL.MoreSlugcats
             {
                 // A manipulator attached here changes how the panel handles signals from its child
                 // nodes.
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Signal> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Signal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[3]
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Signal> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Signal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[3]
                 {
                     typeof (DevUISignalType),
                     typeof (DevUINode),
                     typeof (string)
-                }, (ParameterModifier[])null), value); }
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Signal> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Signal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[3]
+                }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.hook_Signal> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel).GetMethod("Signal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[3]
                 {
                     typeof (DevUISignalType),
                     typeof (DevUINode),
                     typeof (string)
-                }, (ParameterModifier[])null), value); }
+                }, null), value); }
             }
 
             /// <summary>
@@ -174,22 +174,22 @@ namespace IL.MoreSlugcats
                 {
                     // The array length is declared as 5 and must equal the number of listed types,
                     // or the code does not compile.
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[5]
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[5]
                     {
                         typeof (DevUI),
                         typeof (string),
                         typeof (DevUINode),
                         typeof (Vector2),
                         typeof (string)
-                    }, (ParameterModifier[])null), value); }
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[5]
+                    }, null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[5]
                     {
                         typeof (DevUI),
                         typeof (string),
                         typeof (DevUINode),
                         typeof (Vector2),
                         typeof (string)
-                    }, (ParameterModifier[])null), value); }
+                    }, null), value); }
                 }
 
                 /// <summary>
@@ -197,8 +197,8 @@ namespace IL.MoreSlugcats
                 /// </summary>
                 public static event ILContext.Manipulator Refresh
                 {
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_Refresh> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("Refresh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value); }
                 }
 
                 /// <summary>
@@ -209,14 +209,14 @@ namespace IL.MoreSlugcats
                 {
                     // The generic argument ties this manipulator to the slider's own On-side
                     // NubDragged delegate.
-                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_NubDragged> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[1]
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_NubDragged> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1]
                     {
                         typeof (float)
-                    }, (ParameterModifier[])null), value); }
-                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_NubDragged> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[1]
+                    }, null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider.hook_NubDragged> (typeof (global::MoreSlugcats.FairyParticleRepresentation.FairyParticleControlPanel.FairyControlSlider).GetMethod("NubDragged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[1]
                     {
                         typeof (float)
-                    }, (ParameterModifier[])null), value); }
+                    }, null), value); }
                 }
             }
         }
@@ -234,21 +234,21 @@ namespace IL.MoreSlugcats
             {
                 // typeof(string[]) names the array type. A plain string would not match this
                 // constructor.
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[4]
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (DevUI),
                     typeof (DevUINode),
                     typeof (Vector2),
                     typeof (string[])
-                }, (ParameterModifier[])null), value); }
+                }, null), value); }
                 // Removal uses the same four-type signature as add.
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, (Binder)null, new Type[4]
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel.hook_ctor>(typeof(global::MoreSlugcats.FairyParticleRepresentation.SelectPresetPanel).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (DevUI),
                     typeof (DevUINode),
                     typeof (Vector2),
                     typeof (string[])
-                }, (ParameterModifier[])null), value); }
+                }, null), value); }
             }
 
         }

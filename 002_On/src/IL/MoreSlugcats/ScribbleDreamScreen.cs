@@ -20,28 +20,28 @@ namespace IL.MoreSlugcats {
          // Each add resolves the target by reflection on every call, so the parameter type list
          // must match the game's constructor exactly; if the signature changes, GetConstructor
          // returns null and the manipulator cannot attach.
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {typeof (ProcessManager)}, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {typeof (ProcessManager)}, null), value);
          // Remove must resolve the same constructor as add with the same delegate instance, or the
          // manipulator stays applied.
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {typeof (ProcessManager)}, (ParameterModifier[]) null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {typeof (ProcessManager)}, null), value);
       }
 
       public static event ILContext.Manipulator Update {
          // An empty Type array selects the parameterless Update overload only; an overload with
          // parameters would not be matched.
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
       }
 
       public static event ILContext.Manipulator GrafUpdate {
          // The float parameter is part of the lookup; an overload of GrafUpdate without it would
          // not be found.
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {
             typeof (float)
-         }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {
+         }, null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {
             typeof (float)
-         }, (ParameterModifier[]) null), value);
+         }, null), value);
       }
 
       /// <summary>
@@ -49,14 +49,14 @@ namespace IL.MoreSlugcats {
       /// exactly as the game's method is.
       /// </summary>
       public static event ILContext.Manipulator Singal {
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] {
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] {
             typeof (MenuObject),
             typeof (string)
-         }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] {
+         }, null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] {
             typeof (MenuObject),
             typeof (string)
-         }, (ParameterModifier[]) null), value);
+         }, null), value);
       }
 
       /// <summary>
@@ -64,61 +64,61 @@ namespace IL.MoreSlugcats {
       /// one in the game breaks the lookup.
       /// </summary>
       public static event ILContext.Manipulator GetDataFromGame {
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] {
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] {
             typeof (DreamsState.DreamID),
             typeof (KarmaLadderScreen.SleepDeathScreenDataPackage)
-         }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] {
+         }, null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] {
             typeof (DreamsState.DreamID),
             typeof (KarmaLadderScreen.SleepDeathScreenDataPackage)
-         }, (ParameterModifier[]) null), value);
+         }, null), value);
       }
 
       public static event ILContext.Manipulator CommunicateWithUpcomingProcess {
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {
             typeof (MainLoopProcess)
-         }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {
+         }, null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {
             typeof (MainLoopProcess)
-         }, (ParameterModifier[]) null), value);
+         }, null), value);
       }
 
       public static event ILContext.Manipulator ContinueButtonLeftSide {
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ContinueButtonLeftSide>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ContinueButtonLeftSide", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ContinueButtonLeftSide>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ContinueButtonLeftSide", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ContinueButtonLeftSide>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ContinueButtonLeftSide", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ContinueButtonLeftSide>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ContinueButtonLeftSide", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
       }
 
       public static event ILContext.Manipulator SetupFadeOut {
          // SetupFadeOut is looked up by a Room and four ints in this order; reordering or retyping
          // any of them makes the lookup fail.
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SetupFadeOut>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SetupFadeOut", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[5] {
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SetupFadeOut>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SetupFadeOut", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[5] {
             typeof (Room),
             typeof (int),
             typeof (int),
             typeof (int),
             typeof (int)
-         }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SetupFadeOut>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SetupFadeOut", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[5] {
+         }, null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SetupFadeOut>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SetupFadeOut", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[5] {
             typeof (Room),
             typeof (int),
             typeof (int),
             typeof (int),
             typeof (int)
-         }, (ParameterModifier[]) null), value);
+         }, null), value);
       }
 
       public static event ILContext.Manipulator ShutDownProcess {
          // All flags include NonPublic, so private or protected targets resolve as well as public
          // ones.
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ShutDownProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ShutDownProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ShutDownProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ShutDownProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ShutDownProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ShutDownProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_ShutDownProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("ShutDownProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
       }
 
       public static event ILContext.Manipulator SceneFromDream {
          // SceneFromDream is matched on a single DreamID parameter; the manipulator is given the
          // body that produces the scene value.
-         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {typeof (DreamsState.DreamID)}, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] {typeof (DreamsState.DreamID)}, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Modify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {typeof (DreamsState.DreamID)}, null), value);
+         remove => HookEndpointManager.Unmodify<global::On.MoreSlugcats.ScribbleDreamScreen.hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreen).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] {typeof (DreamsState.DreamID)}, null), value);
       }
    }
 }
@@ -149,10 +149,10 @@ namespace On.MoreSlugcats {
       public static event hook_ctor ctor {
          // Add installs a detour on the constructor found by reflection; a null result from
          // GetConstructor leaves nothing to attach to.
-         add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(ProcessManager) }, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(ProcessManager) }, null), value);
          // Remove must receive the same delegate instance that was added, or the detour stays in
          // place.
-         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(ProcessManager) }, (ParameterModifier[]) null), value);
+         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetConstructor((BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(ProcessManager) }, null), value);
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]
@@ -164,8 +164,8 @@ namespace On.MoreSlugcats {
          global::MoreSlugcats.ScribbleDreamScreenOld self);
 
       public static event hook_Update Update {
-         add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
+         remove => HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Update", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]
@@ -178,8 +178,8 @@ namespace On.MoreSlugcats {
         float timeStacker);
 
       public static event hook_GrafUpdate GrafUpdate {
-         add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(float) }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(float) }, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(float) }, null), value);
+         remove => HookEndpointManager.Remove<hook_GrafUpdate>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GrafUpdate", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(float) }, null), value);
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]
@@ -194,8 +194,8 @@ namespace On.MoreSlugcats {
       /// Matched by name with no parameters, so only a parameterless StartGame is hooked.
       /// </summary>
       public static event hook_StartGame StartGame {
-         add => HookEndpointManager.Add<hook_StartGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("StartGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Remove<hook_StartGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("StartGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_StartGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("StartGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
+         remove => HookEndpointManager.Remove<hook_StartGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("StartGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[0], null), value);
       }
 
       /// <summary>
@@ -217,8 +217,8 @@ namespace On.MoreSlugcats {
       /// attach.
       /// </summary>
       public static event hook_Singal Singal {
-         add => HookEndpointManager.Add<hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] { typeof(MenuObject), typeof(string) }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Remove<hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] { typeof(MenuObject), typeof(string) }, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] { typeof(MenuObject), typeof(string) }, null), value);
+         remove => HookEndpointManager.Remove<hook_Singal>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("Singal", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] { typeof(MenuObject), typeof(string) }, null), value);
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]
@@ -235,8 +235,8 @@ namespace On.MoreSlugcats {
          KarmaLadderScreen.SleepDeathScreenDataPackage package);
 
       public static event hook_GetDataFromGame GetDataFromGame {
-         add => HookEndpointManager.Add<hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] { typeof(DreamsState.DreamID), typeof(KarmaLadderScreen.SleepDeathScreenDataPackage) }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Remove<hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[2] { typeof(DreamsState.DreamID), typeof(KarmaLadderScreen.SleepDeathScreenDataPackage) }, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] { typeof(DreamsState.DreamID), typeof(KarmaLadderScreen.SleepDeathScreenDataPackage) }, null), value);
+         remove => HookEndpointManager.Remove<hook_GetDataFromGame>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("GetDataFromGame", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[2] { typeof(DreamsState.DreamID), typeof(KarmaLadderScreen.SleepDeathScreenDataPackage) }, null), value);
       }
 
       /// <summary>
@@ -255,8 +255,8 @@ namespace On.MoreSlugcats {
          MainLoopProcess nextProcess);
 
       public static event hook_CommunicateWithUpcomingProcess CommunicateWithUpcomingProcess {
-         add => HookEndpointManager.Add<hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(MainLoopProcess) }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Remove<hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(MainLoopProcess) }, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(MainLoopProcess) }, null), value);
+         remove => HookEndpointManager.Remove<hook_CommunicateWithUpcomingProcess>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("CommunicateWithUpcomingProcess", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(MainLoopProcess) }, null), value);
       }
 
       /// <summary>
@@ -280,8 +280,8 @@ namespace On.MoreSlugcats {
       public static event hook_SceneFromDream SceneFromDream {
          // Lookup uses the DreamID parameter type; a renamed or retyped parameter in the game
          // causes the lookup to fail.
-         add => HookEndpointManager.Add<hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(DreamsState.DreamID) }, (ParameterModifier[]) null), value);
-         remove => HookEndpointManager.Remove<hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), (Binder) null, new Type[1] { typeof(DreamsState.DreamID) }, (ParameterModifier[]) null), value);
+         add => HookEndpointManager.Add<hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(DreamsState.DreamID) }, null), value);
+         remove => HookEndpointManager.Remove<hook_SceneFromDream>(typeof(global::MoreSlugcats.ScribbleDreamScreenOld).GetMethod("SceneFromDream", (BindingFlags) (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[1] { typeof(DreamsState.DreamID) }, null), value);
       }
    }
 }

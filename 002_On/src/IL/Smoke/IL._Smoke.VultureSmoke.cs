@@ -13,14 +13,14 @@ namespace IL.Smoke {
     public static event MonoMod.Cil.ILContext.Manipulator ObjectAffectWind {
       // Only instance members are searched, public or not. The Type array must match the target's
       // parameters exactly, and GetMethod returns null when nothing matches.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::PhysicalObject)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       // The method lookup here must stay identical to the one in add. Unmodify has to be given the
       // same manipulator instance that was added, or that manipulator stays applied.
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::PhysicalObject)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
     }
 
     /// <summary>
@@ -30,15 +30,15 @@ namespace IL.Smoke {
     public static event MonoMod.Cil.ILContext.Manipulator ctor {
       // The parameter order Room, Vulture is part of the match. Swapping the order would resolve
       // to a different constructor or to none.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::Room),
   typeof(global::Vulture)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       // Uses the same constructor lookup as add, so removal reaches the same endpoint.
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::Room),
   typeof(global::Vulture)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
     }
 
     /// <summary>
@@ -46,10 +46,10 @@ namespace IL.Smoke {
     /// overload.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator CreateParticle {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
     }
 
     /// <summary>
@@ -57,14 +57,14 @@ namespace IL.Smoke {
     /// lookup.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator EmitSmoke {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Smoke.VultureSmoke.hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Smoke.VultureSmoke.hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
     }
 
     /// <summary>
@@ -74,28 +74,28 @@ namespace IL.Smoke {
     public static class VultureSmokeParticle {
       public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
         // Only the parameterless constructor of the particle is matched here.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
       }
 
       /// <summary>
       /// Reset is matched by (SmokeSystem, Vector2, Vector2, float) in that order.
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::Smoke.SmokeSystem),
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::Smoke.SmokeSystem),
   typeof(global::UnityEngine.Vector2),
   typeof(global::UnityEngine.Vector2),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
 
       /// <summary>
@@ -103,12 +103,12 @@ namespace IL.Smoke {
       /// would be left untouched.
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Update {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(bool)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(bool)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
 
       /// <summary>
@@ -116,32 +116,32 @@ namespace IL.Smoke {
       /// signature would not match.
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator Rad {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(int),
   typeof(float),
   typeof(float),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(int),
   typeof(float),
   typeof(float),
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
 
       /// <summary>
       /// InitiateSprites is matched by (RoomCamera.SpriteLeaser, RoomCamera).
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator InitiateSprites {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::RoomCamera.SpriteLeaser),
   typeof(global::RoomCamera)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::RoomCamera.SpriteLeaser),
   typeof(global::RoomCamera)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
 
       /// <summary>
@@ -149,18 +149,18 @@ namespace IL.Smoke {
       /// in order.
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator DrawSprites {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::RoomCamera.SpriteLeaser),
   typeof(global::RoomCamera),
   typeof(float),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::RoomCamera.SpriteLeaser),
   typeof(global::RoomCamera),
   typeof(float),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
 
       /// <summary>
@@ -168,12 +168,12 @@ namespace IL.Smoke {
       /// with this name would not be found.
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator VultureSmokeColor {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Smoke.VultureSmoke.VultureSmokeParticle.hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
     }
   }

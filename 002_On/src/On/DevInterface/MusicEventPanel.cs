@@ -27,7 +27,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
             // Removal resolves the same constructor and passes the same delegate instance. A
             // handler that was never added, or a fresh delegate built from the same method group,
@@ -38,7 +38,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
         }
 
@@ -53,11 +53,11 @@ namespace On.DevInterface
             {
                 // A Refresh hook that never calls orig skips the whole original refresh of the
                 // panel.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -71,23 +71,23 @@ namespace On.DevInterface
             {
                 // The Type[3] length and its three initializers must stay in agreement. A mismatch
                 // in the array initializer is a compile error.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Signal>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.hook_Signal>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
             remove
             {
                 // This must mirror the add lookup exactly, so the remove targets the same method
                 // the handler was attached to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Signal>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.hook_Signal>(typeof(global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
         }
 
@@ -154,7 +154,7 @@ namespace On.DevInterface
             typeof (global::DevInterface.DevUINode),
             typeof (global::UnityEngine.Vector2),
             typeof (string)
-          }, (global::System.Reflection.ParameterModifier[])null), value);
+          }, null), value);
                 }
                 remove
                 {
@@ -165,7 +165,7 @@ namespace On.DevInterface
             typeof (global::DevInterface.DevUINode),
             typeof (global::UnityEngine.Vector2),
             typeof (string)
-          }, (global::System.Reflection.ParameterModifier[])null), value);
+          }, null), value);
                 }
             }
 
@@ -177,11 +177,11 @@ namespace On.DevInterface
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -195,17 +195,17 @@ namespace On.DevInterface
                 {
                     // The single-element Type[1] must list float exactly. A double or int overload
                     // would not be matched.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1]
           {
             typeof (float)
-          }, (global::System.Reflection.ParameterModifier[])null), value);
+          }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof(global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1]
           {
             typeof (float)
-          }, (global::System.Reflection.ParameterModifier[])null), value);
+          }, null), value);
                 }
             }
 
@@ -279,17 +279,17 @@ namespace IL.DevInterface
     {
       // This lookup passes an explicit null Binder and a sized Type[2], where the On form passes a
       // bare null and an unsized array. Both resolve the same constructor.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_ctor>(typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_ctor>(typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
       {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
       // Unmodify needs the same delegate instance that was passed to Modify.
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_ctor>(typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_ctor>(typeof (global::DevInterface.MusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
       {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -297,8 +297,8 @@ namespace IL.DevInterface
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
     {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -306,18 +306,18 @@ namespace IL.DevInterface
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Signal
     {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Signal>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.hook_Signal>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
       {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Signal>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+      }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.hook_Signal>(typeof (global::DevInterface.MusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
       {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -330,28 +330,28 @@ namespace IL.DevInterface
       {
         // The five constructor parameter types must match the On lookup in order, or the IL edit
         // and the wrapper hook would target different constructors.
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5]
         {
           typeof (global::DevInterface.DevUI),
           typeof (string),
           typeof (global::DevInterface.DevUINode),
           typeof (global::UnityEngine.Vector2),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        }, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_ctor>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5]
         {
           typeof (global::DevInterface.DevUI),
           typeof (string),
           typeof (global::DevInterface.DevUINode),
           typeof (global::UnityEngine.Vector2),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
 
       public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
       {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_Refresh>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
 
       /// <summary>
@@ -360,14 +360,14 @@ namespace IL.DevInterface
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator NubDragged
       {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        }, null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.MusicEventPanel.MusicEventSlider.hook_NubDragged>(typeof (global::DevInterface.MusicEventPanel.MusicEventSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
   }

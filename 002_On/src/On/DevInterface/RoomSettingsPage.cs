@@ -28,14 +28,14 @@ namespace On.DevInterface
 			{
 
 				HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.RoomSettingsPage).GetConstructor(
-					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 					new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(string)}, 
-					(ParameterModifier[]) null), value);
+					null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.RoomSettingsPage).GetConstructor(
-					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
 					new Type[]{typeof(global::DevInterface.DevUI),typeof(string),typeof(global::DevInterface.DevUINode),typeof(string)}
 					, null), value);
@@ -155,16 +155,16 @@ namespace On.DevInterface
 				{
 					HookEndpointManager.Add<hook_ctor>(
 						typeof(global::DevInterface.RoomSettingsPage.DevEffectsCategories).GetConstructor(
-							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
-							new Type[]{typeof(string),typeof(bool)}, (ParameterModifier[]) null), value);
+							new Type[]{typeof(string),typeof(bool)}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.RoomSettingsPage.DevEffectsCategories).GetConstructor(
-						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null,
+						BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 
-						new Type[]{typeof(string),typeof(bool)}, (ParameterModifier[]) null), value);
+						new Type[]{typeof(string),typeof(bool)}, null), value);
 				}
 			}
 

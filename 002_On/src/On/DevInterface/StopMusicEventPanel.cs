@@ -24,7 +24,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
             remove
             {
@@ -34,7 +34,7 @@ namespace On.DevInterface
         {
           typeof (global::DevInterface.DevUI),
           typeof (global::DevInterface.DevUINode)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
         }
 
@@ -46,11 +46,11 @@ namespace On.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Refresh>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -62,21 +62,21 @@ namespace On.DevInterface
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Signal>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StopMusicEventPanel.hook_Signal>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Signal>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StopMusicEventPanel.hook_Signal>(typeof(global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
         {
           typeof (global::DevInterface.DevUISignalType),
           typeof (global::DevInterface.DevUINode),
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[])null), value);
+        }, null), value);
             }
         }
 
@@ -129,23 +129,23 @@ namespace IL.DevInterface
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>(typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>(typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
             {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-            }, (global::System.Reflection.ParameterModifier[]) null), value);
+            }, null), value);
             // Unmodify takes the same Manipulator instance that was passed to Modify.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>(typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_ctor>(typeof (global::DevInterface.StopMusicEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
             {
         typeof (global::DevInterface.DevUI),
         typeof (global::DevInterface.DevUINode)
-            }, (global::System.Reflection.ParameterModifier[]) null), value);
+            }, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Refresh
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Refresh>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>
@@ -154,18 +154,18 @@ namespace IL.DevInterface
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Signal
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
             {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-            }, (global::System.Reflection.ParameterModifier[]) null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DevInterface.StopMusicEventPanel.hook_Signal>(typeof (global::DevInterface.StopMusicEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
             {
         typeof (global::DevInterface.DevUISignalType),
         typeof (global::DevInterface.DevUINode),
         typeof (string)
-            }, (global::System.Reflection.ParameterModifier[]) null), value);
+            }, null), value);
         }
     }
 }

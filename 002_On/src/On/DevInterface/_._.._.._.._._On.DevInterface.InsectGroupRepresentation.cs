@@ -23,22 +23,22 @@ namespace On.DevInterface {
     public static event global::On.DevInterface.InsectGroupRepresentation.hook_ctor ctor {
       // The five parameter types must match the constructor exactly: (DevUI, string, DevUINode,
       // PlacedObject, string). There are two string slots, so order matters.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::PlacedObject),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       // Remove looks the constructor up again with the same five types. The same delegate instance
       // that was added must be passed to detach it.
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::PlacedObject),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -51,12 +51,12 @@ namespace On.DevInterface {
     /// Refresh takes no arguments, so the empty Type array picks the parameterless overload only.
     /// </summary>
     public static event global::On.DevInterface.InsectGroupRepresentation.hook_Refresh Refresh {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
       // Remove resolves the method the same way as add, so the pair always targets the same
       // endpoint.
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
     }
 
     /// <summary>
@@ -75,18 +75,18 @@ namespace On.DevInterface {
       /// PlacedObject, unlike the outer representation.
       /// </summary>
       public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor ctor {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
 
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -100,10 +100,10 @@ namespace On.DevInterface {
       /// needs its own handler.
       /// </summary>
       public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh Refresh {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
       }
 
       /// <summary>
@@ -121,16 +121,16 @@ namespace On.DevInterface {
       /// the panel's own signal handling.
       /// </summary>
       public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal Signal {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUISignalType),
   typeof(global::DevInterface.DevUINode),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.hook_Signal>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUISignalType),
   typeof(global::DevInterface.DevUINode),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
       }
 
       /// <summary>
@@ -148,20 +148,20 @@ namespace On.DevInterface {
         /// trailing string is the title.
         /// </summary>
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor ctor {
-          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), value);
-          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+}, null), value);
+          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_ctor>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(global::DevInterface.DevUI),
   typeof(string),
   typeof(global::DevInterface.DevUINode),
   typeof(global::UnityEngine.Vector2),
   typeof(string)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -174,10 +174,10 @@ namespace On.DevInterface {
         /// The slider's Refresh also takes no arguments.
         /// </summary>
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh Refresh {
-          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
-          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0] {
-}, (global::System.Reflection.ParameterModifier[])null), value);
+          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
+          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_Refresh>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -191,13 +191,13 @@ namespace On.DevInterface {
         /// it to orig.
         /// </summary>
         public static event global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged NubDragged {
-          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+          add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
           // The lookup and delegate type must match add exactly for the detour to be removed.
-          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[] {
+          remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider.hook_NubDragged>(typeof(global::DevInterface.InsectGroupRepresentation.InsectGroupPanel.InsectGroupSlider).GetMethod("NubDragged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
   typeof(float)
-}, (global::System.Reflection.ParameterModifier[])null), value);
+}, null), value);
         }
       }
     }

@@ -131,13 +131,13 @@ namespace On.Expedition
       {
         // Add attaches the hook as a detour on the parameterless constructor, found whatever its
         // access level. Each add with a new delegate layers one more hook over the method.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_ctor>(typeof (global::Expedition.PearlHoardChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_ctor>(typeof (global::Expedition.PearlHoardChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
         // Remove must receive the same delegate instance that was added. A fresh lambda with the
         // same body is a different delegate and removes nothing.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_ctor>(typeof (global::Expedition.PearlHoardChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_ctor>(typeof (global::Expedition.PearlHoardChallenge).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -146,11 +146,11 @@ namespace On.Expedition
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (UpdateDescription), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (UpdateDescription), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (UpdateDescription), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_UpdateDescription>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (UpdateDescription), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -161,19 +161,19 @@ namespace On.Expedition
       {
         // The hook targets only the Duplicable overload taking one Challenge, matching the
         // hook_Duplicable signature.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Duplicable>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Duplicable), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Duplicable>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Duplicable), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
         {
           typeof (global::Expedition.Challenge)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
         // Removal repeats the add-side lookup so the same overload is resolved, and the detour on
         // it can be detached.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Duplicable>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Duplicable), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Duplicable>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Duplicable), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (global::Expedition.Challenge)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -184,11 +184,11 @@ namespace On.Expedition
       {
         // ChallengeName is found by nameof, so renaming the event would also change which method
         // is looked up.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ChallengeName), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ChallengeName), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ChallengeName), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_ChallengeName>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ChallengeName), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -199,11 +199,11 @@ namespace On.Expedition
       {
         // The detour is installed on the instance Generate method with no parameters. Static
         // methods are excluded by the Instance flag.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Generate>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Generate), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Generate>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Generate), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Generate>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Generate), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Generate>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Generate), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -214,11 +214,11 @@ namespace On.Expedition
       {
         // Points is hooked through hook_Points, whose int return is what callers of the method
         // receive.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Points>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Points), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Points>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Points), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Points>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Points), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Points>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Points), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -227,11 +227,11 @@ namespace On.Expedition
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CombatRequired), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CombatRequired), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CombatRequired), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_CombatRequired>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CombatRequired), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -242,11 +242,11 @@ namespace On.Expedition
       {
         // Update runs through every attached hook. Each hook that does not call orig cuts off the
         // original body and any hooks registered beneath it.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Update>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Update), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_Update>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Update), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Update>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Update), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_Update>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (Update), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
 
@@ -257,13 +257,13 @@ namespace On.Expedition
       {
         // The flag order differs from the other lookups, but the combined flags are the same,
         // since the enum values are ORed together.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_ToString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ToString), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_ToString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ToString), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
         // The flags here match the add accessor after OR, so the same ToString is resolved for
         // removal.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_ToString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ToString), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_ToString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (ToString), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -274,18 +274,18 @@ namespace On.Expedition
       {
         // FromString is matched on one string parameter, in line with orig_FromString and
         // hook_FromString.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_FromString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_FromString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
       remove
       {
         // Removal resolves FromString with the same string-only signature as the add accessor.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_FromString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_FromString>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (FromString), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[1]
         {
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
       }
     }
 
@@ -296,12 +296,12 @@ namespace On.Expedition
       {
         // CanBeHidden is resolved with no parameters, and the hook's bool result replaces the
         // method's return value.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CanBeHidden), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Expedition.PearlHoardChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CanBeHidden), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
       remove
       {
         // Removal matches the add lookup so the same CanBeHidden detour is detached.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CanBeHidden), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Expedition.PearlHoardChallenge.hook_CanBeHidden>(typeof (global::Expedition.PearlHoardChallenge).GetMethod(nameof (CanBeHidden), global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
       }
     }
   }

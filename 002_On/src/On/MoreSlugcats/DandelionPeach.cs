@@ -68,9 +68,9 @@ namespace On.MoreSlugcats
             // remove below repeats this lookup exactly, and any edit to the type list has to be
             // made in both places.
             add =>
-                HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::AbstractPhysicalObject) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::AbstractPhysicalObject) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::AbstractPhysicalObject) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::AbstractPhysicalObject) }, null), value);
         }
 
         public static event hook_PlaceInRoom PlaceInRoom
@@ -79,9 +79,9 @@ namespace On.MoreSlugcats
             // parameter list is never picked; a missing match gives null and makes the
             // subscription fail at call time.
             add =>
-                HookEndpointManager.Add<hook_PlaceInRoom>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Room) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_PlaceInRoom>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Room) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_PlaceInRoom>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Room) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_PlaceInRoom>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Room) }, null), value);
         }
 
         public static event hook_Update Update
@@ -89,17 +89,17 @@ namespace On.MoreSlugcats
             // The single bool parameter selects this Update overload; the same lookup with
             // different parameters would target a different overload or none.
             add =>
-                HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
         }
 
         public static event hook_InitiateSprites InitiateSprites
         {
             add =>
-                HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
 
         public static event hook_DrawSprites DrawSprites
@@ -108,25 +108,25 @@ namespace On.MoreSlugcats
             // both name the same type through the using directive, so the two lookups behave
             // alike.
             add =>
-                HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
 
         public static event hook_ApplyPalette ApplyPalette
         {
             add =>
-                HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
 
         public static event hook_AddToContainer AddToContainer
         {
             add =>
-                HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
         }
 
         public static event hook_BitByPlayer BitByPlayer
@@ -134,9 +134,9 @@ namespace On.MoreSlugcats
             // Types must be listed as (Creature.Grasp, bool) in that order, matching the delegate
             // pair above; swapping them makes the lookup find nothing.
             add =>
-                HookEndpointManager.Add<hook_BitByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::Creature.Grasp), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_BitByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Creature.Grasp), typeof(bool) }, null), value);
             remove =>
-                HookEndpointManager.Remove<hook_BitByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::Creature.Grasp), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_BitByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("BitByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Creature.Grasp), typeof(bool) }, null), value);
         }
 
         public static event hook_ThrowByPlayer ThrowByPlayer
@@ -145,9 +145,9 @@ namespace On.MoreSlugcats
             // would not be accepted by GetMethod with a binder, so Type[0] is required to pick the
             // no-argument ThrowByPlayer.
             add =>
-                HookEndpointManager.Add<hook_ThrowByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                HookEndpointManager.Add<hook_ThrowByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove =>
-                HookEndpointManager.Remove<hook_ThrowByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                HookEndpointManager.Remove<hook_ThrowByPlayer>(typeof(global::MoreSlugcats.DandelionPeach).GetMethod("ThrowByPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -230,9 +230,9 @@ namespace On.MoreSlugcats
                 // that order; if the target constructor's signature changes, GetConstructor
                 // returns null and the add fails when a mod subscribes, not when this class loads.
                 add =>
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::MoreSlugcats.DandelionPeach), typeof(global::Room) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::MoreSlugcats.DandelionPeach), typeof(global::Room) }, null), value);
                 remove =>
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::MoreSlugcats.DandelionPeach), typeof(global::Room) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::MoreSlugcats.DandelionPeach), typeof(global::Room) }, null), value);
             }
 
             public static event hook_Update Update
@@ -240,17 +240,17 @@ namespace On.MoreSlugcats
                 // This targets Stalk.Update, not DandelionPeach.Update, because the type in typeof
                 // differs even though the name and parameter list match the outer event.
                 add =>
-                    HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Add<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
                 remove =>
-                    HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(bool) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Remove<hook_Update>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
             }
 
             public static event hook_InitiateSprites InitiateSprites
             {
                 add =>
-                    HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
                 remove =>
-                    HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
 
             public static event hook_DrawSprites DrawSprites
@@ -258,55 +258,55 @@ namespace On.MoreSlugcats
                 // The parameter list must match the Stalk drawing method exactly, including float
                 // before Vector2; reordering leaves GetMethod with no match.
                 add =>
-                    HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                    HookEndpointManager.Add<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                     {
                         typeof (global::RoomCamera.SpriteLeaser),
                         typeof (global::RoomCamera),
                         typeof (float),
                         typeof (Vector2)
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
                 remove =>
-                    HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                    HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                     {
                         typeof (global::RoomCamera.SpriteLeaser),
                         typeof (global::RoomCamera),
                         typeof (float),
                         typeof (Vector2)
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
             }
             public static event hook_ApplyPalette ApplyPalette
             {
                 add =>
-                    HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3]
+                    HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
                     {
                         typeof (global::RoomCamera.SpriteLeaser),
                         typeof (global::RoomCamera),
                         typeof (global::RoomPalette)
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
                 remove =>
-                    HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3]
+                    HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
                     {
                         typeof (global::RoomCamera.SpriteLeaser),
                         typeof (global::RoomCamera),
                         typeof (global::RoomPalette)
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
             }
             public static event hook_AddToContainer AddToContainer
             {
                 add =>
-                    HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3]
+                    HookEndpointManager.Add<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
                     {
                         typeof (global::RoomCamera.SpriteLeaser),
                         typeof (global::RoomCamera),
                         typeof (global::FContainer)
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
                 remove =>
-                    HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[3]
+                    HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::MoreSlugcats.DandelionPeach.Stalk).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
                     {
                         typeof (global::RoomCamera.SpriteLeaser),
                         typeof (global::RoomCamera),
                         typeof (global::FContainer)
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
             }
 
             /// <summary>

@@ -37,26 +37,26 @@ namespace On.MoreSlugcats
             {
                 // The constructor is resolved by reflection on each add and remove. The Vector2
                 // and three float types must stay in the real constructor's order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[4]
                 {
                     typeof (global::UnityEngine.Vector2),
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
                 // Removal looks the constructor up again and must be given the same delegate
                 // instance that was added. A new lambda with identical code does not remove the
                 // earlier hook.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_ctor>(typeof(global::MoreSlugcats.KarmaVectorX).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[4]
                 {
                     typeof (global::UnityEngine.Vector2),
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
         }
         public static event global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites InitiateSprites
@@ -65,19 +65,19 @@ namespace On.MoreSlugcats
             {
                 // The binding flags include NonPublic, so these lookups still work if the routine
                 // is not public.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_InitiateSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
         }
         public static event global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites DrawSprites
@@ -86,23 +86,23 @@ namespace On.MoreSlugcats
             {
                 // DrawSprites is matched on sprite leaser, camera, float and Vector2. If the real
                 // signature changes, the lookup no longer finds the method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_DrawSprites>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
         }
         public static event global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh UpdateMesh
@@ -111,23 +111,23 @@ namespace On.MoreSlugcats
             {
                 // UpdateMesh takes no RoomCamera, so its type list has three entries rather than
                 // DrawSprites' four.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[3]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
                 // This remove must mirror the lookup in add exactly, or the hook cannot be
                 // detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.MoreSlugcats.KarmaVectorX.hook_UpdateMesh>(typeof(global::MoreSlugcats.KarmaVectorX).GetMethod("UpdateMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[3]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (float),
                     typeof (global::UnityEngine.Vector2)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
         }
     }

@@ -36,18 +36,18 @@ public static class StowawayBugGraphics
     /// </summary>
     public static event StowawayBugGraphics.hook_ctor ctor {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
       {
         typeof (global::PhysicalObject)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
         // Removal looks the constructor up again and hands the same delegate back to
         // HookEndpointManager, so a handler is detached only when the very delegate instance given
         // to add is passed here; a new lambda with the same body does not match.
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
       {
         typeof (global::PhysicalObject)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -79,17 +79,17 @@ public static class StowawayBugGraphics
         /// </summary>
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_ctor ctor {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (global::MoreSlugcats.StowawayBugGraphics),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_ctor>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (global::MoreSlugcats.StowawayBugGraphics),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -107,9 +107,9 @@ public static class StowawayBugGraphics
         /// </summary>
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_Update Update {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -135,17 +135,17 @@ public static class StowawayBugGraphics
         /// </summary>
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_OneDimensionalTubePos OneDimensionalTubePos {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_OneDimensionalTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OneDimensionalTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_OneDimensionalTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OneDimensionalTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OneDimensionalTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OneDimensionalTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OneDimensionalTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OneDimensionalTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
         }
 
         /// <summary>
@@ -167,17 +167,17 @@ public static class StowawayBugGraphics
 
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubePos OnTubePos {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubePos>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubePos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
         }
 
         /// <summary>
@@ -199,17 +199,17 @@ public static class StowawayBugGraphics
 
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubeDir OnTubeDir {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubeDir>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubeDir", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubeDir>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubeDir", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubeDir>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubeDir", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_OnTubeDir>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("OnTubeDir", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
         }
 
         /// <summary>
@@ -235,19 +235,19 @@ public static class StowawayBugGraphics
         /// </summary>
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_MoveSegment MoveSegment {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_MoveSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("MoveSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_MoveSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("MoveSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
         {
           typeof (int),
           typeof (Vector2),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_MoveSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("MoveSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_MoveSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("MoveSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
         {
           typeof (int),
           typeof (Vector2),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
         }
 
         /// <summary>
@@ -275,19 +275,19 @@ public static class StowawayBugGraphics
         /// </summary>
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites InitiateSprites {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
         }
 
         /// <summary>
@@ -316,21 +316,21 @@ public static class StowawayBugGraphics
         /// </summary>
         public static event StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite DrawSprite {
             add =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("DrawSprite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("DrawSprite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (float),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
             remove =>
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("DrawSprite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.StowawayRopeGraphics.hook_DrawSprite>(typeof (global::MoreSlugcats.StowawayBugGraphics.StowawayRopeGraphics).GetMethod("DrawSprite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
         {
           typeof (global::RoomCamera.SpriteLeaser),
           typeof (global::RoomCamera),
           typeof (float),
           typeof (Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), value);
+        }, null), value);
         }
     }
 
@@ -352,9 +352,9 @@ public static class StowawayBugGraphics
     /// </summary>
     public static event StowawayBugGraphics.hook_Update Update {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Update>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -375,17 +375,17 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_InitiateSprites InitiateSprites {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_InitiateSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -411,21 +411,21 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_DrawSprites DrawSprites {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_DrawSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_DrawSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (float),
         typeof (Vector2)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_DrawSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_DrawSprites>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (float),
         typeof (Vector2)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -449,19 +449,19 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_ApplyPalette ApplyPalette {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ApplyPalette>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ApplyPalette>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::RoomPalette)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ApplyPalette>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ApplyPalette>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::RoomPalette)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -488,19 +488,19 @@ public static class StowawayBugGraphics
     /// </summary>
     public static event StowawayBugGraphics.hook_AddToContainer AddToContainer {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_AddToContainer>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_AddToContainer>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::FContainer)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_AddToContainer>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[3]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_AddToContainer>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
       {
         typeof (global::RoomCamera.SpriteLeaser),
         typeof (global::RoomCamera),
         typeof (global::FContainer)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -525,17 +525,17 @@ public static class StowawayBugGraphics
     /// </summary>
     public static event StowawayBugGraphics.hook_CreatureInterestBonus CreatureInterestBonus {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_CreatureInterestBonus>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("CreatureInterestBonus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_CreatureInterestBonus>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("CreatureInterestBonus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
       {
         typeof (global::Tracker.CreatureRepresentation),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_CreatureInterestBonus>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("CreatureInterestBonus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_CreatureInterestBonus>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("CreatureInterestBonus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
       {
         typeof (global::Tracker.CreatureRepresentation),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -553,9 +553,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_ForcedLookCreature ForcedLookCreature {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_ForcedLookCreature>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("ForcedLookCreature", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -572,9 +572,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_LookAtNothing LookAtNothing {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_LookAtNothing>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("LookAtNothing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -596,17 +596,17 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_RadOfSegment RadOfSegment {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_RadOfSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("RadOfSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_RadOfSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("RadOfSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
       {
         typeof (float),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_RadOfSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("RadOfSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_RadOfSegment>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("RadOfSegment", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
       {
         typeof (float),
         typeof (float)
-      }, (global::System.Reflection.ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -624,9 +624,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_SpritesTotal_singlehead SpritesTotal_singlehead {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_SpritesTotal_singlehead>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("SpritesTotal_singlehead", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -643,9 +643,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_Reset Reset {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Reset>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -662,9 +662,9 @@ public static class StowawayBugGraphics
 
     public static event StowawayBugGraphics.hook_Bite Bite {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_Bite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("Bite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -685,8 +685,8 @@ public static class StowawayBugGraphics
     /// </summary>
     public static event StowawayBugGraphics.hook_KillerBite KillerBite {
         add =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
         remove =>
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StowawayBugGraphics.hook_KillerBite>(typeof (global::MoreSlugcats.StowawayBugGraphics).GetMethod("KillerBite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
     }
 }

@@ -14,16 +14,16 @@ namespace On.MoreSlugcats {
         /// called rather than at compile time.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
+                }, null)!, value);
             // Removal must resolve the same MethodBase as the add, so the flags and parameter
             // types here have to stay identical to the ones in the add accessor.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MoreSlugcats.StowawayBugState).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::AbstractCreature),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
+                }, null)!, value);
         }
         /// <summary>
         /// The lookup uses the name and a single int parameter, which is what lets it match even if
@@ -31,42 +31,42 @@ namespace On.MoreSlugcats {
         /// someone subscribes to it.
         /// </summary>
         public static event hook_AwakeThisCycle AwakeThisCycle {
-            add => HookEndpointManager.Add<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
-            remove => HookEndpointManager.Remove<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+                }, null)!, value);
+            remove => HookEndpointManager.Remove<hook_AwakeThisCycle>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("AwakeThisCycle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
+                }, null)!, value);
         }
         /// <summary>
         /// StartDigestion takes an int cycle time and returns nothing, so a hook can replace the
         /// whole effect by not calling orig.
         /// </summary>
         public static event hook_StartDigestion StartDigestion {
-            add => HookEndpointManager.Add<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
-            remove => HookEndpointManager.Remove<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+                }, null)!, value);
+            remove => HookEndpointManager.Remove<hook_StartDigestion>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("StartDigestion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
+                }, null)!, value);
         }
         /// <summary>
         /// CurrentlyDigesting returns a bool, so a hook can change the result by returning its own
         /// value, with or without calling orig first.
         /// </summary>
         public static event hook_CurrentlyDigesting CurrentlyDigesting {
-            add => HookEndpointManager.Add<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+            add => HookEndpointManager.Add<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
-            remove => HookEndpointManager.Remove<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[]
+                }, null)!, value);
+            remove => HookEndpointManager.Remove<hook_CurrentlyDigesting>(typeof(global::MoreSlugcats.StowawayBugState).GetMethod("CurrentlyDigesting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
-                }, (global::System.Reflection.ParameterModifier[]?)null)!, value);
+                }, null)!, value);
         }
         /// <summary>
         /// The orig delegates give a hook the original body to call. Each one takes the instance as

@@ -14,26 +14,26 @@ namespace On.OverseerHolograms
                 // The constructor is found by exact parameter types (Overseer, Message, Creature,
                 // float). If the game's signature changes, GetConstructor returns null and
                 // registering the hook fails instead of silently binding to another overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
             {
             typeof(global::Overseer),
             typeof(global::OverseerHolograms.OverseerHologram.Message),
             typeof(global::Creature),
             typeof(float)
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
             remove
             {
                 // Removal must look up the same constructor with the same types.
                 // HookEndpointManager pairs Remove with the earlier Add by method and delegate, so
                 // passing a different delegate instance leaves the first detour in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
             {
             typeof(global::Overseer),
             typeof(global::OverseerHolograms.OverseerHologram.Message),
             typeof(global::Creature),
             typeof(float)
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
         }
 
@@ -47,17 +47,17 @@ namespace On.OverseerHolograms
             {
                 // Lookup is by name plus the single bool parameter, which picks this Update over
                 // any inherited Update with a different signature.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
             {
             typeof(bool)
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
             {
             typeof(bool)
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
         }
 
@@ -72,17 +72,17 @@ namespace On.OverseerHolograms
             {
                 // IntVector2 is matched as the only parameter type, so the tile coordinate reaches
                 // the handler as a struct copy and changing it does not affect the caller.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
             {
             typeof(global::RWCustom.IntVector2)
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_DisplayPosScore>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("DisplayPosScore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
             {
             typeof(global::RWCustom.IntVector2)
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
         }
 
@@ -95,15 +95,15 @@ namespace On.OverseerHolograms
             {
                 // An empty Type array restricts the lookup to the parameterless overload; passing
                 // null here would not express that.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_setAdvertisement>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.hook_setAdvertisement>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0]
             {
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_setAdvertisement>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.hook_setAdvertisement>(typeof(global::OverseerHolograms.OverseerImage).GetMethod("setAdvertisement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0]
             {
-            }, (global::System.Reflection.ParameterModifier[])null), value);
+            }, null), value);
             }
         }
 
@@ -123,19 +123,19 @@ namespace On.OverseerHolograms
                 {
                     // Matching (string, bool) exactly keeps this hook on the two-argument
                     // constructor only.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(string),
                 typeof(bool)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.ImageID.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.ImageID).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(string),
                 typeof(bool)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
             }
 
@@ -176,21 +176,21 @@ namespace On.OverseerHolograms
                 {
                     // The constructor takes an int firstSprite. Handlers that change it before
                     // calling orig shift which sprite slots the image is built on.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::OverseerHolograms.OverseerHologram),
                 typeof(int),
                 typeof(global::OverseerHolograms.IOwnAHoloImage)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::OverseerHolograms.OverseerHologram),
                 typeof(int),
                 typeof(global::OverseerHolograms.IOwnAHoloImage)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
             }
 
@@ -202,15 +202,15 @@ namespace On.OverseerHolograms
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0]
                     {
-                    }, (global::System.Reflection.ParameterModifier[])null), value);
+                    }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_Update>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0]
                     {
-                    }, (global::System.Reflection.ParameterModifier[])null), value);
+                    }, null), value);
                 }
             }
 
@@ -222,19 +222,19 @@ namespace On.OverseerHolograms
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::RoomCamera.SpriteLeaser),
                 typeof(global::RoomCamera)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_InitiateSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::RoomCamera.SpriteLeaser),
                 typeof(global::RoomCamera)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
             }
 
@@ -248,7 +248,7 @@ namespace On.OverseerHolograms
                 {
                     // All three Vector2 arguments share a type, so the lookup cannot tell them
                     // apart. Handlers must rely on their position: camPos, partPos, headPos.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::RoomCamera.SpriteLeaser),
                 typeof(global::RoomCamera),
@@ -259,11 +259,11 @@ namespace On.OverseerHolograms
                 typeof(float),
                 typeof(float),
                 typeof(global::UnityEngine.Color)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_DrawSprites>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::RoomCamera.SpriteLeaser),
                 typeof(global::RoomCamera),
@@ -274,7 +274,7 @@ namespace On.OverseerHolograms
                 typeof(float),
                 typeof(float),
                 typeof(global::UnityEngine.Color)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
             }
 
@@ -288,17 +288,17 @@ namespace On.OverseerHolograms
                 {
                     // Matching the lookup on a single string parameter ties this hook to the
                     // one-argument LoadFile.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(string)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.HoloImage.hook_LoadFile>(typeof(global::OverseerHolograms.OverseerImage.HoloImage).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(string)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
             }
 
@@ -353,19 +353,19 @@ namespace On.OverseerHolograms
                 {
                     // The constructor types are (OverseerHologram, int). This is the same leading
                     // pair as HoloImage's constructor, but without the owner argument.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.Frame.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.OverseerHolograms.OverseerImage.Frame.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::OverseerHolograms.OverseerHologram),
                 typeof(int)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.Frame.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.OverseerHolograms.OverseerImage.Frame.hook_ctor>(typeof(global::OverseerHolograms.OverseerImage.Frame).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                 typeof(global::OverseerHolograms.OverseerHologram),
                 typeof(int)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
                 }
             }
 

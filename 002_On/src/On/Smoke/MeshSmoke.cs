@@ -36,10 +36,10 @@ namespace On.Smoke
             // and a float. The handler receives orig and decides whether and when the original
             // body runs; a handler that never calls orig leaves the instance without the fields
             // that body would set.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.MeshSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::Smoke.SmokeSystem.SmokeType), typeof(global::Room), typeof(int), typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.MeshSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Smoke.SmokeSystem.SmokeType), typeof(global::Room), typeof(int), typeof(float) }, null), value);
             // Remove resolves the constructor again with the same flags and parameter types as
             // add; if the two lookups ever differ, removing a handler does not undo its add.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.MeshSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::Smoke.SmokeSystem.SmokeType), typeof(global::Room), typeof(int), typeof(float) }, (ParameterModifier[])null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.MeshSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Smoke.SmokeSystem.SmokeType), typeof(global::Room), typeof(int), typeof(float) }, null), value);
         }
     #endregion
     /// <summary>
@@ -59,8 +59,8 @@ namespace On.Smoke
         {
             // The types array is the whole signature. If the game method gains, loses or retypes a
             // parameter, GetMethod returns null and Add gets no method to detour.
-            add => HookEndpointManager.Add<hook_AddToContainer>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_AddToContainer>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            remove => HookEndpointManager.Remove<hook_AddToContainer>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float orig_ConDist(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -73,8 +73,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_ConDist ConDist
         {
-            add => HookEndpointManager.Add<hook_ConDist>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_ConDist>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_ConDist>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ConDist>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("ConDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DrawSprites(global::Smoke.MeshSmoke.SmokeSegment self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam, float timeStacker, Vector2 camPos);
@@ -87,8 +87,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_DrawSprites DrawSprites
         {
-            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_InitiateSprites(global::Smoke.MeshSmoke.SmokeSegment self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
@@ -97,8 +97,8 @@ namespace On.Smoke
 
         public static event hook_InitiateSprites InitiateSprites
         {
-            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Color orig_MyColor(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -112,8 +112,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_MyColor MyColor
         {
-            add => HookEndpointManager.Add<hook_MyColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_MyColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_MyColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_MyColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float orig_MyOpactiy(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -126,8 +126,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_MyOpactiy MyOpactiy
         {
-            add => HookEndpointManager.Add<hook_MyOpactiy>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_MyOpactiy>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_MyOpactiy>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_MyOpactiy>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyOpactiy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float orig_MyRad(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -136,8 +136,8 @@ namespace On.Smoke
 
         public static event hook_MyRad MyRad
         {
-            add => HookEndpointManager.Add<hook_MyRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_MyRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_MyRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_MyRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("MyRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector2 orig_NextPos(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -150,8 +150,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_NextPos NextPos
         {
-            add => HookEndpointManager.Add<hook_NextPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_NextPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_NextPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_NextPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector2 orig_PrevPos(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -160,8 +160,8 @@ namespace On.Smoke
 
         public static event hook_PrevPos PrevPos
         {
-            add => HookEndpointManager.Add<hook_PrevPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_PrevPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_PrevPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_PrevPos>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float orig_PrevRad(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -170,8 +170,8 @@ namespace On.Smoke
 
         public static event hook_PrevRad PrevRad
         {
-            add => HookEndpointManager.Add<hook_PrevRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_PrevRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_PrevRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_PrevRad>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("PrevRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float orig_NextOpacity(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -180,8 +180,8 @@ namespace On.Smoke
 
         public static event hook_NextOpacity NextOpacity
         {
-            add => HookEndpointManager.Add<hook_NextOpacity>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_NextOpacity>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_NextOpacity>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_NextOpacity>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("NextOpacity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Color orig_OtherColor(global::Smoke.MeshSmoke.SmokeSegment self, float timeStacker);
@@ -190,8 +190,8 @@ namespace On.Smoke
 
         public static event hook_OtherColor OtherColor
         {
-            add => HookEndpointManager.Add<hook_OtherColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_OtherColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_OtherColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OtherColor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("OtherColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Reset(global::Smoke.MeshSmoke.SmokeSegment self, global::Smoke.SmokeSystem newOwner, Vector2 pos, Vector2 vel, float lifeTime);
@@ -204,8 +204,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_Reset Reset
         {
-            add => HookEndpointManager.Add<hook_Reset>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_Reset>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Smoke.SmokeSystem), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Smoke.MeshSmoke.SmokeSegment self);
@@ -218,8 +218,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::Smoke.MeshSmoke.SmokeSegment self, bool eu);
@@ -231,8 +231,8 @@ namespace On.Smoke
         /// </summary>
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(bool) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(bool) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_WindAndDrag(global::Smoke.MeshSmoke.SmokeSegment self, global::Room r, ref Vector2 v, Vector2 p);
@@ -245,10 +245,10 @@ namespace On.Smoke
             // slot would not match the target's signature, so GetMethod would find nothing. A hook
             // must assign through v for a change in velocity to reach the caller, and calling orig
             // passes that same reference on.
-            add => HookEndpointManager.Add<hook_WindAndDrag>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::Room), typeof(Vector2).MakeByRefType(), typeof(Vector2) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_WindAndDrag>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(Vector2).MakeByRefType(), typeof(Vector2) }, null), value);
             // The removal lookup must repeat the add lookup exactly, by-ref slot included, or the
             // handler is looked up against a different method and stays attached.
-            remove => HookEndpointManager.Remove<hook_WindAndDrag>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::Room), typeof(Vector2).MakeByRefType(), typeof(Vector2) }, (ParameterModifier[])null), value);
+            remove => HookEndpointManager.Remove<hook_WindAndDrag>(typeof(global::Smoke.MeshSmoke.SmokeSegment).GetMethod("WindAndDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(Vector2).MakeByRefType(), typeof(Vector2) }, null), value);
         }
         #endregion
     }
@@ -274,8 +274,8 @@ namespace On.Smoke
         {
             // Ten parameter types after self. Two Colors and two floats sit at the end, so a
             // signature change in any of these slots breaks only the lookup, not compilation.
-            add => HookEndpointManager.Add<hook_HybridDraw>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Color), typeof(Color), typeof(float), typeof(float) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_HybridDraw>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Color), typeof(Color), typeof(float), typeof(float) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_HybridDraw>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Color), typeof(Color), typeof(float), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_HybridDraw>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("HybridDraw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Color), typeof(Color), typeof(float), typeof(float) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_InitiateSprites(global::Smoke.MeshSmoke.HyrbidSmokeSegment self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
@@ -284,8 +284,8 @@ namespace On.Smoke
 
         public static event hook_InitiateSprites InitiateSprites
         {
-            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Smoke.MeshSmoke.HyrbidSmokeSegment self);
@@ -296,8 +296,8 @@ namespace On.Smoke
         {
             // Like the SmokeSegment constructor hook, this targets the parameterless constructor
             // only.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] { }, (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.MeshSmoke.HyrbidSmokeSegment).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         #endregion
     }

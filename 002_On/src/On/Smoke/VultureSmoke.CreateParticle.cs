@@ -18,8 +18,8 @@ namespace On.Smoke
         public static event hook_CreateParticle CreateParticle
         {
             // An empty Type array resolves only the parameterless overload of CreateParticle.
-            add => HookEndpointManager.Add<hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+            add => HookEndpointManager.Add<hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_CreateParticle>(typeof(global::Smoke.VultureSmoke).GetMethod("CreateParticle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }

@@ -19,16 +19,16 @@ namespace On.Smoke
         {
             // Both parameters are Vector2, so the array needs two entries; a count mismatch makes
             // the lookup fail.
-            add => HookEndpointManager.Add<hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2]
+            add => HookEndpointManager.Add<hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
             {
                 typeof (Vector2),
                 typeof (Vector2)
-            }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2]
+            }, null), value);
+            remove => HookEndpointManager.Remove<hook_EmitSmoke>(typeof(global::Smoke.VultureSmoke).GetMethod("EmitSmoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
             {
                 typeof (Vector2),
                 typeof (Vector2)
-            }, (ParameterModifier[])null), value);
+            }, null), value);
         }
     }
 }

@@ -19,14 +19,14 @@ namespace On.Smoke
         {
             // Subscription targets the single-parameter overload taking PhysicalObject, looked up
             // with public and non-public instance flags.
-            add => HookEndpointManager.Add<hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1]
+            add => HookEndpointManager.Add<hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (global::PhysicalObject)
-            }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1]
+            }, null), value);
+            remove => HookEndpointManager.Remove<hook_ObjectAffectWind>(typeof(global::Smoke.VultureSmoke).GetMethod("ObjectAffectWind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
                 typeof (global::PhysicalObject)
-            }, (ParameterModifier[])null), value);
+            }, null), value);
         }
     }
 }

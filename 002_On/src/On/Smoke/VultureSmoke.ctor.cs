@@ -17,16 +17,16 @@ namespace On.Smoke
         public static event hook_ctor ctor
         {
             // Only the constructor taking exactly (Room, Vulture) in that order is matched.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2]
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
             {
                 typeof (global::Room),
                 typeof (global::Vulture)
-            }, (ParameterModifier[])null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2]
+            }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.VultureSmoke).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
             {
                 typeof (global::Room),
                 typeof (global::Vulture)
-            }, (ParameterModifier[])null), value);
+            }, null), value);
         }
     }
 }

@@ -27,20 +27,20 @@ namespace On.Smoke
             {
                 // The Type array must match the target's parameter list in order, otherwise
                 // GetMethod returns null and the hook cannot be attached.
-                add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                }, null), value);
+                remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera),
                     typeof (float),
                     typeof (Vector2)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::Smoke.VultureSmoke.VultureSmokeParticle self, global::RoomCamera.SpriteLeaser sLeaser, global::RoomCamera rCam);
@@ -52,16 +52,16 @@ namespace On.Smoke
             /// </summary>
             public static event hook_InitiateSprites InitiateSprites
             {
-                add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2]
+                add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2]
+                }, null), value);
+                remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
                 {
                     typeof (global::RoomCamera.SpriteLeaser),
                     typeof (global::RoomCamera)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             /// <summary>
             /// Rad returns a float, so a hook must return a value; returning orig's result
@@ -77,20 +77,20 @@ namespace On.Smoke
             /// </summary>
             public static event hook_Rad Rad
             {
-                add => HookEndpointManager.Add<hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                add => HookEndpointManager.Add<hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (int),
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Remove<hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                }, null), value);
+                remove => HookEndpointManager.Remove<hook_Rad>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Rad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (int),
                     typeof (float),
                     typeof (float),
                     typeof (float)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             /// <summary>
             /// Reset receives the new owning smoke system, position, velocity and lifetime, so a
@@ -102,20 +102,20 @@ namespace On.Smoke
             public delegate void orig_Reset(global::Smoke.VultureSmoke.VultureSmokeParticle self, global::Smoke.SmokeSystem newOwner, Vector2 pos, Vector2 vel, float lifeTime);
             public static event hook_Reset Reset
             {
-                add => HookEndpointManager.Add<hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                add => HookEndpointManager.Add<hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (global::Smoke.SmokeSystem),
                     typeof (Vector2),
                     typeof (Vector2),
                     typeof (float)
-                }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[4]
+                }, null), value);
+                remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]
                 {
                     typeof (global::Smoke.SmokeSystem),
                     typeof (Vector2),
                     typeof (Vector2),
                     typeof (float)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             /// <summary>
             /// Update hook; eu is forwarded unchanged to orig so the original update sees the same
@@ -131,14 +131,14 @@ namespace On.Smoke
             /// </summary>
             public static event hook_Update Update
             {
-                add => HookEndpointManager.Add<hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1]
+                add => HookEndpointManager.Add<hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
                 {
                     typeof (bool)
-                }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1]
+                }, null), value);
+                remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
                 {
                     typeof (bool)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             /// <summary>
             /// The colour hook returns a Color for the float argument x; a handler may replace or
@@ -150,14 +150,14 @@ namespace On.Smoke
             public delegate Color orig_VultureSmokeColor(global::Smoke.VultureSmoke.VultureSmokeParticle self, float x);
             public static event hook_VultureSmokeColor VultureSmokeColor
             {
-                add => HookEndpointManager.Add<hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1]
+                add => HookEndpointManager.Add<hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
                 {
                     typeof (float)
-                }, (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Remove<hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1]
+                }, null), value);
+                remove => HookEndpointManager.Remove<hook_VultureSmokeColor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetMethod("VultureSmokeColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
                 {
                     typeof (float)
-                }, (ParameterModifier[])null), value);
+                }, null), value);
             }
             /// <summary>
             /// Constructor hook for the particle; the parameterless constructor is found with an
@@ -171,8 +171,8 @@ namespace On.Smoke
             {
                 // GetConstructor with new Type[0] selects only the parameterless instance
                 // constructor.
-                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Smoke.VultureSmoke.VultureSmokeParticle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

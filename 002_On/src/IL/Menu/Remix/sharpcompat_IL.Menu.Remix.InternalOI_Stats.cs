@@ -19,11 +19,11 @@ namespace IL.Menu.Remix
             {
                 // Modify and Unmodify take the same method and delegate pair. Removing a
                 // manipulator requires passing the same delegate instance that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Stats).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -35,11 +35,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_LoadIllustrations>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("LoadIllustrations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -50,11 +50,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -66,11 +66,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__GetDPTexture>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_GetDPTexture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -81,11 +81,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__RefreshStats>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_RefreshStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -98,17 +98,17 @@ namespace IL.Menu.Remix
             {
                 // The parameter array must list UIfocusable exactly. If the method's signature
                 // changes, the lookup returns null and the hook cannot attach.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowDialogWorkshopUpload>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowDialogWorkshopUpload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -121,17 +121,17 @@ namespace IL.Menu.Remix
             {
                 // The lookup matches one ModButton parameter. _PreviewMod and _TryPreview use the
                 // same signature, but each is resolved by its own name.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__DelayPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_DelayPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -142,17 +142,17 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__PreviewMod>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_PreviewMod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -166,17 +166,17 @@ namespace IL.Menu.Remix
             {
                 // The lookup uses Static instead of Instance here. With Instance binding flags,
                 // this static method would not be found.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_RequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("RequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -189,17 +189,17 @@ namespace IL.Menu.Remix
             add
             {
                 // Static binding is required here for the same reason as with RequirementsString.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_FailedRequirementsString>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("FailedRequirementsString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::ModManager.Mod)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -211,11 +211,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_Update>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -226,17 +226,17 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook__TryPreview>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("_TryPreview", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MenuModList.ModButton)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -247,11 +247,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyCredits>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -262,11 +262,11 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_DestroyBoxDesc>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("DestroyBoxDesc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -278,17 +278,17 @@ namespace IL.Menu.Remix
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Menu.Remix.InternalOI_Stats.hook_ShowAuthorExtra>(typeof(global::Menu.Remix.InternalOI_Stats).GetMethod("ShowAuthorExtra", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
                 {
           typeof (global::Menu.Remix.MixedUI.UIfocusable)
-                }, (global::System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
     }

@@ -28,13 +28,13 @@ namespace On.Menu.Remix
                 // An empty Type array selects only the parameterless overload. If that constructor
                 // is absent, GetConstructor returns null and the add fails rather than hooking
                 // some other overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<InternalOI_Test.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Test).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<InternalOI_Test.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Test).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Detaching repeats the same lookup so that it resolves to the same constructor
                 // that the add attached to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<InternalOI_Test.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Test).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<InternalOI_Test.hook_ctor>(typeof(global::Menu.Remix.InternalOI_Test).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -51,11 +51,11 @@ namespace On.Menu.Remix
             {
                 // The name and an empty parameter list must match exactly. An Initialize overload
                 // that takes arguments is never the target of this hook.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<InternalOI_Test.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Test).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<InternalOI_Test.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Test).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<InternalOI_Test.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Test).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<InternalOI_Test.hook_Initialize>(typeof(global::Menu.Remix.InternalOI_Test).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 

@@ -27,14 +27,14 @@ namespace IL.Menu.Remix.MixedUI {
             {
                 // GetConstructor matches parameter types exactly. If the constructor's signature
                 // changes, this array must change with it, or the lookup finds no constructor.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(UnityEngine.Vector2) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
                 // Removal repeats the same lookup as add, so both accessors must name the same
                 // member with the same types. Unmodify must also receive the same delegate
                 // instance that was passed to Modify.
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(UnityEngine.Vector2) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -44,11 +44,11 @@ namespace IL.Menu.Remix.MixedUI {
             {
                 // Type.EmptyTypes restricts the match to the overload of Reset that takes no
                 // parameters.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reset>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reset>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reset>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reset>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -56,11 +56,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("DisplayDescription", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -68,11 +68,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reactivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reactivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reactivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Reactivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -80,11 +80,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GreyOut>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GreyOut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GreyOut>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GreyOut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GreyOut>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GreyOut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GreyOut>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GreyOut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -94,11 +94,11 @@ namespace IL.Menu.Remix.MixedUI {
             {
                 // GrafUpdate is matched by its single float parameter. An overload with other
                 // parameters would not be selected by this lookup.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(float) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("GrafUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -109,11 +109,11 @@ namespace IL.Menu.Remix.MixedUI {
                 // _SwitchMode is looked up with the nested PickerMode enum as its only parameter
                 // type. The generic argument hook__SwitchMode ties this modification to the
                 // matching delegate type in the On namespace.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__SwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_SwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__SwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_SwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__SwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_SwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__SwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_SwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, null), value);
             }
         }
 
@@ -125,11 +125,11 @@ namespace IL.Menu.Remix.MixedUI {
                 // because _GetPICenterPos is a static method. With Instance the lookup would not
                 // match it, so the static flag must stay for as long as the target method is
                 // static.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__GetPICenterPos>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_GetPICenterPos", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__GetPICenterPos>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_GetPICenterPos", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__GetPICenterPos>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_GetPICenterPos", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__GetPICenterPos>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_GetPICenterPos", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -137,11 +137,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseOverHex>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseOverHex", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseOverHex>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseOverHex", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseOverHex>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseOverHex", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseOverHex>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseOverHex", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -151,11 +151,11 @@ namespace IL.Menu.Remix.MixedUI {
             {
                 // Update is matched with no parameters. The name is looked up on the picker type
                 // through reflection, not through any override chain.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Update>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -163,11 +163,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__HSLSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_HSLSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__HSLSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_HSLSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__HSLSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_HSLSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__HSLSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_HSLSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -178,11 +178,11 @@ namespace IL.Menu.Remix.MixedUI {
                 // This signature matches _SwitchMode's, so the method name string is the only
                 // thing that tells the two lookups apart. Copying one block to make the other
                 // therefore needs care with that name.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseTrySwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseTrySwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseTrySwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseTrySwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseTrySwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseTrySwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__MouseTrySwitchMode>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_MouseTrySwitchMode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Menu.Remix.MixedUI.OpColorPicker.PickerMode) }, null), value);
             }
         }
 
@@ -190,11 +190,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RGBSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RGBSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RGBSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RGBSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RGBSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RGBSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RGBSetValue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RGBSetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -202,11 +202,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_MouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("MouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_MouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("MouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_MouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("MouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_MouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("MouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -217,11 +217,11 @@ namespace IL.Menu.Remix.MixedUI {
                 // The three _NonMouse*Tick lookups share the signature (int, bool) and differ only
                 // in their name strings. A typo in a name would select nothing, even though the
                 // types match.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseRGBTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseRGBTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseRGBTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseRGBTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseRGBTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseRGBTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseRGBTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseRGBTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
         }
 
@@ -229,11 +229,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseHSLTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseHSLTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseHSLTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseHSLTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseHSLTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseHSLTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseHSLTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseHSLTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
         }
 
@@ -241,11 +241,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMousePLTTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMousePLTTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMousePLTTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMousePLTTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMousePLTTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMousePLTTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int), typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMousePLTTick>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMousePLTTick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
         }
 
@@ -253,11 +253,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__NonMouseModeUpdate>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_NonMouseModeUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -266,11 +266,11 @@ namespace IL.Menu.Remix.MixedUI {
             add
             {
                 // NonMouseSetHeld is matched by a single bool parameter.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(bool) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_NonMouseSetHeld>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("NonMouseSetHeld", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -278,11 +278,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Change>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Change", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -292,11 +292,11 @@ namespace IL.Menu.Remix.MixedUI {
             {
                 // _RecalculateTexture is matched with no parameters, like most of the instance
                 // members in this class.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RecalculateTexture>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RecalculateTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RecalculateTexture>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RecalculateTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RecalculateTexture>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RecalculateTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook__RecalculateTexture>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("_RecalculateTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -306,11 +306,11 @@ namespace IL.Menu.Remix.MixedUI {
             {
                 // Unload is matched with no parameters. A manipulator attached here stays in place
                 // until it is removed through the matching remove accessor.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Unload>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Unload", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Unload>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Unload", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Unload>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Unload", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_Unload>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("Unload", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -319,11 +319,11 @@ namespace IL.Menu.Remix.MixedUI {
             add
             {
                 // PaletteColor is matched by a single int parameter.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_PaletteColor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("PaletteColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_PaletteColor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("PaletteColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_PaletteColor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("PaletteColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(int) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_PaletteColor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("PaletteColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -331,11 +331,11 @@ namespace IL.Menu.Remix.MixedUI {
         {
             add
             {
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyToClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyToClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyToClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyToClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyToClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyToClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyToClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyToClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -345,11 +345,11 @@ namespace IL.Menu.Remix.MixedUI {
             {
                 // CopyFromClipboard is matched by a single string parameter, which keeps it apart
                 // from the parameterless CopyToClipboard.
-                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyFromClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyFromClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(string) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyFromClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyFromClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyFromClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyFromClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(string) }, (ParameterModifier[])null), value);
+                HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.hook_CopyFromClipboard>(typeof(global::Menu.Remix.MixedUI.OpColorPicker).GetMethod("CopyFromClipboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -366,11 +366,11 @@ namespace IL.Menu.Remix.MixedUI {
                     // The queue constructor is found by the exact pair (Configurable<Color>,
                     // object). The second parameter is declared as object, so typeof(object) is
                     // needed here, not the type of whatever value callers pass.
-                    HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(object) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(object) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(object) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook_ctor>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Configurable<UnityEngine.Color>), typeof(object) }, null), value);
                 }
             }
 
@@ -385,24 +385,24 @@ namespace IL.Menu.Remix.MixedUI {
                     // The third parameter type is float made by-reference, so it matches a ref or
                     // out float parameter. A plain typeof(float) in that position would not match
                     // the same method.
-                    HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[]
+                    HookEndpointManager.Modify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                     typeof(global::Menu.Remix.MixedUI.IHoldUIelements),
                     typeof(float),
                     typeof(float).MakeByRefType()
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
                 }
                 remove
                 {
                     // This list of parameter types must stay identical to the one in the add
                     // accessor. Otherwise removal would look up a different method from the one
                     // the manipulator was attached to.
-                    HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[]
+                    HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.OpColorPicker.Queue.hook__InitializeThisQueue>(typeof(global::Menu.Remix.MixedUI.OpColorPicker.Queue).GetMethod("_InitializeThisQueue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                     typeof(global::Menu.Remix.MixedUI.IHoldUIelements),
                     typeof(float),
                     typeof(float).MakeByRefType()
-                    }, (ParameterModifier[])null), value);
+                    }, null), value);
                 }
             }
         }

@@ -17,13 +17,13 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_Vector2>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null,
+          BindingFlags.Instance, null,
           new Type[]
           {
             typeof(global::ConfigurableBase),
             typeof(Vector2),
             typeof(Vector2)
-          }, (ParameterModifier[])null),
+          }, null),
         value);
       // The remove side must resolve the same MethodBase and pass the same delegate instance that
       // was added. Otherwise the manipulator registered for this constructor is not the one being
@@ -31,13 +31,13 @@ namespace IL.Menu.Remix.MixedUI
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_Vector2>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null,
+          BindingFlags.Instance, null,
           new Type[]
           {
             typeof(global::ConfigurableBase),
             typeof(Vector2),
             typeof(Vector2)
-          }, (ParameterModifier[])null),
+          }, null),
         value);
     }
 
@@ -50,24 +50,24 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_float>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null,
+          BindingFlags.Instance, null,
           new Type[]
           {
             typeof(global::ConfigurableBase),
             typeof(Vector2),
             typeof(float)
-          }, (ParameterModifier[])null),
+          }, null),
         value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ctor_ConfigurableBase_Vector2_float>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetConstructor(
           BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null,
+          BindingFlags.Instance, null,
           new Type[]
           {
             typeof(global::ConfigurableBase),
             typeof(Vector2),
             typeof(float)
-          }, (ParameterModifier[])null),
+          }, null),
         value);
     }
 
@@ -82,13 +82,13 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_Reset>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Reset", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Reset>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Reset", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
     }
 
     /// <summary>
@@ -100,14 +100,14 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ForceValue>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ForceValue", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null,
-          new Type[1] { typeof(string) }, (ParameterModifier[])null),
+          BindingFlags.Instance, null,
+          new Type[1] { typeof(string) }, null),
         value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ForceValue>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ForceValue", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null,
-          new Type[1] { typeof(string) }, (ParameterModifier[])null),
+          BindingFlags.Instance, null,
+          new Type[1] { typeof(string) }, null),
         value);
     }
 
@@ -116,13 +116,13 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_ShowConfig>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ShowConfig", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_ShowConfig>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "ShowConfig", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
     }
 
     /// <summary>
@@ -133,17 +133,17 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyFromClipboard>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyFromClipboard", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[1]
+          BindingFlags.Instance, null, new Type[1]
           {
             typeof(string)
-          }, (ParameterModifier[])null), value);
+          }, null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyFromClipboard>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyFromClipboard", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[1]
+          BindingFlags.Instance, null, new Type[1]
           {
             typeof(string)
-          }, (ParameterModifier[])null), value);
+          }, null), value);
     }
 
     public static event ILContext.Manipulator CopyToClipboard
@@ -151,13 +151,13 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyToClipboard>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyToClipboard", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_CopyToClipboard>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "CopyToClipboard", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
     }
 
     public static event ILContext.Manipulator Deactivate
@@ -165,13 +165,13 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_Deactivate>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Deactivate", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Deactivate>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Deactivate", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
     }
 
     public static event ILContext.Manipulator Unload
@@ -179,13 +179,13 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook_Unload>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Unload", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook_Unload>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "Unload", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
     }
 
     /// <summary>
@@ -200,13 +200,13 @@ namespace IL.Menu.Remix.MixedUI
       add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.hook__UndoCallChanges>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "_UndoCallChanges", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
       remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.hook__UndoCallChanges>(
         typeof(global::Menu.Remix.MixedUI.UIconfig).GetMethod(
           "_UndoCallChanges", BindingFlags.Public | BindingFlags.NonPublic |
-          BindingFlags.Instance, (Binder)null, new Type[0],
-          (ParameterModifier[])null), value);
+          BindingFlags.Instance, null, new Type[0],
+          null), value);
     }
 
     /// <summary>
@@ -225,19 +225,19 @@ namespace IL.Menu.Remix.MixedUI
         add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIconfig.ConfigQueue.hook_ctor>(
           typeof(global::Menu.Remix.MixedUI.UIconfig.ConfigQueue)
             .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic |
-              BindingFlags.Instance, (Binder)null, new Type[2]
+              BindingFlags.Instance, null, new Type[2]
               {
                 typeof(global::ConfigurableBase),
                 typeof(object)
-              }, (ParameterModifier[])null), value);
+              }, null), value);
         remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIconfig.ConfigQueue.hook_ctor>(
           typeof(global::Menu.Remix.MixedUI.UIconfig.ConfigQueue)
             .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic |
-              BindingFlags.Instance, (Binder)null, new Type[2]
+              BindingFlags.Instance, null, new Type[2]
               {
                 typeof(global::ConfigurableBase),
                 typeof(object)
-              }, (ParameterModifier[])null), value);
+              }, null), value);
       }
     }
   }

@@ -24,18 +24,18 @@ public static class UIelement  {
       // GetConstructor takes no name and searches Instance members only, because constructors are
       // instance members. The Public and NonPublic flags are both set so the member is found
       // whatever its access level.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
       // Removal repeats the add lookup exactly. Unmodify is given the same member and the same
       // handler delegate, so pass the same delegate instance that was added.
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// This event takes the (Vector2, float) constructor. The second type must stay float to keep
@@ -43,16 +43,16 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator ctor_Vector2_float
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (float)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ctor_Vector2_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Vector2),
         typeof (float)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -63,21 +63,21 @@ public static class UIelement  {
     {
       // An empty Type[0] asks for the parameterless overload only. A Reset that takes arguments
       // would not match this lookup.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reset>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reset", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     /// <summary>
     /// Hide and Show are separate events, and each reaches only its own method.
     /// </summary>
     public static event ILContext.Manipulator Hide
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Hide>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Hide", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     public static event ILContext.Manipulator Show
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Show>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Show", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -86,34 +86,34 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator GetPos
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     public static event ILContext.Manipulator SetPos
     {
       // SetPos is looked up by its single Vector2 parameter. An overload with other parameters
       // would need its own event.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (Vector2)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_SetPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("SetPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (Vector2)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// MoveToBack and MoveToFront are parameterless instance methods, each with its own endpoint.
     /// </summary>
     public static event ILContext.Manipulator MoveToBack
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToBack>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToBack", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     public static event ILContext.Manipulator MoveToFront
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveToFront>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveToFront", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     /// <summary>
     /// Handlers here rewrite the method that moves one element in front of another element passed
@@ -123,14 +123,14 @@ public static class UIelement  {
     {
       // The parameter type is the game's UIelement, written with global:: so that it does not
       // resolve to this static class of the same name.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveInFrontOfElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveInFrontOfElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// This event mirrors MoveInFrontOfElement, with the same UIelement parameter and the same
@@ -138,14 +138,14 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator MoveBehindElement
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_MoveBehindElement>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("MoveBehindElement", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.UIelement)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
 
     /// <summary>
@@ -153,8 +153,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Change
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Change>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Change", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -163,8 +163,8 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Update
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Update>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Update", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     /// <summary>
     /// GrafUpdate is found by its single float parameter. The type must stay float, since a double
@@ -172,14 +172,14 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator GrafUpdate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (float)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_GrafUpdate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("GrafUpdate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (float)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// This event is the single-parameter PlaySound(SoundID) overload. The GetMethod name is
@@ -187,14 +187,14 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator PlaySound_SoundID
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (SoundID)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (SoundID)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// PlaySound has two overloads, and only the four-entry type array tells this one apart from
@@ -206,28 +206,28 @@ public static class UIelement  {
       // The generic argument names the matching On-side hook delegate type, and the two must be
       // the same member. The event name, this argument and the type array all encode the one
       // overload together, so change all three at once.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[4]
       {
         typeof (SoundID),
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_PlaySound_SoundID_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("PlaySound", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[4]
       {
         typeof (SoundID),
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// Unload takes no parameters and is found as an instance method.
     /// </summary>
     public static event ILContext.Manipulator Unload
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Unload>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Unload", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     /// <summary>
     /// FrameMultiply is looked up with BindingFlags.Static instead of Instance. Using Instance here
@@ -235,30 +235,30 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator FrameMultiply
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FrameMultiply>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FrameMultiply", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// DisplayDescription is found as a parameterless instance method.
     /// </summary>
     public static event ILContext.Manipulator DisplayDescription
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_DisplayDescription>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("DisplayDescription", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     /// <summary>
     /// Freeze is found as a parameterless instance method.
     /// </summary>
     public static event ILContext.Manipulator Freeze
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Freeze>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Freeze", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -267,34 +267,34 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator FLabelCreate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (string),
         typeof (bool)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelCreate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelCreate", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (string),
         typeof (bool)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// FLabelPlaceAtCenter is static, so both of its events search with Static.
     /// </summary>
     public static event ILContext.Manipulator FLabelPlaceAtCenter_FLabel_Vector2_Vector2
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[3]
       {
         typeof (FLabel),
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_Vector2_Vector2>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[3]
       {
         typeof (FLabel),
         typeof (Vector2),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// FLabelPlaceAtCenter is also overloaded. This event takes the FLabel-plus-four-floats form,
@@ -305,22 +305,22 @@ public static class UIelement  {
       // The type array must list FLabel followed by exactly four floats, in declaration order.
       // GetMethod matches parameter types exactly, so three or five floats would not find this
       // overload.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[5]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[5]
       {
         typeof (FLabel),
         typeof (float),
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, (Binder) null, new System.Type[5]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_FLabelPlaceAtCenter_FLabel_float_float_float_float>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("FLabelPlaceAtCenter", BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic, null, new System.Type[5]
       {
         typeof (FLabel),
         typeof (float),
         typeof (float),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// The parameter is the nullable bool?, not bool. GetMethod matches exact types, so
@@ -328,14 +328,14 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator ForceMenuMouseMode
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (bool?)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_ForceMenuMouseMode>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("ForceMenuMouseMode", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (bool?)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// Deactivate and Reactivate are hooked separately. Adding a handler to one leaves the other
@@ -343,13 +343,13 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator Deactivate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Deactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     public static event ILContext.Manipulator Reactivate
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook_Reactivate>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("Reactivate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     /// <summary>
     /// The underscore-prefixed members keep their leading underscore in the GetMethod name string.
@@ -359,22 +359,22 @@ public static class UIelement  {
     {
       // The argument type is qualified as global::Menu.Remix.MixedUI.OpScrollBox so it resolves to
       // the game type rather than to anything in this IL namespace.
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpScrollBox)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__AddToScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_AddToScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpScrollBox)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// This is the parameterless counterpart of _AddToScrollBox, hence the empty type array.
     /// </summary>
     public static event ILContext.Manipulator _RemoveFromScrollBox
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__RemoveFromScrollBox>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_RemoveFromScrollBox", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
     /// <summary>
     /// _SetTab is found by its single OpTab parameter, qualified through global:: for the same
@@ -382,22 +382,22 @@ public static class UIelement  {
     /// </summary>
     public static event ILContext.Manipulator _SetTab
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpTab)
-      }, (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__SetTab>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_SetTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (global::Menu.Remix.MixedUI.OpTab)
-      }, (ParameterModifier[]) null), value);
+      }, null), value);
     }
     /// <summary>
     /// _CenterPos is parameterless, so it matches only the overload with no arguments.
     /// </summary>
     public static event ILContext.Manipulator _CenterPos
     {
-      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
-      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), value);
+      add => HookEndpointManager.Modify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.Menu.Remix.MixedUI.UIelement.hook__CenterPos>(typeof(global::Menu.Remix.MixedUI.UIelement).GetMethod("_CenterPos", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
   }
 }
