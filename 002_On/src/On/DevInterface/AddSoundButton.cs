@@ -30,7 +30,7 @@ namespace On.DevInterface {
         /// Vector2 is a struct, so a handler gets its own copy of pos, and changing that copy only
         /// takes effect if it is passed to orig.
         /// </summary>
-        public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(new Func<MethodBase>(() => typeof(global::DevInterface.AddSoundButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(string) }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_ctor>(new Func<MethodBase>(() => typeof(global::DevInterface.AddSoundButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(string) }, null)).Invoke(), value); } }
+        public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.AddSoundButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(string) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.AddSoundButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(UnityEngine.Vector2), typeof(float), typeof(string) }, null), value); } }
         /// <param name="self">An instance of AddSoundButton.</param>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Clicked(global::DevInterface.AddSoundButton self);
         /// <summary>Edit IL or run custom logic before/after AddSoundButton.Clicked is run.</summary>
@@ -41,6 +41,6 @@ namespace On.DevInterface {
         /// Binds only the parameterless Clicked. A handler that does not call orig stops the
         /// button's original click behaviour.
         /// </summary>
-        public static event hook_Clicked Clicked { add { HookEndpointManager.Add<hook_Clicked>(new Func<MethodBase>(() => typeof(global::DevInterface.AddSoundButton).GetMethod("Clicked", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_Clicked>(new Func<MethodBase>(() => typeof(global::DevInterface.AddSoundButton).GetMethod("Clicked", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } }
+        public static event hook_Clicked Clicked { add { HookEndpointManager.Add<hook_Clicked>(typeof(global::DevInterface.AddSoundButton).GetMethod("Clicked", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_Clicked>(typeof(global::DevInterface.AddSoundButton).GetMethod("Clicked", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } }
     }
 }

@@ -20,7 +20,7 @@ namespace On.DevInterface {
             /// if remove is given the same delegate instance that add was given, so keep that
             /// reference.
             /// </summary>
-            public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage.SoundTypes).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(bool) }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_ctor>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage.SoundTypes).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(bool) }, null)).Invoke(), value); } }
+            public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.SoundPage.SoundTypes).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(bool) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.SoundPage.SoundTypes).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(bool) }, null), value); } }
             /// <summary>Edit IL or run custom logic before/after SoundTypes..cctor is run.</summary>
             /// <param name="orig">A delegate that points to the original code.</param>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_cctor(orig_cctor orig);
@@ -58,7 +58,7 @@ namespace On.DevInterface {
         /// The four parameter types must stay in this order (DevUI, string, DevUINode, string) to
         /// pick this constructor. NonPublic is included so a non-public constructor is still found.
         /// </summary>
-        public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_ctor>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null)).Invoke(), value); } }
+        public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.SoundPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.SoundPage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUI), typeof(string), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value); } }
         /// <param name="self">An instance of SoundPage.</param>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Update(global::DevInterface.SoundPage self);
         /// <summary>Edit IL or run custom logic before/after SoundPage.Update is run.</summary>
@@ -69,7 +69,7 @@ namespace On.DevInterface {
         /// The empty type array matches only the parameterless Update. An overload that takes
         /// arguments is never bound here.
         /// </summary>
-        public static event hook_Update Update { add { HookEndpointManager.Add<hook_Update>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_Update>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } }
+        public static event hook_Update Update { add { HookEndpointManager.Add<hook_Update>(typeof(global::DevInterface.SoundPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_Update>(typeof(global::DevInterface.SoundPage).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } }
         /// <param name="self">An instance of SoundPage.</param>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RefreshFilesPage(global::DevInterface.SoundPage self);
         /// <summary>Edit IL or run custom logic before/after SoundPage.RefreshFilesPage is run.</summary>
@@ -80,7 +80,7 @@ namespace On.DevInterface {
         /// Like Update, this binds only the parameterless RefreshFilesPage. A handler that skips
         /// calling orig stops the original body from running at all.
         /// </summary>
-        public static event hook_RefreshFilesPage RefreshFilesPage { add { HookEndpointManager.Add<hook_RefreshFilesPage>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("RefreshFilesPage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_RefreshFilesPage>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("RefreshFilesPage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } }
+        public static event hook_RefreshFilesPage RefreshFilesPage { add { HookEndpointManager.Add<hook_RefreshFilesPage>(typeof(global::DevInterface.SoundPage).GetMethod("RefreshFilesPage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_RefreshFilesPage>(typeof(global::DevInterface.SoundPage).GetMethod("RefreshFilesPage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } }
         /// <param name="self">An instance of SoundPage.</param>
         /// <param name="type">The type argument.</param>
         /// <param name="sender">The sender argument.</param>
@@ -97,7 +97,7 @@ namespace On.DevInterface {
         /// Binds Signal by its exact (DevUISignalType, DevUINode, string) signature. Every handler
         /// receives the same three arguments that were passed to the original call.
         /// </summary>
-        public static event hook_Signal Signal { add { HookEndpointManager.Add<hook_Signal>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_Signal>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null)).Invoke(), value); } }
+        public static event hook_Signal Signal { add { HookEndpointManager.Add<hook_Signal>(typeof(global::DevInterface.SoundPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value); } remove { HookEndpointManager.Remove<hook_Signal>(typeof(global::DevInterface.SoundPage).GetMethod("Signal", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(string) }, null), value); } }
         /// <param name="self">An instance of SoundPage.</param>
         /// <param name="objRep">The objRep argument.</param>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveObject(global::DevInterface.SoundPage self, global::DevInterface.DevUINode objRep);
@@ -110,7 +110,7 @@ namespace On.DevInterface {
         /// Binds the RemoveObject overload that takes a single DevUINode. A handler can inspect
         /// objRep before or after calling orig, or change it before passing it on.
         /// </summary>
-        public static event hook_RemoveObject RemoveObject { add { HookEndpointManager.Add<hook_RemoveObject>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_RemoveObject>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null)).Invoke(), value); } }
+        public static event hook_RemoveObject RemoveObject { add { HookEndpointManager.Add<hook_RemoveObject>(typeof(global::DevInterface.SoundPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null), value); } remove { HookEndpointManager.Remove<hook_RemoveObject>(typeof(global::DevInterface.SoundPage).GetMethod("RemoveObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::DevInterface.DevUINode) }, null), value); } }
         /// <param name="self">An instance of SoundPage.</param>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Refresh(global::DevInterface.SoundPage self);
         /// <summary>Edit IL or run custom logic before/after SoundPage.Refresh is run.</summary>
@@ -121,7 +121,7 @@ namespace On.DevInterface {
         /// Binds only the parameterless Refresh. It is a separate member from RefreshFilesPage, and
         /// each has its own hook list.
         /// </summary>
-        public static event hook_Refresh Refresh { add { HookEndpointManager.Add<hook_Refresh>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_Refresh>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null)).Invoke(), value); } }
+        public static event hook_Refresh Refresh { add { HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.SoundPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.SoundPage).GetMethod("Refresh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); } }
         /// <param name="self">An instance of SoundPage.</param>
         /// <param name="sampleName">The sampleName argument.</param>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_CreateSoundRep(global::DevInterface.SoundPage self, string sampleName);
@@ -134,6 +134,6 @@ namespace On.DevInterface {
         /// Binds the CreateSoundRep overload that takes one string. A handler may pass a different
         /// sampleName to orig than the one it received.
         /// </summary>
-        public static event hook_CreateSoundRep CreateSoundRep { add { HookEndpointManager.Add<hook_CreateSoundRep>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("CreateSoundRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null)).Invoke(), value); } remove { HookEndpointManager.Remove<hook_CreateSoundRep>(new Func<MethodBase>(() => typeof(global::DevInterface.SoundPage).GetMethod("CreateSoundRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null)).Invoke(), value); } }
+        public static event hook_CreateSoundRep CreateSoundRep { add { HookEndpointManager.Add<hook_CreateSoundRep>(typeof(global::DevInterface.SoundPage).GetMethod("CreateSoundRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value); } remove { HookEndpointManager.Remove<hook_CreateSoundRep>(typeof(global::DevInterface.SoundPage).GetMethod("CreateSoundRep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value); } }
     }
 }
