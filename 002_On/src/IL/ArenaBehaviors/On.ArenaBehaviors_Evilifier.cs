@@ -25,7 +25,7 @@ namespace IL.ArenaBehaviors {
         // returns null. The problem then only shows at the moment a mod subscribes, never at
         // compile time.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.Evilifier.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.Evilifier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.Evilifier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
@@ -36,7 +36,7 @@ namespace IL.ArenaBehaviors {
         // by method and delegate, so resolving a different overload here would leave the edit in
         // place.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.Evilifier.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.Evilifier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.Evilifier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
@@ -51,14 +51,14 @@ namespace IL.ArenaBehaviors {
         // Update is found by its name as a string. Renaming the target method makes GetMethod
         // return null at subscription time, and no compile error warns of it.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.Evilifier.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.Evilifier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.Evilifier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Pass the same delegate instance that was added, or the edit stays applied.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.Evilifier.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.Evilifier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.Evilifier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -70,14 +70,14 @@ namespace IL.ArenaBehaviors {
       // type named here keys the endpoint.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.Evilifier.hook_CreatePlayerHate>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.Evilifier).GetMethod("CreatePlayerHate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.Evilifier).GetMethod("CreatePlayerHate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Unmodify needs the same method and the same manipulator instance that Modify received.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.Evilifier.hook_CreatePlayerHate>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.Evilifier).GetMethod("CreatePlayerHate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.Evilifier).GetMethod("CreatePlayerHate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -98,7 +98,7 @@ namespace On.ArenaBehaviors {
         // ArenaGameSession parameter. If no constructor matches, null reaches
         // HookEndpointManager.Add.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
@@ -106,7 +106,7 @@ namespace On.ArenaBehaviors {
       // hook is to be taken off later.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
@@ -118,14 +118,14 @@ namespace On.ArenaBehaviors {
       // so work placed before or after the orig call runs before or after the original body.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_Initiate>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Must mirror the add lookup and pass the same delegate instance.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_Initiate>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -137,14 +137,14 @@ namespace On.ArenaBehaviors {
       // extra work small. Skipping orig suppresses the original update logic for that call.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Pass the same delegate instance used when subscribing.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -159,14 +159,14 @@ namespace On.ArenaBehaviors {
       add {
         // typeof(int) in the parameter array selects the overload taking a single System.Int32.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_DarkenExitSymbol>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
       // Removal resolves the same int overload and needs the identical delegate.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_DarkenExitSymbol>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
@@ -179,14 +179,14 @@ namespace On.ArenaBehaviors {
       // null.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_IsPlayerInDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null),
           value
         );
       }
       // The lookup must match add exactly, with a single AbstractCreature parameter.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_IsPlayerInDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null),
           value
         );
       }
@@ -199,14 +199,14 @@ namespace On.ArenaBehaviors {
       // match to succeed.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_PlayerTryingToEnterDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null),
           value
         );
       }
       // Pass the same hook instance; an equal-looking lambda will not match.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_PlayerTryingToEnterDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null),
           value
         );
       }
@@ -218,14 +218,14 @@ namespace On.ArenaBehaviors {
       // parameter, so an overload with other parameters would not be hooked.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_ExitOccupied>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
       // Mirrors the add lookup; only the same delegate instance is removed.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_ExitOccupied>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
@@ -237,14 +237,14 @@ namespace On.ArenaBehaviors {
       // without calling orig.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ExitManager.hook_ExitsOpen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Same method lookup and same delegate instance as add.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ExitManager.hook_ExitsOpen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -319,14 +319,14 @@ namespace IL.ArenaBehaviors {
         // Instance, Public and NonPublic flags plus one ArenaGameSession parameter pick the
         // constructor. A mismatch gives null at subscription time.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
       // Unmodify must get the manipulator instance that was given to Modify.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
@@ -337,14 +337,14 @@ namespace IL.ArenaBehaviors {
       // Edits the body of Initiate, found as a parameterless overload.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_Initiate>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Mirror of add; pass the same manipulator.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_Initiate>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Initiate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -356,14 +356,14 @@ namespace IL.ArenaBehaviors {
       // method rather than wrapping a single invocation.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Same lookup and same manipulator instance as add.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -375,14 +375,14 @@ namespace IL.ArenaBehaviors {
       // because the method signature is unchanged.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_DarkenExitSymbol>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
       // Removal resolves the int overload again and needs the identical manipulator.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_DarkenExitSymbol>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("DarkenExitSymbol", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
@@ -393,14 +393,14 @@ namespace IL.ArenaBehaviors {
       // Edits IsPlayerInDen. Each return path must still yield a bool.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_IsPlayerInDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null),
           value
         );
       }
       // Same AbstractCreature overload and same manipulator as add.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_IsPlayerInDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("IsPlayerInDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null),
           value
         );
       }
@@ -412,14 +412,14 @@ namespace IL.ArenaBehaviors {
       // ShortcutHandler.ShortCutVessel, matched exactly.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_PlayerTryingToEnterDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null),
           value
         );
       }
       // Pass the same manipulator instance, or the edit remains.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_PlayerTryingToEnterDen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("PlayerTryingToEnterDen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ShortcutHandler.ShortCutVessel) }, null),
           value
         );
       }
@@ -430,14 +430,14 @@ namespace IL.ArenaBehaviors {
       // Edits ExitOccupied, selected by its single int parameter.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_ExitOccupied>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
       // Mirror of add with the same manipulator.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_ExitOccupied>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitOccupied", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null),
           value
         );
       }
@@ -448,14 +448,14 @@ namespace IL.ArenaBehaviors {
       // Edits ExitsOpen. Every path must still return a bool.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.ExitManager.hook_ExitsOpen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Same parameterless lookup and same manipulator instance.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.ExitManager.hook_ExitsOpen>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.ExitManager).GetMethod("ExitsOpen", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -474,14 +474,14 @@ namespace On.ArenaBehaviors {
         // The constructor is resolved by a single ArenaGameSession parameter, including non-public
         // constructors. If no constructor matches, null is passed to Add.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NoRain.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
       // Remove needs the exact delegate instance that was added.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NoRain.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
@@ -493,14 +493,14 @@ namespace On.ArenaBehaviors {
       // for that call.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<NoRain.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Same parameterless lookup and the same hook instance.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NoRain.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
@@ -531,14 +531,14 @@ namespace IL.ArenaBehaviors {
       // constructor.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.NoRain.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
       // Unmodify must receive the manipulator that Modify received.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.NoRain.hook_ctor>(
-          new global::System.Reflection.ConstructorInfo[] { typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::ArenaGameSession) }, null),
           value
         );
       }
@@ -550,14 +550,14 @@ namespace IL.ArenaBehaviors {
       // lookup return null when a mod subscribes.
       add {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ArenaBehaviors.NoRain.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }
       // Same lookup and same manipulator instance as add.
       remove {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ArenaBehaviors.NoRain.hook_Update>(
-          new global::System.Reflection.MethodInfo[] { typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null) }[0],
+          typeof(global::ArenaBehaviors.NoRain).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null),
           value
         );
       }

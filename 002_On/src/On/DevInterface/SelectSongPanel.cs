@@ -25,8 +25,8 @@ namespace On.DevInterface
         {
             // The parameter order DevUI, DevUINode, Vector2, string[] must match the constructor
             // exactly, or the lookup yields null.
-            add => HookEndpointManager.Add<hook_ctor>(new global::System.Reflection.ConstructorInfo[] { typeof(global::DevInterface.SelectSongPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String[]) }, null), }[0], value);
-            remove => HookEndpointManager.Remove<hook_ctor>(new global::System.Reflection.ConstructorInfo[] { typeof(global::DevInterface.SelectSongPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String[]) }, null), }[0], value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.SelectSongPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String[]) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.SelectSongPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode), typeof(global::UnityEngine.Vector2), typeof(global::System.String[]) }, null), value);
         }
     }
 }

@@ -40,8 +40,8 @@ namespace On.DevInterface
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => HookEndpointManager.Add<hook_ctor>(new global::System.Reflection.ConstructorInfo[] { typeof(global::DevInterface.ShowProjectedImageEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode) }, null), }[0], value);
-            remove => HookEndpointManager.Remove<hook_ctor>(new global::System.Reflection.ConstructorInfo[] { typeof(global::DevInterface.ShowProjectedImageEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode) }, null), }[0], value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.ShowProjectedImageEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.ShowProjectedImageEventPanel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::DevInterface.DevUINode) }, null), value);
         }
         /// <summary>
         /// Add and remove each repeat the reflection lookup, so they cost a reflection call on
@@ -49,15 +49,15 @@ namespace On.DevInterface
         /// </summary>
         public static event hook_Refresh Refresh
         {
-            add => HookEndpointManager.Add<hook_Refresh>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), }[0], value);
-            remove => HookEndpointManager.Remove<hook_Refresh>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), }[0], value);
+            add => HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         public static event hook_Signal Signal
         {
             // The three type entries must follow Signal's declared parameter order; a reordered
             // array matches nothing and returns null.
-            add => HookEndpointManager.Add<hook_Signal>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), }[0], value);
-            remove => HookEndpointManager.Remove<hook_Signal>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), }[0], value);
+            add => HookEndpointManager.Add<hook_Signal>(typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Signal>(typeof(global::DevInterface.ShowProjectedImageEventPanel).GetMethod("Signal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUISignalType), typeof(global::DevInterface.DevUINode), typeof(global::System.String) }, null), value);
         }
     }
 }

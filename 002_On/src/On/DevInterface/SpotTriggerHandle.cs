@@ -47,22 +47,22 @@ namespace On.DevInterface
         {
             // If no constructor has exactly these five parameter types, GetConstructor returns
             // null and the hook manager receives a null target.
-            add => HookEndpointManager.Add<hook_ctor>(new global::System.Reflection.ConstructorInfo[] { typeof(global::DevInterface.SpotTriggerHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::SpotTrigger), typeof(global::UnityEngine.Vector2) }, null), }[0], value);
-            remove => HookEndpointManager.Remove<hook_ctor>(new global::System.Reflection.ConstructorInfo[] { typeof(global::DevInterface.SpotTriggerHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::SpotTrigger), typeof(global::UnityEngine.Vector2) }, null), }[0], value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::DevInterface.SpotTriggerHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::SpotTrigger), typeof(global::UnityEngine.Vector2) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DevInterface.SpotTriggerHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DevInterface.DevUI), typeof(global::System.String), typeof(global::DevInterface.DevUINode), typeof(global::SpotTrigger), typeof(global::UnityEngine.Vector2) }, null), value);
         }
         public static event hook_Update Update
         {
             // NonPublic is included so the lookup still succeeds if Update is private; the empty
             // type array selects the parameterless overload only.
-            add => HookEndpointManager.Add<hook_Update>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), }[0], value);
-            remove => HookEndpointManager.Remove<hook_Update>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), }[0], value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         public static event hook_Refresh Refresh
         {
             // Unsubscribing with the same delegate instance that was added is what restores the
             // original Refresh.
-            add => HookEndpointManager.Add<hook_Refresh>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), }[0], value);
-            remove => HookEndpointManager.Remove<hook_Refresh>(new global::System.Reflection.MethodBase[] { typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), }[0], value);
+            add => HookEndpointManager.Add<hook_Refresh>(typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::DevInterface.SpotTriggerHandle).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }
