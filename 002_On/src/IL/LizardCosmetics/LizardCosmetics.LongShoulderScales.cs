@@ -18,18 +18,18 @@ namespace IL.LizardCosmetics
         {
             // The signature must be (LizardGraphics, int) exactly. Any other parameter list makes
             // the lookup return null.
-            add => HookEndpointManager.Modify<On.LizardCosmetics.LongShoulderScales.hook_ctor>(typeof(global::LizardCosmetics.LongShoulderScales).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(global::LizardGraphics), typeof(int) }, default(global::System.Reflection.ParameterModifier[])), value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.LongShoulderScales.hook_ctor>(typeof(global::LizardCosmetics.LongShoulderScales).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::LizardGraphics), typeof(int) }, null), value);
             // Unmodify has to resolve the same constructor and receive the same manipulator
             // instance that was passed to Modify.
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.LongShoulderScales.hook_ctor>(typeof(global::LizardCosmetics.LongShoulderScales).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(global::LizardGraphics), typeof(int) }, default(global::System.Reflection.ParameterModifier[])), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.LongShoulderScales.hook_ctor>(typeof(global::LizardCosmetics.LongShoulderScales).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::LizardGraphics), typeof(int) }, null), value);
         }
         /// <summary>
         /// The empty parameter list selects only the parameterless MoveScalesTowardsHead.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator MoveScalesTowardsHead
         {
-            add => HookEndpointManager.Modify<On.LizardCosmetics.LongShoulderScales.hook_MoveScalesTowardsHead>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("MoveScalesTowardsHead", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { }, default(global::System.Reflection.ParameterModifier[])), value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.LongShoulderScales.hook_MoveScalesTowardsHead>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("MoveScalesTowardsHead", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { }, default(global::System.Reflection.ParameterModifier[])), value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.LongShoulderScales.hook_MoveScalesTowardsHead>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("MoveScalesTowardsHead", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.LongShoulderScales.hook_MoveScalesTowardsHead>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("MoveScalesTowardsHead", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         /// <summary>
         /// This targets the single-float StretchDownOnBack. The lookup must stay identical in add
@@ -38,8 +38,8 @@ namespace IL.LizardCosmetics
         public static event global::MonoMod.Cil.ILContext.Manipulator StretchDownOnBack
         {
             // The manipulator sees stretchTo as argument 1, because argument 0 is the instance.
-            add => HookEndpointManager.Modify<On.LizardCosmetics.LongShoulderScales.hook_StretchDownOnBack>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("StretchDownOnBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(float) }, default(global::System.Reflection.ParameterModifier[])), value);
-            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.LongShoulderScales.hook_StretchDownOnBack>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("StretchDownOnBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(float) }, default(global::System.Reflection.ParameterModifier[])), value);
+            add => HookEndpointManager.Modify<On.LizardCosmetics.LongShoulderScales.hook_StretchDownOnBack>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("StretchDownOnBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.LizardCosmetics.LongShoulderScales.hook_StretchDownOnBack>(typeof(global::LizardCosmetics.LongShoulderScales).GetMethod("StretchDownOnBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
     }
 }
