@@ -1,8 +1,5 @@
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using on = On;
-using il = IL;
-using cil = MonoMod.Cil;
 using System.Reflection;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
