@@ -19,9 +19,6 @@ namespace On.DevInterface
 		{
 			add
 			{
-				// The handler is copied into a local of the exact hook type before it is passed
-				// on, so Add and Remove are typed against the same delegate.
-				global::On.DevInterface.LightBeamRepresentation.hook_ctor value2 = value;
 				// The flags cover public and non-public instance members, so the hook still binds
 				// if the constructor is not public.
 				HookEndpointManager.Add<global::On.DevInterface.LightBeamRepresentation.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
@@ -30,11 +27,10 @@ namespace On.DevInterface
 					typeof(string),
 					typeof(global::DevInterface.DevUINode),
 					typeof(global::PlacedObject)
-				}, null), value2);
+				}, null), value);
 			}
 			remove
 			{
-				global::On.DevInterface.LightBeamRepresentation.hook_ctor value2 = value;
 				// Removal only undoes the detour when the same delegate instance is passed in that
 				// was added. A fresh lambda with the same body does not match it.
 				HookEndpointManager.Remove<global::On.DevInterface.LightBeamRepresentation.hook_ctor>(typeof(global::DevInterface.LightBeamRepresentation).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[]
@@ -43,7 +39,7 @@ namespace On.DevInterface
 					typeof(string),
 					typeof(global::DevInterface.DevUINode),
 					typeof(global::PlacedObject)
-				}, null), value2);
+				}, null), value);
 			}
 		}
 
